@@ -1,0 +1,78 @@
+using System;
+using DAL;
+using System.Collections.Generic;
+using System.Linq;
+using Utils.padroes;
+namespace BLL.Financeiro
+{
+    public class TListParcelas : List<TregistroParcelas>
+    {
+    }
+
+    public class TregistroParcelas
+    {
+        public int CD_PARCELA { set; get; }
+        public int CD_DUPLICATA { set; get; }
+        public int CD_CLIFOR { set; get; }
+        public string DS_CLIFOR { set; get; }
+        public string TP_DOC { get; set; }
+        public decimal VL_PARCELA { set; get; }
+        public string NR_DOC { set; get; }
+        public DateTime? DT_VENCIMENTO { set; get; }
+        public string ST_STATUS { set; get; }
+        public DateTime? DT_CAD { set; get; }
+        public DateTime? DT_ALT { set; get; }
+        public TListLiquidacoes Liquidacoes { set; get; }
+
+        public TregistroParcelas()
+        {
+            CD_PARCELA = 0;
+            CD_DUPLICATA = 0;
+            VL_PARCELA = 0;
+            ST_STATUS = "";
+            TP_DOC = "";
+            Liquidacoes = new TListLiquidacoes();
+        }
+    }
+
+    public static class LanParcelas
+    {
+        /// <summary>
+        /// Splits a receivable document into QTD_PARCELAS equal instalments, using the first
+        /// payment term found for CD_CONDICAO.
+        /// </summary>
+        public static void Gravar(TregistroDuplicata vregistro, vModo vModo)
+        {
+            // Terms of one day or less put every due date on the server date instead of spacing
+            // them out.
+            int _CD_DIAS_DES = 1;
+            List<TB_FIN_CONDICAOPAGAMENTO> _condPgto = LanCondPagamento.Buscar(vregistro.CD_CONDICAO.ToString(), "").ToList();
+            for (int i = 1; i <= vregistro.QTD_PARCELAS; i++)
+            {
+                // The index starts at 1, so existing instalments are read from position 1 up to
+                // QTD_PARCELAS.
+                int _CD_PARCELA = vregistro.Parcelas.Count > 0 ? vregistro.Parcelas[i].CD_PARCELA : 0;
+                TB_FIN_PARCELA _parcela = vModo == vModo.incluir ? new TB_FIN_PARCELA() : ObjetoBanco.DataContext.TB_FIN_PARCELA.FirstOrDefault(p => p.CD_PARCELA == _CD_PARCELA);
+                _parcela.CD_DUPLICATA = vregistro.CD_DUPLICATA;
+                // Each instalment is VALOR_DOC divided by the count, e.g. 100.00 over 3 gives
+                // 33.33... each.
+                _parcela.VL_PARCELA = vregistro.VALOR_DOC / vregistro.QTD_PARCELAS;
+                // Due dates are the server date plus DIAS_DESDOBRO times the instalment number,
+                // e.g. 30-day terms give 30, 60 and 90 days.
+                _parcela.DT_VENCIMENTO = _condPgto[0].DIAS_DESDOBRO <= _CD_DIAS_DES ? ObjetoBanco.Data_Servidor() : ObjetoBanco.Data_Servidor().AddDays(Convert.ToDouble(_condPgto[0].DIAS_DESDOBRO) * i);
+                _parcela.ST_STATUS = "A";
+                _parcela.DT_ALT = ObjetoBanco.Data_Servidor();
+                if (vModo == vModo.incluir)
+                {
+                    _parcela.DT_CAD = ObjetoBanco.Data_Servidor();
+                    ObjetoBanco.DataContext.TB_FIN_PARCELA.InsertOnSubmit(_parcela);
+                }
+                // Submitted on each pass so the generated CD_PARCELA exists before it is
+                // published.
+                ObjetoBanco.DataContext.SubmitChanges();
+                // Holds the code of the last instalment written once the loop ends.
+                LanDuplicata._CD_PARCELA = _parcela.CD_PARCELA;
+            }
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using BLL;
+using DAL;
+using Gourmet.Classes;
+using Utils;
+using System.IO.Ports;
+using System.Windows.Forms;
+
+namespace Gourmet
+{
+	public partial class FPedidoGourmetPDV : DevExpress.XtraEditors.XtraForm
+	{
+	}
+}
