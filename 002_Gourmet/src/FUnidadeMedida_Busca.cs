@@ -4,7 +4,7 @@ using BLL.Estoque;
 using DAL;
 using DevExpress.XtraEditors;
 using FormPadrao;
-using Utils.padroes;
+using static Utils.padroes;
 
 namespace Gourmet
 {

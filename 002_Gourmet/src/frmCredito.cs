@@ -10,7 +10,7 @@ using FormPadrao;
 
 using DAL;
 
-using Utils.padroes;
+using static Utils.padroes;
 
 using DevExpress.XtraEditors;
 

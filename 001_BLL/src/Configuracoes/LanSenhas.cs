@@ -1,7 +1,7 @@
 using System;
 using System.Linq;
 using DAL;
-using Utils.padroes;
+using static Utils.padroes;
 
 namespace BLL.Configuracoes
 {

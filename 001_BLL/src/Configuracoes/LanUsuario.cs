@@ -1,6 +1,6 @@
 using System;
 using System.Linq;
-using Utils.padroes;
+using static Utils.padroes;
 using DAL;
 namespace BLL.Configuracoes
 {

@@ -6,7 +6,7 @@ using System.Data.Common;
 using System.Data.Linq;
 using System.Linq;
 using DAL;
-using Utils.padroes;
+using static Utils.padroes;
 
 #endregion
 

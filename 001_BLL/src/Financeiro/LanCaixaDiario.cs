@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using DAL;
-using Utils.padroes;
+using static Utils.padroes;
 
 namespace BLL.Financeiro
 {

@@ -3,7 +3,7 @@ using System.Linq;
 using System.Collections.Generic;
 using System.Linq.Expressions;
 using Utils;
-using Utils.padroes;
+using static Utils.padroes;
 using System.Transactions;
 using DAL;
 

@@ -1,7 +1,7 @@
 using System;
 using DAL;
 using System.Linq;
-using Utils.padroes;
+using static Utils.padroes;
 namespace BLL.Financeiro
 {
     public static class LanRegiaoEntrega

@@ -1,6 +1,6 @@
 using System;
 using DAL;
-using Utils.padroes;
+using static Utils.padroes;
 namespace BLL.Financeiro
 {
     /// <summary>

@@ -4,7 +4,7 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.Data;
 using DAL;
-using Utils.padroes;
+using static Utils.padroes;
 
 namespace BLL.Gourmet
 {

@@ -3,7 +3,7 @@ using System.Linq;
 using System.Data;
 using System.Linq.Expressions;
 using DAL;
-using Utils.padroes;
+using static Utils.padroes;
 
 namespace BLL.Gourmet
 {

@@ -3,7 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Serialization;
-using Utils.padroes;
+using static Utils.padroes;
 
 namespace BLL.Gourmet
 {

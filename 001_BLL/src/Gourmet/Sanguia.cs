@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using DAL;
 using System.Linq.Expressions;
-using Utils.padroes;
+using static Utils.padroes;
 
 namespace BLL.Gourmet
 {
