@@ -1,0 +1,7 @@
+namespace Utils
+{
+    /// <summary>Arquivo INI das configurações (frmConfiguracoes só o cria).</summary>
+    public class IniFile
+    {
+    }
+}
