@@ -77,7 +77,7 @@ namespace Gourmet
                 vl_subtotal.Value = vParcela.VL_PARCELA;
                 vl_pagar.Value = vParcela.VL_PARCELA;
 
-                bsLiquidacao.DataSource = Financeiro.LanLiquidacoes.Buscar("", "", vParcela.CD_PARCELA.ToString());
+                bsLiquidacao.DataSource = BLL.Financeiro.LanLiquidacoes.Buscar("", "", vParcela.CD_PARCELA.ToString());
 
                 // Reversal is offered only when at least one earlier settlement exists for this
                 // instalment.
@@ -108,14 +108,14 @@ namespace Gourmet
 
             // Removes the settlement under the grid cursor. The caller must first make sure
             // bsLiquidacao.Current is not null.
-            Financeiro.LanLiquidacoes.Deletar((bsLiquidacao.Current as Financeiro.TregistroLiquidacoes).CD_LIQUIDACAO, ref Id);
+            BLL.Financeiro.LanLiquidacoes.Deletar((bsLiquidacao.Current as BLL.Financeiro.TregistroLiquidacoes).CD_LIQUIDACAO, ref Id);
         }
 
         bool BuscaCaixa()
         {
             // Opens the cash register dialog only when the user has none with status "A". It
             // returns true only if that dialog ends with OK.
-            if (Financeiro.LanCaixaDiario.Buscar(DadosLogin.CD_Usuario.ToString(), "", "", "A", "").AsParallel().Count() <= 0)
+            if (BLL.Financeiro.LanCaixaDiario.Buscar(DadosLogin.CD_Usuario.ToString(), "", "", "A", "").AsParallel().Count() <= 0)
             {
                 FCaixaDiario_Cadastro Frm = new FCaixaDiario_Cadastro();
                 Frm.ShowDialog();
@@ -151,7 +151,7 @@ namespace Gourmet
                 vDuplicata.CD_FORMAPGTO = Convert.ToInt32(cbFormaPgto.SelectedValue);
 
                 int Id = 0;
-                Financeiro.LanDuplicata.GravaLiquidacao(vDuplicata, Utils.padroes.vModo.vInclusao, ref Id);
+                BLL.Financeiro.LanDuplicata.GravaLiquidacao(vDuplicata, Utils.padroes.vModo.vInclusao, ref Id);
                 DialogResult = DialogResult.OK;
                 Close();
             }

@@ -65,7 +65,7 @@ namespace BLL.Estoque
         /// vTipo 0 filters sale prices ("V") and 1 cost prices ("C"); any other value returns both.
         /// Only active prices are listed.
         /// </summary>
-        public static IQueryable<TlanPrecoProduto> Buscar(string vCD_Produto, string vDescricao, int vTipo)
+        public static IQueryable<TlanPrecoProduto> Buscar(string vCD_Produto, string vDescricao, int vTipo = 0)
         {
             DALDataContext vbanco = ObjetoBanco.DataContext;
 

@@ -129,6 +129,57 @@ namespace BLL.Estoque
             db.SubmitChanges();
         }
         /// <summary>
+        /// An empty argument skips its filter. vComplemento "S" lists only products of complement
+        /// groups, "N" only the others. VL_PRECO is the active sale price, ESTOQUE entries less exits.
+        /// </summary>
+        public static IQueryable<TlanProduto> Buscar(string vCodigo, string vDescricao, string vGrupo, string vCodBarra, string vSituacao, string vComplemento)
+        {
+            DALDataContext db = ObjetoBanco.DataContext;
+
+            var query = from i in db.TB_EST_PRODUTO
+                        join g in db.TB_EST_GRUPOITEM on i.CD_GRUPOITEM equals g.CD_GRUPOITEM into gj
+                        from g in gj.DefaultIfEmpty()
+                        where vComplemento == "S" ? g.ST_COMPLEMENTO == "S" : vComplemento != "N" || g.ST_COMPLEMENTO == null || g.ST_COMPLEMENTO != "S"
+                        select new TlanProduto()
+                        {
+                            CD_PRODUTO = i.CD_PRODUTO,
+                            DS_PRODUTO = i.DS_PRODUTO,
+                            CD_UNIDADE = i.CD_UNIDADE,
+                            SG_UNIDADE = i.TB_EST_UNIDADEMEDIDA.SG_UNIDADE,
+                            CD_GRUPO = i.CD_GRUPOITEM ?? 0,
+                            DS_GRUPO = g.DS_GRUPO,
+                            COD_BARRA = i.COD_BARRA,
+                            NCM = i.NCM,
+                            CST = i.CST,
+                            CSO = i.CSO,
+                            CFOP = i.CFOP,
+                            CSOSN = i.CSOSN,
+                            ICMS = i.ICMS,
+                            IPI = i.IPI,
+                            CD_IMPRESSORA = i.CD_IMPRESSORA,
+                            CD_GRUPO_COMPLEMENTO = i.CD_GRUPO_COMPLEMENTO,
+                            DS_GRUPO_COMPLEMENTO = db.TB_EST_GRUPOITEM.Where(c => c.CD_GRUPOITEM == i.CD_GRUPO_COMPLEMENTO).Select(c => c.DS_GRUPO).FirstOrDefault(),
+                            VL_PRECO = db.TB_EST_PRECOITEM.Where(p => p.CD_PRODUTO == i.CD_PRODUTO && p.ST_ATIVO == "A" && p.TP_PRECO == "V").Select(p => p.VL_PRECO).FirstOrDefault() ?? 0,
+                            ESTOQUE = db.TB_EST_ESTOQUE.Where(e => e.CD_PRODUTO == i.CD_PRODUTO).Sum(e => e.TP_ESTOQUE == "E" ? e.QUANTIDADE : -e.QUANTIDADE) ?? 0,
+                            DT_CAD = i.DT_CAD,
+                            ST_ATIVO = i.ST_ATIVO,
+                            ESTOQUEMIN = i.ESTOQUEMIN,
+                            ST_MATERIAPRIMA = i.ST_MATERIAPRIMA,
+                            ST_VALORMANUAL = i.ST_VALORMANUAL,
+                            ST_BALANCA = i.ST_BALANCA,
+                            ST_COMBO = i.ST_COMBO,
+                            VL_DESCCOMBO = i.VL_DESCCOMBO
+                        };
+
+            if (vCodigo.Length > 0) query = query.Where(i => i.CD_PRODUTO == Convert.ToInt32(vCodigo));
+            if (vDescricao.Length > 0) query = query.Where(i => i.DS_PRODUTO.Contains(vDescricao));
+            if (vGrupo.Length > 0) query = query.Where(i => i.CD_GRUPO == Convert.ToInt32(vGrupo));
+            if (vCodBarra.Length > 0) query = query.Where(i => i.COD_BARRA == vCodBarra);
+            if (vSituacao.Length > 0) query = query.Where(i => i.ST_ATIVO == vSituacao);
+
+            return query;
+        }
+        /// <summary>
         /// An empty code or group means no filter on that field. The query is deferred and runs
         /// only when it is enumerated.
         /// </summary>

@@ -115,5 +115,15 @@ namespace BLL.Financeiro
             ST_STATUS = "";
         }
 
+        /// <summary>
+        /// Registers opened between the two dates (whole days); only open ones ("A") unless
+        /// vFechados. Zero codes skip their filter.
+        /// </summary>
+        public static List<TregistroCaixaDiario> RetornarCaixa(int vCdCaixa, int vCdUsuario, DateTime vAbertura, DateTime vFechamento, bool vFechados)
+        {
+            return LanCaixaDiario.Buscar(vCdUsuario > 0 ? vCdUsuario.ToString() : "", "", "", vFechados ? "" : "A", vCdCaixa > 0 ? vCdCaixa.ToString() : "")
+                .Where(i => i.DT_ABERTURA >= vAbertura.Date && i.DT_ABERTURA < vFechamento.Date.AddDays(1)).ToList();
+        }
+
     }
 }

@@ -74,5 +74,38 @@ namespace BLL.Financeiro
                 LanDuplicata._CD_PARCELA = _parcela.CD_PARCELA;
             }
         }
+
+        /// <summary>
+        /// Empty strings skip their filter. ST_STATUS is "Liquidado" once the settlements of the
+        /// instalment (paid plus discount) reach its value, and "Aberto" before that.
+        /// </summary>
+        public static IQueryable<TregistroParcelas> Buscar(string vCodigo, string vDuplicata, string vNrDoc, string vStatus, string vClifor, string vTipo)
+        {
+            var db = ObjetoBanco.DataContext;
+            var p = from i in db.TB_FIN_PARCELA
+                    join d in db.TB_FIN_DUPLICATA on i.CD_DUPLICATA equals d.CD_DUPLICATA
+                    join c in db.TB_FIN_CLIFOR on d.CD_CLIFOR equals c.CD_CLIFOR
+                    select new TregistroParcelas
+                    {
+                        CD_PARCELA = i.CD_PARCELA,
+                        CD_DUPLICATA = d.CD_DUPLICATA,
+                        CD_CLIFOR = c.CD_CLIFOR,
+                        DS_CLIFOR = c.NM_CLIFOR,
+                        TP_DOC = d.TP_DOC,
+                        VL_PARCELA = i.VL_PARCELA,
+                        NR_DOC = d.NR_DOC,
+                        DT_VENCIMENTO = i.DT_VENCIMENTO,
+                        ST_STATUS = (db.TB_FIN_LIQUIDACAO.Where(l => l.CD_PARCELA == i.CD_PARCELA).Sum(l => (decimal?)((l.VL_LIQUIDADO ?? 0) + (l.VL_DESCONTO ?? 0))) ?? 0) >= i.VL_PARCELA ? "Liquidado" : "Aberto",
+                        DT_CAD = i.DT_CAD,
+                        DT_ALT = i.DT_ALT
+                    };
+            if (vCodigo.Length > 0) p = p.Where(i => i.CD_PARCELA == Convert.ToInt32(vCodigo));
+            if (vDuplicata.Length > 0) p = p.Where(i => i.CD_DUPLICATA == Convert.ToInt32(vDuplicata));
+            if (vNrDoc.Length > 0) p = p.Where(i => i.NR_DOC == vNrDoc);
+            if (vStatus.Length > 0) p = p.Where(i => i.ST_STATUS == vStatus);
+            if (vClifor.Length > 0) p = p.Where(i => i.CD_CLIFOR == Convert.ToInt32(vClifor));
+            if (vTipo.Length > 0) p = p.Where(i => i.TP_DOC == vTipo);
+            return p;
+        }
     }
 }

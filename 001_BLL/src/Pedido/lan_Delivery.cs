@@ -109,5 +109,18 @@ namespace BLL.Pedido
             db.TB_GOU_DELIVERY.DeleteOnSubmit(q);
             db.SubmitChanges();
         }
+
+        /// <summary>
+        /// Empty strings skip their filter; the query is deferred.
+        /// </summary>
+        public static IQueryable<TB_GOU_DELIVERY> Buscar(string vCdPedido, string vCdEntregador, string vStatus)
+        {
+            var db = ObjetoBanco.DataContext;
+            IQueryable<TB_GOU_DELIVERY> q = db.TB_GOU_DELIVERY;
+            if (vCdPedido.Length > 0) q = q.Where(p => p.CD_PEDIDO == Convert.ToInt32(vCdPedido));
+            if (vCdEntregador.Length > 0) q = q.Where(p => p.CD_ENTREGADOR == Convert.ToInt32(vCdEntregador));
+            if (vStatus.Length > 0) q = q.Where(p => p.ST_STATUS == vStatus);
+            return q;
+        }
     }
 }
