@@ -14,7 +14,6 @@ using DAL;
 using BLL.Financeiro;
 using BLL.Configuracoes;
 using FastReport;
-using FastReport.Data;
 
 using Printer;
 using System.Drawing.Printing;

@@ -8,12 +8,8 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
 using System.Linq;
 using Utils;
-using static Gourmet.FGavetaMovimento;
 using System.IO.Ports;
 using System.Net.Sockets;
-using LiveCharts.Wpf;
-using LiveCharts;
-using LiveCharts.Defaults;
 
 namespace Gourmet
 {

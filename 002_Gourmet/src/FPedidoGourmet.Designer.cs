@@ -14,9 +14,7 @@ using DevExpress.XtraEditors.Controls;
 using FormPadrao;
 using DevExpress.XtraEditors;
 using System.Linq.Expressions;
-using FastReport.Utils;
 using BLL;
-using FastReport.Export.RichText;
 using Expression = System.Linq.Expressions.Expression;
 
 namespace Gourmet

@@ -15,9 +15,6 @@ using System.Transactions;
 using Microsoft.SqlServer.Management.Common;
 using Microsoft.SqlServer.Management.Smo;
 using FastReport;
-using FastReport.Data;
-using FastReport.Utils;
-using FastReport.Preview;
 using BLL.Estoque;
 using DAL.FastReport;
 

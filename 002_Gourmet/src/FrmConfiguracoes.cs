@@ -11,7 +11,6 @@ using DevExpress.XtraTabbedMdi;
 using DAL;
 using Microsoft.SqlServer.Management.Common;
 using Microsoft.SqlServer.Management.Smo;
-using Microsoft.SqlServer.Management.Smo.Agent;
 using BLL.Configuracoes;
 using Gourmet.Properties;
 using Utils;

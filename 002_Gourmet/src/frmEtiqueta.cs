@@ -3,7 +3,6 @@ using BLL.Financeiro;
 using DAL;
 using DevExpress.XtraEditors;
 using FastReport;
-using FastReport.Export.Pdf;
 using FormPadrao;
 using System;
 using System.Data.Linq;

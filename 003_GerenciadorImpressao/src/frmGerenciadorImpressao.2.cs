@@ -7,7 +7,6 @@ using Utils;
 using BLL.Pedido;
 using DAL;
 using FastReport;
-using FastReport.Export.Pdf;
 using System.Transactions;
 
 namespace Gerenciador_Impressao
@@ -38,14 +37,15 @@ namespace Gerenciador_Impressao
                 report1.Load(Arquivos.CaminhoPath() + "/Report/Extrato.frx");
 
                 ErroVez = "Dados Pedido";
+                int cdPedido = pedidos.ToList()[i]; // read here: linq2db can't run the query inside the queries below
                 var ds = (from p in db.TB_GOU_PEDIDO
-                         where p.CD_PEDIDO == pedidos.ToList()[i]
+                         where p.CD_PEDIDO == cdPedido
                          select p);
 
                 ErroVez = "DadosAgrupados";
                 var dsAgrupado = (from a in db.TB_GOU_ITEMPEDIDO
                                   join x in db.TB_EST_PRODUTO on a.CD_PRODUTO equals x.CD_PRODUTO
-                                  where a.CD_PEDIDO == pedidos.ToList()[i] && a.ST_ATIVO == "A"
+                                  where a.CD_PEDIDO == cdPedido && a.ST_ATIVO == "A"
                                   group x by new { x.DS_PRODUTO, x.CD_PRODUTO, a.CD_PEDIDO, a.ST_IMPRESSO } into gr
 
                                   select new

@@ -1,7 +1,6 @@
 using DAL;
 using DevExpress.XtraEditors;
 using FastReport;
-using FastReport.Format;
 using System;
 using System.IO;
 using System.Linq;
