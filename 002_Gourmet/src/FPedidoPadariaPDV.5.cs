@@ -7,7 +7,6 @@ using Utils;
 using BLL.Cadastros;
 using BLL;
 using BLL.Pedido;
-using Utils.Enum;
 
 namespace Gourmet
 {
