@@ -1,17 +1,11 @@
 using DevExpress.XtraEditors;
 using DevExpress.Utils.Drawing;
 using System.Drawing;
-using DevExpress.XtraEditors.ViewInfo;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.Utils;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.Data.Filtering;
-using DevExpress.Utils.Win;
 using DevExpress.Skins.XtraForm;
 using DevExpress.Skins;
 using System.Windows.Forms;
-using DevExpress.Utils.Paint;
-using DevExpress.XtraEditors.Popup;
 using DevExpress.LookAndFeel;
 
 namespace Gerenciador_Impressao

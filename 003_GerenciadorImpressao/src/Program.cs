@@ -1,6 +1,6 @@
 using DAL;
 using System;
-using System.Data.SqlClient;
+using MySqlConnector;
 using System.IO;
 using System.Windows.Forms;
 using Utils;
@@ -77,7 +77,7 @@ namespace Gerenciador_Impressao
                 // holds what the runtime passed in.
                 if (args != null)
                 {
-                    SqlConnection conn = new SqlConnection(Parametros);
+                    MySqlConnection conn = new MySqlConnection(Parametros);
                     conn.Open();
                     // If Open fails it throws and the outer catch shows the support message, so
                     // this else branch only runs if Open returns with the connection not open.

@@ -1,7 +1,7 @@
 using System;
 using System.IO;
 using System.Drawing;
-using System.Data.SqlClient;
+using MySqlConnector;
 using System.Windows.Forms;
 using DAL;
 using Utils;
@@ -51,16 +51,16 @@ namespace Gerenciador_Impressao
             {
                 if (pConnectString.Trim().Length > 0)
                 {
-                    DirectoryInfo tPath = new DirectoryInfo(Application.StartupPath + "\\GourmetDB");
+                    DirectoryInfo tPath = new DirectoryInfo("C:\\GourmetDB");
                     // The folder is marked hidden only when this call creates it. An existing
                     // folder keeps its attributes.
                     if (!tPath.Exists)
                     {
-                        DirectoryInfo DirInfo = Directory.CreateDirectory(Application.StartupPath + "\\GourmetDB");
+                        DirectoryInfo DirInfo = Directory.CreateDirectory("C:\\GourmetDB");
                         DirInfo.Attributes = FileAttributes.Hidden;
                     }
 
-                    FileInfo DataBase = new FileInfo(Application.StartupPath + "\\GourmetDB\\Gourmet.Bin");
+                    FileInfo DataBase = new FileInfo("C:\\GourmetDB\\Gourmet.Bin");
                     // The old file is deleted first, so the new file holds only the key written
                     // below.
                     if (DataBase.Exists)
@@ -68,7 +68,7 @@ namespace Gerenciador_Impressao
                         DataBase.Delete();
                     }
 
-                    var tArqIni = new FileIni(Application.StartupPath + "\\GourmetDB\\Gourmet.Bin");
+                    var tArqIni = new FileIni("C:\\GourmetDB\\Gourmet.Bin");
                     // The trimmed string is stored under section "Gourmet", key "ConectStrings",
                     // after passing through Arquivos.Encripta.
                     tArqIni.WriteValue("Gourmet", "ConectStrings", Arquivos.Encripta(pConnectString.Trim()));
@@ -167,7 +167,7 @@ namespace Gerenciador_Impressao
                 // Connect Timeout=3 makes an unreachable server fail after about 3 seconds.
                 string sqlMontagem = "Data Source =" + this.txtServidor.Text + "; Initial Catalog = " + this.txtBanco.Text.Trim() + "; Persist Security Info = True; User ID=" + this.txtUsuario.Text + ";Password=" + this.txtSenha.Text + "; Min Pool Size=5;Max Pool Size=250; Connect Timeout=3";
 
-                SqlConnection con = new SqlConnection(sqlMontagem);
+                MySqlConnection con = new MySqlConnection(sqlMontagem);
                 // Open throws when it cannot connect, so most failures go to the catch, which
                 // leaves Abortar unchanged.
                 con.Open();

@@ -42,11 +42,12 @@ namespace Gerenciador_Impressao
                     // previous order's data.
                     relatorio.Load(Arquivos.CaminhoPath() + "/Report/Extrato.frx");
                     ErroVez = "Dados Pedido";
-                    var Pedido = db.TB_GOU_PEDIDO.Where(a => a.CD_PEDIDO == pedidos.ToList()[i]);
+                    int cdPedido = pedidos.ToList()[i]; // read here: linq2db can't run the query inside the queries below
+                    var Pedido = db.TB_GOU_PEDIDO.Where(a => a.CD_PEDIDO == cdPedido);
                     ErroVez = "DadosAgrupados";
                     var PedidoAgrupado = (from a in db.TB_GOU_ITEMPEDIDO
                                           join x in db.TB_EST_PRODUTO on a.CD_PRODUTO equals x.CD_PRODUTO
-                                          where a.CD_PEDIDO == pedidos.ToList()[i] && a.ST_ATIVO == "A"
+                                          where a.CD_PEDIDO == cdPedido && a.ST_ATIVO == "A"
                                           group x by new { x.DS_PRODUTO, x.CD_PRODUTO, a.CD_PEDIDO, a.ST_IMPRESSO } into gr
                                           select new
                                           {

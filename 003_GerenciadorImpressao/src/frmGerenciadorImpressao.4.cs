@@ -20,7 +20,7 @@ namespace Gerenciador_Impressao
             // settings are ignored.
             if (Gerenciador_Impressao.Properties.Settings.Default.pequeno)
             {
-                ImprimirGenericoTIPO();
+                ImprimirOriginal();
             }
             else
             {
@@ -29,12 +29,11 @@ namespace Gerenciador_Impressao
                 // with both off nothing is printed.
                 if (Gerenciador_Impressao.Properties.Settings.Default.Original == true)
                 {
-                    ImprimirMesa();
+                    ImprimirOriginal();
                 }
                 if (Gerenciador_Impressao.Properties.Settings.Default.generica == true)
                 {
-                    ImprimirGenerico();
-                    ImprimirGenericoExtratoBar();
+                    ImprimirExtrato();
                 }
 
             }

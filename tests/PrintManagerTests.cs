@@ -1,0 +1,56 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using DAL;
+using Gerenciador_Impressao;
+using Xunit;
+
+namespace Tests
+{
+    [Collection("Banco")]
+    public class PrintManagerTests
+    {
+        const BindingFlags Privado = BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
+
+        static object Chamar(Type t, object alvo, string metodo, params object[] args) => t.GetMethod(metodo, Privado).Invoke(alvo, args);
+
+        [Fact]
+        public void Conexao_GravadaPeloFrmConect_VoltaNoProgram()
+        {
+            const string conexao = "Data Source=127.0.0.1;Initial Catalog=GourmetTest;User ID=gourmet;Password=gourmet";
+            using (var f = new frmConect())
+                Assert.True((bool)Chamar(typeof(frmConect), f, "GeraDataConect", conexao));
+            Assert.Equal(conexao, Chamar(typeof(frmConect).Assembly.GetType("Gerenciador_Impressao.Program"), null, "LerDataConect"));
+        }
+
+        [Fact]
+        public void ExtratoPendente_ImpressoNoSpoolEMarcado()
+        {
+            var pedido = new TB_GOU_PEDIDO { CD_MESA = "7", NR_CARTAO = "0000", ST_ATIVO = "A", ST_STATUS = "A", ST_IMPRESSO = false, DT_CAD = DateTime.Now, DT_ALT = DateTime.Now };
+            var produto = new TB_EST_PRODUTO { DS_PRODUTO = "PRODUTO EXTRATO", ST_ATIVO = "A", DT_CAD = DateTime.Now, DT_ALT = DateTime.Now };
+            ObjetoBanco.DataContext.TB_GOU_PEDIDO.InsertOnSubmit(pedido);
+            ObjetoBanco.DataContext.TB_EST_PRODUTO.InsertOnSubmit(produto);
+            ObjetoBanco.DataContext.SubmitChanges();
+            ObjetoBanco.DataContext.TB_GOU_ITEMPEDIDO.InsertOnSubmit(new TB_GOU_ITEMPEDIDO { CD_PEDIDO = pedido.CD_PEDIDO, CD_PRODUTO = produto.CD_PRODUTO, QUANTIDADE = 3, VL_SUBTOTAL = 30, ST_ATIVO = "A", DT_CAD = DateTime.Now, DT_ALT = DateTime.Now });
+            ObjetoBanco.DataContext.SubmitChanges();
+            string spool = Path.Combine("spool", "Extrato.prn");
+            long antes = File.Exists(spool) ? new FileInfo(spool).Length : 0;
+
+            using (var f = new frmGerenciadorImpressao())
+            {
+                // each pass prints part of what is pending (its loop re-counts as orders get marked), as each tick does
+                for (int n = 0; n < 20 && new DALDataContext().TB_GOU_PEDIDO.Any(p => p.ST_ATIVO == "A" && p.ST_IMPRESSO == false); n++)
+                    Chamar(typeof(frmGerenciadorImpressao), f, "MonitoraImpressao");
+                var erros = (System.Windows.Forms.TextBox)typeof(frmGerenciadorImpressao).GetField("txtUltimaMsg", Privado).GetValue(f);
+                Assert.True(erros.Text == "", erros.Text);
+            }
+            string impresso = System.Text.Encoding.UTF8.GetString(File.ReadAllBytes(spool).Skip((int)antes).ToArray());
+            Assert.Contains("CD_PEDIDO=" + pedido.CD_PEDIDO + ";", impresso);
+            Assert.Contains("DS_PRODUTO=PRODUTO EXTRATO; ST_IMPRESSO=; CD_PRODUTO=" + produto.CD_PRODUTO + "; QUANTIDADE=3.0000; VL_UNITARIO=0; SUB_TOTAL=30.0000", impresso);
+            var gravado = new DALDataContext().TB_GOU_PEDIDO.Single(p => p.CD_PEDIDO == pedido.CD_PEDIDO);
+            Assert.True(gravado.ST_IMPRESSO);
+            Assert.Equal("E", gravado.ST_STATUS);
+        }
+    }
+}
