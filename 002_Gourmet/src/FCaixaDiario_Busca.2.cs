@@ -14,7 +14,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using FormPadrao;
 using DevExpress.XtraEditors.Controls;
 using Gourmet.DataSets;
-using DevExpress.XtraEditors.ViewInfo;
 using BLL.Configuracoes;
 using FastReport;
 using Printer;

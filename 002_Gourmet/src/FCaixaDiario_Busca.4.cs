@@ -4,7 +4,6 @@ using BLL.Parametros;
 using BLL.StoreProc;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using FormPadrao;
 using System;
 using System.Collections.Generic;

@@ -7,7 +7,6 @@ using BLL.Financeiro;
 using DAL;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using DevExpress.XtraTreeList.Nodes;
 using FormPadrao;
 using static Utils.padroes;
 

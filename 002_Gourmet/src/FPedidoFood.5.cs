@@ -11,17 +11,11 @@ using System.Transactions;
 using DAL;
 using DAL.Pedido;
 using DAL.Utils;
-using DevExpress.Data.Linq;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Helpers;
-using DevExpress.XtraGrid.Selection;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
 using Gourmet.Properties;
@@ -34,7 +28,6 @@ using Microsoft.SqlServer.Management.Common;
 using Server = Microsoft.SqlServer.Management.Smo.Server;
 using BLL;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraBars.ToolbarForm;
 using System.Data.SqlClient;
 
 namespace Gourmet

@@ -22,7 +22,6 @@ using DevExpress.XtraBars.Docking2010.Customization;
 using BLL.Relatorio;
 using DevExpress.XtraEditors.Mask;
 using BLL.Cadastro;
-using DevExpress.XtraTreeList.Scrolling;
 using BLL.TEF;
 using BLL.PAF;
 using BLL.Entregas;

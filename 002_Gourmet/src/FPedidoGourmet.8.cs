@@ -18,8 +18,6 @@ using System.Drawing.Drawing2D;
 using NFe.Utils;
 using DevExpress.Utils.Menu;
 using DevExpress.XtraBars;
-using DevExpress.Data.Diagnostics;
-using DevExpress.Export;
 
 namespace Gourmet
 {

@@ -8,8 +8,6 @@ using BLL;
 using DAL;
 using BLL.Estoque;
 using BLL.Configuracoes;
-using BLL.Nfe;
-using BLL.Nfe.XML;
 using System.Diagnostics;
 using Estoque = BLL.Estoque;
 

@@ -8,7 +8,6 @@ using BLL;
 using BLL.Configuracoes;
 using Utils;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Repository;
 using Printer;
 using BLL.Financeiro;
 

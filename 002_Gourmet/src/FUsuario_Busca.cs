@@ -4,7 +4,6 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using Utils;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace Gourmet
 {

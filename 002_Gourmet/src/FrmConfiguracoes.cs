@@ -7,7 +7,6 @@ using System.Linq;
 using System.Windows.Forms;
 using Canducci.Zip;
 using DevExpress.XtraEditors;
-using DevExpress.XtraTabbedMdi;
 using DAL;
 using Microsoft.SqlServer.Management.Common;
 using Microsoft.SqlServer.Management.Smo;

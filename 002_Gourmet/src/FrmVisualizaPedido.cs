@@ -9,7 +9,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DAL;
-using Gourmet.Impressao;
 using Utils;
 
 namespace Gourmet

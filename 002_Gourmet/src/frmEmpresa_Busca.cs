@@ -7,7 +7,6 @@ using DAL;
 using BLL;
 using BLL.Configuracoes;
 using FormPadrao;
-using DevExpress.XtraTreeList.Nodes;
 
 namespace Gourmet
 {

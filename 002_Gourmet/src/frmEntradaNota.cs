@@ -18,7 +18,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Base;
 using Utils;
 using static Utils.ManipuladorXML_NFe;
-using DevExpress.XtraBars.Alerter;
 
 namespace Gourmet
 {
