@@ -3,10 +3,7 @@ using System.Windows.Forms;
 using BLL;
 using DAL;
 using static DAL.Dialogs;
-using static DAL.SQL;
 using BLL.Financeiro;
-using static BLL.Utils.UString;
-using BLL.Cadastros;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Drawing.Printing;
 using DevExpress.XtraEditors.Repository;
@@ -16,7 +13,6 @@ using Microsoft.SqlServer.Management.Common;
 using Microsoft.SqlServer.Management.Smo;
 using FastReport;
 using BLL.Estoque;
-using DAL.FastReport;
 
 namespace Gourmet
 {
@@ -196,6 +192,33 @@ namespace Gourmet
             catch (Exception)
             {
             }
+        }
+
+        /// <summary>
+        /// Itens das notas do fornecedor no período (e do produto, se informado), com o preço de custo
+        /// atual; marcado "Produtos Vendidos", só os produtos com venda ativa no período.
+        /// </summary>
+        private void afterBuscar()
+        {
+            var db = ObjetoBanco.DataContext;
+            int fornecedor = txt_CdClifor.Text.Trim().Length > 0 ? Convert.ToInt32(txt_CdClifor.Text) : 0;
+            int produto = txt_produto.Text.Trim().Length > 0 ? Convert.ToInt32(txt_produto.Text) : 0;
+            DateTime de = Gourmet.Relatorios.De(txtDtInicial), ate = Gourmet.Relatorios.Ate(txtDtFinal);
+            bool vendidos = cbProdutosVendidosFornecedor.Checked;
+            BS_Fornecedor_Produto.DataSource = (from i in db.TB_FIS_ITEMNOTA
+                                                join n in db.TB_FIS_NOTA on i.CD_NOTA equals n.CD_NOTA
+                                                join p in db.TB_EST_PRODUTO on i.CD_PRODUTO equals p.CD_PRODUTO
+                                                where n.CD_CLIFOR == fornecedor && i.DT_CAD >= de && i.DT_CAD < ate && (produto == 0 || i.CD_PRODUTO == produto)
+                                                   && (!vendidos || db.TB_GOU_ITEMPEDIDO.Any(v => v.CD_PRODUTO == i.CD_PRODUTO && v.ST_ATIVO == "A" && v.DT_CAD >= de && v.DT_CAD < ate))
+                                                orderby i.DT_CAD
+                                                select new
+                                                {
+                                                    i.CD_PRODUTO,
+                                                    p.DS_PRODUTO,
+                                                    i.VL_UNITARIO,
+                                                    VL_CUSTO = db.TB_EST_PRECOITEM.Where(c => c.CD_PRODUTO == i.CD_PRODUTO && c.ST_ATIVO == "A" && c.TP_PRECO == "C").Select(c => c.VL_PRECO).FirstOrDefault() ?? 0,
+                                                    i.DT_CAD
+                                                }).ToList();
         }
     }
 }

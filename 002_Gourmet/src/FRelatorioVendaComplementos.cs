@@ -2,7 +2,6 @@ using BLL;
 using BLL.Estoque;
 using DevExpress.XtraEditors;
 using FastReport;
-using Gourmet._Funcoes;
 using System;
 using System.Drawing.Printing;
 using System.Linq;
@@ -53,7 +52,7 @@ namespace Gourmet
                 if (lProducao.Count() > 0)
                 {
                     txt_Produto.Text = lProducao.ToList()[0].CD_PRODUTO.ToString();
-                    txtDsProduto.Text = lProducao.ToList()[0].DS_GRUPO;
+                    txtDsProduto.Text = lProducao.ToList()[0].DS_PRODUTO;
                 }
             }
             else
@@ -72,6 +71,27 @@ namespace Gourmet
             // Reuses the Leave handler, which ignores its arguments, to look up the chosen id and
             // fill in the description.
             txt_produto_Leave(null, null);
+        }
+
+        /// <summary>
+        /// Complementos das vendas do período (só o complemento informado, se houver), somados por
+        /// complemento e ordenados por código ou descrição.
+        /// </summary>
+        public System.Collections.IList Dados()
+        {
+            int produto = txt_Produto.Text.Trim().Length > 0 ? Convert.ToInt32(txt_Produto.Text) : 0;
+            var lista = (from c in DAL.ObjetoBanco.DataContext.TB_GOU_ITEMCOMPLEMENTO
+                         join i in Relatorios.ItensVendidos(txtDtInicial, txtDtFinal) on c.CD_ITEMPEDIDO equals i.CD_ITEMPEDIDO
+                         where produto == 0 || c.CD_PRODUTO == produto
+                         select new { c.CD_PRODUTO, c.TB_EST_PRODUTO.DS_PRODUTO, c.QUANTIDADE, c.VALOR }).ToList()
+                .GroupBy(c => new { c.CD_PRODUTO, c.DS_PRODUTO })
+                .Select(g => new { g.Key.CD_PRODUTO, g.Key.DS_PRODUTO, QUANTIDADE = g.Sum(c => c.QUANTIDADE ?? 0), VALOR = g.Sum(c => c.VALOR ?? 0) });
+            return (rbDescricao.Checked ? lista.OrderBy(c => c.DS_PRODUTO) : lista.OrderBy(c => c.CD_PRODUTO)).ToList();
+        }
+
+        public override void Imprimir()
+        {
+            Relatorios.Emitir(this, Dados(), "PERIODO", Relatorios.Periodo(txtDtInicial, txtDtFinal));
         }
 
         private void FRelatorioVendasGeral_KeyDown(object sender, KeyEventArgs e)

@@ -127,6 +127,45 @@ namespace Gourmet
             }
         }
 
+        /// <summary>Uma etiqueta por produto ativo do código inicial ao final, como a de frmEtiqueta.</summary>
+        public System.Collections.IList Etiquetas()
+        {
+            int inicial = Convert.ToInt32(txt_codInicial.Text), final = Convert.ToInt32(txt_codFinal.Text);
+            return LanProduto.Buscar("", "", "", "", "A", "").Where(p => p.CD_PRODUTO >= inicial && p.CD_PRODUTO <= final).OrderBy(p => p.CD_PRODUTO).ToList()
+                .Select(p => new { CODBARRA = p.COD_BARRA, DSPRODUTO = p.DS_PRODUTO, PRECOPRODUTO = "R$ " + p.VL_PRECO }).ToList();
+        }
+
+        public override void Imprimir()
+        {
+            try
+            {
+                FastReport.Report Relatorio = new FastReport.Report();
+                Relatorio.Load(Utils.Arquivos.CaminhoPath() + "/Report/GeraEtiquetas.frx");
+                if (string.IsNullOrEmpty(txt_codInicial.Text.Trim()) || string.IsNullOrEmpty(txt_codFinal.Text.Trim()))
+                {
+                    throw new Exception("Todos os campos são obrigatório!");
+                }
+
+                FastReport.PrintSettings printSettings = new FastReport.PrintSettings();
+                printSettings.Printer = cmbImpressora.Text ?? "";
+                printSettings.ShowDialog = false;
+                printSettings.PrintMode = FastReport.PrintMode.Scale;
+
+                Relatorio.RegisterData(Etiquetas(), "Etiquetas");
+                Relatorio.PrintSettings.Assign(printSettings);
+                Relatorio.Prepare();
+
+                if (EditarRel == true)
+                    Relatorio.Design();
+                else
+                    Relatorio.Show();
+            }
+            catch (Exception ex)
+            {
+                XtraMessageBox.Show(ex.Message.ToString());
+            }
+        }
+
         private void rbDtCadastro_KeyDown(object sender, KeyEventArgs e)
         {
             FPadraoRel_KeyDown(sender, e);

@@ -1,0 +1,95 @@
+namespace Gourmet
+{
+    partial class FRelatorioEstiqueAtual
+    {
+        private System.ComponentModel.IContainer components = null;
+        private DevExpress.XtraEditors.PanelControl panelControl1;
+        private DevExpress.XtraEditors.LabelControl labelControl1;
+        private DevExpress.XtraEditors.LookUpEdit cmbGrupo;
+        private DevExpress.XtraEditors.LabelControl labelControl2;
+        private DevExpress.XtraEditors.LookUpEdit cmbProduto;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            panelControl1 = new DevExpress.XtraEditors.PanelControl();
+            labelControl1 = new DevExpress.XtraEditors.LabelControl();
+            cmbGrupo = new DevExpress.XtraEditors.LookUpEdit();
+            labelControl2 = new DevExpress.XtraEditors.LabelControl();
+            cmbProduto = new DevExpress.XtraEditors.LookUpEdit();
+            panelControl1.SuspendLayout();
+            SuspendLayout();
+            // 
+            // buttonPanel
+            // 
+            buttonPanel.Size = new System.Drawing.Size(373, 68);
+            // 
+            // panelControl1
+            // 
+            panelControl1.Controls.Add(labelControl1);
+            panelControl1.Controls.Add(cmbGrupo);
+            panelControl1.Controls.Add(labelControl2);
+            panelControl1.Controls.Add(cmbProduto);
+            panelControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            panelControl1.Location = new System.Drawing.Point(0, 68);
+            panelControl1.Name = "panelControl1";
+            panelControl1.Size = new System.Drawing.Size(373, 112);
+            panelControl1.TabIndex = 11;
+            // 
+            // labelControl1
+            // 
+            labelControl1.Location = new System.Drawing.Point(12, 12);
+            labelControl1.Name = "labelControl1";
+            labelControl1.Text = "Grupo:";
+            // 
+            // cmbGrupo
+            // 
+            cmbGrupo.Location = new System.Drawing.Point(12, 31);
+            cmbGrupo.Name = "cmbGrupo";
+            cmbGrupo.Size = new System.Drawing.Size(349, 20);
+            cmbGrupo.TabIndex = 0;
+            cmbGrupo.KeyDown += new System.Windows.Forms.KeyEventHandler(Filtro_KeyDown);
+            // 
+            // labelControl2
+            // 
+            labelControl2.Location = new System.Drawing.Point(12, 62);
+            labelControl2.Name = "labelControl2";
+            labelControl2.Text = "Produto:";
+            // 
+            // cmbProduto
+            // 
+            cmbProduto.Location = new System.Drawing.Point(12, 81);
+            cmbProduto.Name = "cmbProduto";
+            cmbProduto.Size = new System.Drawing.Size(349, 20);
+            cmbProduto.TabIndex = 1;
+            cmbProduto.KeyDown += new System.Windows.Forms.KeyEventHandler(Filtro_KeyDown);
+            // 
+            // FRelatorioEstiqueAtual
+            // 
+            AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            ClientSize = new System.Drawing.Size(373, 180);
+            ControlBox = false;
+            Controls.Add(panelControl1);
+            FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+            MaximizeBox = false;
+            MinimizeBox = false;
+            Name = "FRelatorioEstiqueAtual";
+            Text = "Relatório de Estoque Atual";
+            KeyDown += new System.Windows.Forms.KeyEventHandler(Filtro_KeyDown);
+            Controls.SetChildIndex(buttonPanel, 0);
+            Controls.SetChildIndex(panelControl1, 0);
+            panelControl1.ResumeLayout(false);
+            panelControl1.PerformLayout();
+            ResumeLayout(false);
+            PerformLayout();
+        }
+    }
+}

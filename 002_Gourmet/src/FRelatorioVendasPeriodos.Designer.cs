@@ -1,0 +1,95 @@
+namespace Gourmet
+{
+    partial class FRelatorioVendasPeriodos
+    {
+        private System.ComponentModel.IContainer components = null;
+        private DevExpress.XtraEditors.PanelControl panelControl1;
+        private DevExpress.XtraEditors.LabelControl labelControl1;
+        private DevExpress.XtraEditors.LabelControl labelControl2;
+        private DevExpress.XtraEditors.DateEdit txtDtInicial;
+        private DevExpress.XtraEditors.DateEdit txtDtFinal;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            panelControl1 = new DevExpress.XtraEditors.PanelControl();
+            labelControl1 = new DevExpress.XtraEditors.LabelControl();
+            labelControl2 = new DevExpress.XtraEditors.LabelControl();
+            txtDtInicial = new DevExpress.XtraEditors.DateEdit();
+            txtDtFinal = new DevExpress.XtraEditors.DateEdit();
+            panelControl1.SuspendLayout();
+            SuspendLayout();
+            // 
+            // buttonPanel
+            // 
+            buttonPanel.Size = new System.Drawing.Size(373, 68);
+            // 
+            // panelControl1
+            // 
+            panelControl1.Controls.Add(labelControl1);
+            panelControl1.Controls.Add(labelControl2);
+            panelControl1.Controls.Add(txtDtInicial);
+            panelControl1.Controls.Add(txtDtFinal);
+            panelControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            panelControl1.Location = new System.Drawing.Point(0, 68);
+            panelControl1.Name = "panelControl1";
+            panelControl1.Size = new System.Drawing.Size(373, 62);
+            panelControl1.TabIndex = 11;
+            // 
+            // labelControl1
+            // 
+            labelControl1.Location = new System.Drawing.Point(12, 12);
+            labelControl1.Name = "labelControl1";
+            labelControl1.Text = "Período Inicial:";
+            // 
+            // labelControl2
+            // 
+            labelControl2.Location = new System.Drawing.Point(108, 12);
+            labelControl2.Name = "labelControl2";
+            labelControl2.Text = "Período Final:";
+            // 
+            // txtDtInicial
+            // 
+            txtDtInicial.Location = new System.Drawing.Point(12, 31);
+            txtDtInicial.Name = "txtDtInicial";
+            txtDtInicial.Size = new System.Drawing.Size(80, 20);
+            txtDtInicial.TabIndex = 0;
+            txtDtInicial.KeyDown += new System.Windows.Forms.KeyEventHandler(Filtro_KeyDown);
+            // 
+            // txtDtFinal
+            // 
+            txtDtFinal.Location = new System.Drawing.Point(108, 31);
+            txtDtFinal.Name = "txtDtFinal";
+            txtDtFinal.Size = new System.Drawing.Size(80, 20);
+            txtDtFinal.TabIndex = 1;
+            txtDtFinal.KeyDown += new System.Windows.Forms.KeyEventHandler(Filtro_KeyDown);
+            // 
+            // FRelatorioVendasPeriodos
+            // 
+            AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            ClientSize = new System.Drawing.Size(373, 130);
+            ControlBox = false;
+            Controls.Add(panelControl1);
+            FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+            MaximizeBox = false;
+            MinimizeBox = false;
+            Name = "FRelatorioVendasPeriodos";
+            Text = "Relatório de Venda por Períodos";
+            KeyDown += new System.Windows.Forms.KeyEventHandler(Filtro_KeyDown);
+            Controls.SetChildIndex(buttonPanel, 0);
+            Controls.SetChildIndex(panelControl1, 0);
+            panelControl1.ResumeLayout(false);
+            panelControl1.PerformLayout();
+            ResumeLayout(false);
+            PerformLayout();
+        }
+    }
+}
