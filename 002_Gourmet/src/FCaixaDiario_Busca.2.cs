@@ -13,7 +13,6 @@ using System.Data;
 using DevExpress.XtraGrid.Views.Grid;
 using FormPadrao;
 using DevExpress.XtraEditors.Controls;
-using Gourmet.DataSets;
 using BLL.Configuracoes;
 using FastReport;
 using Printer;

@@ -85,10 +85,6 @@ namespace Gourmet
                 XtraMessageBox.Show(ex.Message);
             }
         }
-        public FCaixaDiario_Busca()
-        {
-            InitializeComponent();
-        }
 
         private void FCaixaDiario_Busca_Load(object sender, EventArgs e)
         {

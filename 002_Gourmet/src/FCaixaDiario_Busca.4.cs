@@ -1,7 +1,4 @@
 using BLL.Financeiro;
-using BLL.Gestao;
-using BLL.Parametros;
-using BLL.StoreProc;
 using DevExpress.Utils;
 using DevExpress.XtraGrid.Views.Base;
 using FormPadrao;
@@ -15,26 +12,6 @@ namespace Gourmet
 {
     public partial class FCaixaDiario_Busca : PadraoBusca
     {
-        public FCaixaDiario_Busca()
-        {
-            InitializeComponent();
-        }
-
-        private void FCaixaDiario_Busca_Load(object sender, EventArgs e)
-        {
-            // When the base form opens this screen to insert or edit, the filter defaults and the
-            // initial search are skipped.
-            if (Incluindo || Alterando)
-                return;
-            txt_usuario.Text = Util.cUsuario.CD_USUARIO.ToString();
-            txt_DSusuario.Text = Util.cUsuario.DS_NOME;
-            dt_abriu.EditValue = DateTime.Now.Date;
-            // The closing-date filter is set far in the future so that, by default, no session is
-            // excluded by its closing date.
-            dt_fechou.EditValue = Convert.ToDateTime("01/01/2100");
-            atualizardados();
-        }
-
         public void atualizardados()
         {
             // ResetBindings(false) only refreshes the bound controls and leaves the rows in place,
@@ -54,32 +31,6 @@ namespace Gourmet
         public override void ExecutarFiltro()
         {
             atualizardados();
-        }
-
-        private void bt_buscaCondicao_Click(object sender, EventArgs e)
-        {
-            txt_usuario.Text = "0";
-            txt_DSusuario.Text = "TODOS";
-            ExecutarFiltro();
-        }
-
-        private void gc_caixa_DoubleClick(object sender, EventArgs e)
-        {
-            // Manutencao tells the base form to open the focused session once this search screen
-            // closes.
-            Manutencao = true;
-            Close();
-        }
-
-        private void FUnidadeMedida_Busca_KeyDown(object sender, KeyEventArgs e)
-        {
-            if (e.KeyCode == Keys.F2)
-                ExecutarFiltro();
-        }
-
-        private void cbFechados_CheckedChanged(object sender, EventArgs e)
-        {
-            ExecutarFiltro();
         }
 
         private void InitializeComponent()
@@ -444,6 +395,7 @@ namespace Gourmet
             this.txt_usuario.Size = new System.Drawing.Size(70, 20);
             this.txt_usuario.TabIndex = 0;
             this.txt_usuario.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FUnidadeMedida_Busca_KeyDown);
+            this.txt_usuario.Leave += new System.EventHandler(this.txt_usuario_Leave);
             // 
             // FCaixaDiario_Busca
             // 

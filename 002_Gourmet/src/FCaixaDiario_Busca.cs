@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
-using BLL.CRM;
 using System.Linq;
 using FormPadrao;
 using Utils;
@@ -177,6 +176,7 @@ namespace Gourmet
 
 
 
+            DALDataContext db = ObjetoBanco.DataContext;
             //carrega a lista com o objeto de pesquisa
             List<TB_FIN_CAIXADIARIO> query = db.TB_FIN_CAIXADIARIO.Where(i => i.CD_CAIXA == vCaixaDiario).ToList();
 

@@ -119,6 +119,8 @@ namespace Gourmet
             ImprimirComanda();
         }
 
+        private void ImprimirComanda() => FPedidoGourmet.ImprimirComanda(vCdPedido, false, false);
+
         private void Imprimir()
         {
             using (FastReport.Report report = new FastReport.Report())

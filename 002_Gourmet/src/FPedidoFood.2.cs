@@ -15,8 +15,6 @@ using BLL.Pedido;
 using DevExpress.Utils;
 using Control = System.Windows.Forms.Control;
 using System.Drawing.Imaging;
-using BLL.Cadastros;
-using FormPadrao.Pedido;
 using BLL.Estoque;
 using BLL.Financeiro;
 using FastReport;
@@ -207,5 +205,29 @@ namespace Gourmet
             if (NrMesa.ToString().Length > 0 && BS_Itens.Count == 0)
                 this.Close();
         }
+
+        /// <summary>Fills the item fields from a product code or barcode; zero only clears them.</summary>
+        void BuscarDadosProduto(long vCodigo)
+        {
+            var vProduto = FPedidoGourmet.BuscarProduto(vCodigo);
+            if (vProduto == null)
+            {
+                limparCampos();
+                if (vCodigo != 0) throw new Exception("Produto não encontrado!");
+                return;
+            }
+            vCodigoUSado = vProduto.CD_PRODUTO.ToString();
+            txt_CDProduto.Text = vCodigo.ToString();
+            txt_DS_Produto.Text = vProduto.DS_PRODUTO;
+            txt_vl_unitario.Text = (vProduto.ST_VALORMANUAL == true ? 0 : vProduto.VL_PRECO).ToString("0.00");
+            txt_vl_unitario.Enabled = vProduto.ST_VALORMANUAL == true;
+            StFracao = DAL.ObjetoBanco.DataContext.TB_EST_UNIDADEMEDIDA.Where(u => u.CD_UNIDADE == vProduto.CD_UNIDADE).Select(u => u.ST_FRACIONA).FirstOrDefault() == true;
+            peso = vProduto.ST_BALANCA == true ? BuscaValorBalanca() : 0;
+            txt_qtd.Text = peso > 0 ? peso.ToString() : "1";
+            txt_qtd_Leave(null, null);
+            PreencheComplementos(vCodigoUSado);
+        }
+
+        void ImprimirComanda() => FPedidoGourmet.ImprimirComanda(NrPedido, vComandaCancelada, vReimprimirComanda);
     }
 }

@@ -1,7 +1,6 @@
 using DAL;
 using DevExpress.XtraEditors;
 using FastReport;
-using Gourmet.Enumeradores;
 using System;
 using System.Data;
 using System.Linq;

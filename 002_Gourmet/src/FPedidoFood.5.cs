@@ -9,8 +9,6 @@ using System.Net.Sockets;
 using System.Runtime.CompilerServices;
 using System.Transactions;
 using DAL;
-using DAL.Pedido;
-using DAL.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

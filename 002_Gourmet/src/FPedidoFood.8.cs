@@ -1,12 +1,8 @@
 using BLL;
-using BLL.Atendimento;
 using BLL.Configuracoes;
 using BLL.Estoque;
 using DAL;
-using DAL.SQL;
-using DAL.Utils;
 using DevExpress.XtraEditors;
-using Gourmet.REL;
 using System;
 using System.Data;
 using System.Data.SqlClient;

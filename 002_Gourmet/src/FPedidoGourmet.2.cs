@@ -9,7 +9,6 @@ using DevExpress.XtraGrid.Columns;
 using DAL;
 using BLL;
 using FastReport;
-using DevExpress.XtraGrid.Views.Tile;
 
 namespace Gourmet
 {
@@ -231,5 +230,95 @@ namespace Gourmet
                 this.Close();
         }
 
+        /// <summary>
+        /// Fills the item fields from a product code, or a barcode (the tiles pass the barcode when
+        /// ST_CODBARRA is on). Zero, after an item is added, only clears the fields.
+        /// </summary>
+        void BuscarDadosProduto(long vCodigo)
+        {
+            var vProduto = BuscarProduto(vCodigo);
+            if (vProduto == null)
+            {
+                limparCampos();
+                if (vCodigo != 0) throw new Exception("Produto não encontrado!");
+                return;
+            }
+            vCodigoUSado = vProduto.CD_PRODUTO.ToString();
+            txt_CDProduto.Text = vCodigo.ToString();
+            txt_DS_Produto.Text = vProduto.DS_PRODUTO;
+            txt_vl_unitario.Text = (vProduto.ST_VALORMANUAL == true ? 0 : vProduto.VL_PRECO).ToString("0.00");
+            txt_vl_unitario.Enabled = vProduto.ST_VALORMANUAL == true;
+            StFracao = ObjetoBanco.DataContext.TB_EST_UNIDADEMEDIDA.Where(u => u.CD_UNIDADE == vProduto.CD_UNIDADE).Select(u => u.ST_FRACIONA).FirstOrDefault() == true;
+            peso = vProduto.ST_BALANCA == true ? BuscaValorBalanca() : 0;
+            txt_qtd.Text = peso > 0 ? peso.ToString() : "1";
+            txt_qtd_Leave(null, null);
+            PreencheComplementos(vCodigoUSado);
+        }
+
+        /// <summary>By code (unless ST_CODBARRA), then by barcode; only active products.</summary>
+        internal static BLL.Estoque.TlanProduto BuscarProduto(long vCodigo)
+        {
+            if (vCodigo == 0) return null;
+            bool vCodBarra = BLL.Configuracoes.LanParametros.Buscar().Select(p => p.ST_CODBARRA).FirstOrDefault() == true;
+            var vProduto = !vCodBarra && vCodigo <= int.MaxValue ? BLL.Estoque.LanProduto.Buscar(vCodigo.ToString(), "", "", "", "A", "").FirstOrDefault() : null;
+            return vProduto ?? BLL.Estoque.LanProduto.Buscar("", "", "", vCodigo.ToString(), "A", "").FirstOrDefault();
+        }
+
+        void ImprimirComanda() => ImprimirComanda(NrPedido, vComandaCancelada, vReimprimirComanda);
+
+        /// <summary>
+        /// Kitchen ticket: each active item of the order not yet printed (ST_IMPRESSO other than
+        /// "S") goes to its product's printer (TB_CFG_IMPRESSORA), one ticket per printer, and is
+        /// marked printed. An item for a later hour is scheduled in TB_GOU_AGENDAPRINT instead.
+        /// With vCancelados, the items cancelled since their printing go too, as CANCELADO. Each item
+        /// lists its complements, COM/SEM add-ons and note.
+        /// </summary>
+        internal static void ImprimirComanda(int vCdPedido, bool vCancelados, bool vReimpressao)
+        {
+            if (vCdPedido <= 0) return;
+            var db = ObjetoBanco.DataContext;
+            DateTime vAgora = ObjetoBanco.Data_Servidor();
+            var vPedido = db.TB_GOU_PEDIDO.First(p => p.CD_PEDIDO == vCdPedido);
+            var vItens = (from i in db.TB_GOU_ITEMPEDIDO
+                          join p in db.TB_EST_PRODUTO on i.CD_PRODUTO equals p.CD_PRODUTO
+                          join m in db.TB_CFG_IMPRESSORA on p.CD_IMPRESSORA equals m.CD_IMPRESSORA
+                          where i.CD_PEDIDO == vCdPedido && ((i.ST_ATIVO == "A" && (i.ST_IMPRESSO == null || i.ST_IMPRESSO != "S")) || (vCancelados && i.ST_ATIVO == "C" && i.ST_IMPRESSO == null))
+                              && !db.TB_GOU_AGENDAPRINT.Any(a => a.CD_ITEMPEDIDO == i.CD_ITEMPEDIDO)
+                          select new { i.CD_ITEMPEDIDO, i.QUANTIDADE, i.OBS, i.ST_ATIVO, i.HORAPRINT, p.DS_PRODUTO, m.CD_IMPRESSORA, m.ENDERECO }).ToList();
+            int vTransacao = 0;
+            foreach (var vAgendado in vItens.Where(i => i.ST_ATIVO == "A" && i.HORAPRINT > vAgora.AddMinutes(1)))
+                BLL.Pedido.LanItem.GravaItemAgenda(db, new TB_GOU_AGENDAPRINT { CD_IMPRESSORA = vAgendado.CD_IMPRESSORA, CD_ITEMPEDIDO = vAgendado.CD_ITEMPEDIDO, HORAPRINT = vAgendado.HORAPRINT.Value.TimeOfDay, ST_IMPRESSO = false }, Utils.padroes.vModo.Incluir, ref vTransacao);
+
+            foreach (var vImpressora in vItens.Where(i => !(i.ST_ATIVO == "A" && i.HORAPRINT > vAgora.AddMinutes(1))).GroupBy(i => i.ENDERECO))
+            {
+                var impressora = new Printer.Printer(vImpressora.Key, Printer.Enums.PrinterType.Bematech);
+                impressora.ExpandedMode(Printer.Enums.PrinterModeState.On);
+                impressora.AlignCenter();
+                impressora.BoldMode(vReimpressao ? "REIMPRESSAO COMANDA" : "COMANDA");
+                impressora.ExpandedMode(Printer.Enums.PrinterModeState.Off);
+                impressora.AlignLeft();
+                impressora.WriteLine("==========================================");
+                impressora.BoldMode("PEDIDO: " + vCdPedido + "   MESA/SENHA: " + vPedido.CD_MESA);
+                impressora.WriteLine("Data: " + vAgora.ToString("dd/MM/yyyy HH:mm:ss"));
+                impressora.WriteLine("==========================================");
+                foreach (var vItem in vImpressora)
+                {
+                    impressora.BoldMode(Math.Round(vItem.QUANTIDADE ?? 0, 3).ToString().PadLeft(6, ' ') + "  " + FileIni.RemoveAccents(vItem.DS_PRODUTO) + (vItem.ST_ATIVO == "C" ? "  *** CANCELADO ***" : ""));
+                    foreach (var vComplemento in db.TB_GOU_ITEMCOMPLEMENTO.Where(c => c.CD_ITEMPEDIDO == vItem.CD_ITEMPEDIDO).Select(c => new { c.QUANTIDADE_REPORT, c.TB_EST_PRODUTO.DS_PRODUTO }).ToList())
+                        impressora.WriteLine("        + " + vComplemento.QUANTIDADE_REPORT + " " + FileIni.RemoveAccents(vComplemento.DS_PRODUTO));
+                    foreach (var vAdicional in (from x in db.TB_GOU_ITEMADICIONAL join g in db.TB_EST_GRUPOADICIONAIS on x.CD_ADICIONAL equals g.CD_ADICIONAL where x.CD_ITEMPEDIDO == vItem.CD_ITEMPEDIDO select g).ToList())
+                        impressora.WriteLine("        " + (vAdicional.ST_TIPO == "S" ? "SEM " : "COM ") + FileIni.RemoveAccents(vAdicional.DS_ADICIONAL));
+                    if (!string.IsNullOrEmpty(vItem.OBS))
+                        impressora.WriteLine("        OBS: " + FileIni.RemoveAccents(vItem.OBS));
+                }
+                impressora.WriteLine("==========================================");
+                impressora.NewLines(Properties.Settings.Default.linhas);
+                if (Properties.Settings.Default.cortaPapel)
+                    impressora.PartialPaperCut();
+                impressora.PrintDocument(1);
+                foreach (var vItem in vImpressora)
+                    BLL.Pedido.LanFuncoesPedido.AtualizaSTimpresso(vItem.CD_ITEMPEDIDO);
+            }
+        }
     }
 }

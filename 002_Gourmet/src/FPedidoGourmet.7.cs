@@ -13,7 +13,6 @@ using DevExpress.XtraEditors.Controls;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
-using PDV;
 
 namespace Gourmet
 {

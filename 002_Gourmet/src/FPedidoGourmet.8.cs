@@ -1,5 +1,4 @@
 using BLL;
-using CS;
 using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;

@@ -1,8 +1,6 @@
 using BLL;
-using BLL.CtaReceber;
 using BLL.Estoque;
 using BLL.Pedido;
-using BLL.Util;
 using DAL;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;

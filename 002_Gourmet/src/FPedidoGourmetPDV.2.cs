@@ -9,14 +9,11 @@ using System.Data.SqlClient;
 using Utils;
 using Image = System.Drawing.Image;
 using DevExpress.XtraBars;
-using DevExpress.XtraPrinting;
 using System.Data.SqlTypes;
 using BLL.Financeiro;
 using BLL.Pedido;
-using BLL.Venda;
 using BLL.Estoque;
 using DevExpress.XtraEditors.Controls;
-using DAL.DAO;
 
 namespace Gourmet
 {
@@ -231,8 +228,31 @@ namespace Gourmet
 
         private void ImprimirComanda()
         {
+            FPedidoGourmet.ImprimirComanda(NR_pedido, vComandaCancelada, vReimprimirComanda);
         }
 
         #endregion
+
+        /// <summary>Fills the item fields from a product code or barcode; zero only clears them.</summary>
+        void BuscarDadosProduto(long vCodigo)
+        {
+            var vProduto = FPedidoGourmet.BuscarProduto(vCodigo);
+            if (vProduto == null)
+            {
+                limparCampos();
+                if (vCodigo != 0) throw new Exception("Produto não encontrado!");
+                return;
+            }
+            vCodigoUSado = vProduto.CD_PRODUTO.ToString();
+            txt_CDProduto.Text = vCodigo.ToString();
+            txt_DS_Produto.Text = vProduto.DS_PRODUTO;
+            txt_vl_unitario.Text = (vProduto.ST_VALORMANUAL == true ? 0 : vProduto.VL_PRECO).ToString("0.00");
+            txt_vl_unitario.Enabled = vProduto.ST_VALORMANUAL == true;
+            StFracao = DAL.ObjetoBanco.DataContext.TB_EST_UNIDADEMEDIDA.Where(u => u.CD_UNIDADE == vProduto.CD_UNIDADE).Select(u => u.ST_FRACIONA).FirstOrDefault() == true;
+            decimal peso = vProduto.ST_BALANCA == true ? BuscaValorBalanca() : 0;
+            txt_qtd.Text = peso > 0 ? peso.ToString() : "1";
+            txt_qtd_Leave(null, null);
+            PreencheComplementos(vCodigoUSado);
+        }
     }
 }

@@ -6,7 +6,6 @@ namespace Gourmet
     using DevExpress.XtraBars;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
-    using DevExpress.XtraGrid.Views.Grid.EditForm.Helpers;
     using FormPadrao;
     using System;
     using System.Data;

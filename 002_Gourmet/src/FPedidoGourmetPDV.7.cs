@@ -1,6 +1,5 @@
 using BLL;
 using DAL;
-using Gourmet.Classes;
 using Utils;
 using System.IO.Ports;
 using System.Windows.Forms;

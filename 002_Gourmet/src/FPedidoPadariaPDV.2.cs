@@ -5,18 +5,15 @@ using System.Drawing;
 using System.Windows.Forms; 
 using System.Drawing.Imaging; 
 using FastReport; 
-using BLL.TableAdapters; 
 using DevExpress.XtraEditors; 
 using System.Linq; 
 using Utils;
 using BLL;
 using BLL.Pedido;
 using static Utils.padroes;
-using BLL.Utils;
 using DevExpress.XtraBars;
 using BLL.Configuracoes;
 using DevExpress.Utils;
-using BLL.Servicos.Fiscal;
 using NFe.Classes;
 
 namespace Gourmet
@@ -182,7 +179,7 @@ namespace Gourmet
             vCodigoUSado = vProduto.CD_PRODUTO.ToString();
             txt_CDProduto.Text = vCodigo.ToString();
             txt_DS_Produto.Text = vProduto.DS_PRODUTO;
-            txt_vl_unitario.Text = (vProduto.ST_VALORMANUAL == true ? 0 : vProduto.VL_PRECO).ToString("N2");
+            txt_vl_unitario.Text = (vProduto.ST_VALORMANUAL == true ? 0 : vProduto.VL_PRECO).ToString("0.00");
             txt_vl_unitario.Enabled = vProduto.ST_VALORMANUAL == true;
             StFracao = DAL.ObjetoBanco.DataContext.TB_EST_UNIDADEMEDIDA.Where(u => u.CD_UNIDADE == vProduto.CD_UNIDADE).Select(u => u.ST_FRACIONA).FirstOrDefault() == true;
             decimal peso = vProduto.ST_BALANCA == true ? BuscaValorBalanca() : 0;

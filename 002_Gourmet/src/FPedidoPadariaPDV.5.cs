@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DAL;
 using DevExpress.XtraEditors;
 using Utils;
-using BLL.Cadastros;
 using BLL;
 using BLL.Pedido;
 

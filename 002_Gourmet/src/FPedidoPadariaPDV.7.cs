@@ -14,14 +14,10 @@ using FormPadrao;
 using NFe.Classes;
 using NFe.Utils;
 using DevExpress.XtraBars;
-using Models;
 using FastReport;
 using DAL;
 using DataTable = System.Data.DataTable;
-using ePDVendas;
 using DevExpress.XtraEditors.Controls;
-using static BLL.ControleCaixa;
-using static BLL.FPDV;
 
 namespace Gourmet
 {

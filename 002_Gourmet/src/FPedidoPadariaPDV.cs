@@ -7,7 +7,6 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using BLL.Extratos;
 using BLL.Estoque;
 using BLL.Pedido;
 using System.Dynamic;
@@ -15,9 +14,6 @@ using DevExpress.Utils;
 using System.Threading;
 using System.Drawing.Printing;
 using BLL;
-using GerenciadorPedidos.classes;
-using BLL.Caixa;
-using Gourmet.Extratos.Vendas;
 
 namespace Gourmet
 {

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Windows.Forms;
 using BLL.Estoque;
 using DAL;
 using DevExpress.XtraEditors;

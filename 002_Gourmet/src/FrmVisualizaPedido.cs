@@ -449,9 +449,8 @@ namespace Gourmet
                 reg.ST_ATIVO = "C";
                 LanPedido.AtualizaPedido(_contexto, reg);
 
-                // Only items whose ST_ATIVO is already "C" are passed to CancelaItem, each with
-                // the fixed reason text.
-                var regItem = _contexto.TB_GOU_ITEMPEDIDO.Where(p => p.CD_PEDIDO == nr_pedido && p.ST_ATIVO == "C").ToList();
+                // The active items are passed to CancelaItem, each with the fixed reason text.
+                var regItem = _contexto.TB_GOU_ITEMPEDIDO.Where(p => p.CD_PEDIDO == nr_pedido && p.ST_ATIVO == "A").ToList();
                 for (int i = 0; i < regItem.Count(); i++)
                 {
                     TregistroItem _itenp = new TregistroItem();

@@ -3,6 +3,8 @@ using Printer;
 using Printer.Enums;
 using System.Runtime.CompilerServices;
 using System.Windows;
+using System;
+using System.Linq;
 
 namespace Gourmet
 {
@@ -30,6 +32,50 @@ namespace Gourmet
             Printer.Printer printer = new Printer.Printer(impressora, PrinterType.Epson, ProtocolType.Serial);
 
             return printer;
+        }
+
+        /// <summary>
+        /// Reimprime a comanda de um pedido: todos os itens ativos, cada impressora (a do produto, em
+        /// TB_CFG_IMPRESSORA) com os seus, e em cada item os complementos, os adicionais COM/SEM e a
+        /// observação. Não muda a marca de impresso dos itens.
+        /// </summary>
+        public static void ImprimirGenerico(int cdPedido)
+        {
+            var db = ObjetoBanco.DataContext;
+            var pedido = db.TB_GOU_PEDIDO.First(p => p.CD_PEDIDO == cdPedido);
+            var itens = (from i in db.TB_GOU_ITEMPEDIDO
+                         join p in db.TB_EST_PRODUTO on i.CD_PRODUTO equals p.CD_PRODUTO
+                         join m in db.TB_CFG_IMPRESSORA on p.CD_IMPRESSORA equals m.CD_IMPRESSORA
+                         where i.CD_PEDIDO == cdPedido && i.ST_ATIVO == "A"
+                         select new { i.CD_ITEMPEDIDO, i.QUANTIDADE, i.OBS, p.DS_PRODUTO, m.ENDERECO }).ToList();
+            foreach (var impressora in itens.GroupBy(i => i.ENDERECO))
+            {
+                Printer.Printer printer = ObterPrinter(impressora.Key);
+                printer.ExpandedMode(PrinterModeState.On);
+                printer.AlignCenter();
+                printer.BoldMode("REIMPRESSAO COMANDA");
+                printer.ExpandedMode(PrinterModeState.Off);
+                printer.AlignLeft();
+                printer.WriteLine("==========================================");
+                printer.BoldMode("PEDIDO: " + cdPedido + "   MESA/SENHA: " + pedido.CD_MESA);
+                printer.WriteLine("Data: " + pedido.DT_CAD.ToString("dd/MM/yyyy HH:mm:ss"));
+                printer.WriteLine("==========================================");
+                foreach (var item in impressora)
+                {
+                    printer.BoldMode(Math.Round(item.QUANTIDADE ?? 0, 3).ToString().PadLeft(6, ' ') + "  " + FileIni.RemoveAccents(item.DS_PRODUTO));
+                    foreach (var c in db.TB_GOU_ITEMCOMPLEMENTO.Where(c => c.CD_ITEMPEDIDO == item.CD_ITEMPEDIDO).Select(c => new { c.QUANTIDADE_REPORT, c.TB_EST_PRODUTO.DS_PRODUTO }).ToList())
+                        printer.WriteLine("        + " + c.QUANTIDADE_REPORT + " " + FileIni.RemoveAccents(c.DS_PRODUTO));
+                    foreach (var a in (from x in db.TB_GOU_ITEMADICIONAL join g in db.TB_EST_GRUPOADICIONAIS on x.CD_ADICIONAL equals g.CD_ADICIONAL where x.CD_ITEMPEDIDO == item.CD_ITEMPEDIDO select new { g.ST_TIPO, g.DS_ADICIONAL }).ToList())
+                        printer.WriteLine("        " + (a.ST_TIPO == "S" ? "SEM " : "COM ") + FileIni.RemoveAccents(a.DS_ADICIONAL));
+                    if (!string.IsNullOrEmpty(item.OBS))
+                        printer.WriteLine("        OBS: " + FileIni.RemoveAccents(item.OBS));
+                }
+                printer.WriteLine("==========================================");
+                printer.NewLines(Gourmet.Properties.Settings.Default.linhas);
+                if (Gourmet.Properties.Settings.Default.cortaPapel)
+                    printer.PartialPaperCut();
+                printer.PrintDocument(QtdVias);
+            }
         }
 
         /// <summary>

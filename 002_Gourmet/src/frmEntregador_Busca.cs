@@ -56,9 +56,7 @@ namespace Gourmet
             if (XtraMessageBox.Show("Deseja realmente excluir este registo?", "Pergunta",
                 MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
             {
-                // The current row is cast to TB_FIN_CENTROCUSTO, but the grid is bound to
-                // TB_FIN_ENTREGADOR, so the cast yields null.
-                LanCCusto.Deletar(BS_Entr.Current as TB_FIN_CENTROCUSTO);
+                LanEntregador.Deletar(BS_Entr.Current as TB_FIN_ENTREGADOR);
 
                 afterBuscar();
             }

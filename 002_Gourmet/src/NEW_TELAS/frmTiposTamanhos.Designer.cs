@@ -598,6 +598,13 @@ namespace Gourmet.NEW_TELAS
             this.Controls.Add(this.gdcTamanho);
             this.Controls.Add(this.lblNenhumEncontrado);
             this.Controls.Add(this.gdcProdutoPers);
+            this.btnSair.Click += new System.EventHandler(this.btnSair_Click);
+            this.btnNovoTipo.Click += new System.EventHandler(this.btnNovoTipo_Click);
+            this.btnNovoTamanho.Click += new System.EventHandler(this.btnNovoTamanho_Click);
+            this.btnEditar.Click += new System.EventHandler(this.btnEditar_Click);
+            this.gdvProdutoPers.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gdvProdutoPers_FocusedRowChanged);
+            this.gdvTamanho.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gdvTamanho_FocusedRowChanged);
+            this.Load += new System.EventHandler(this.frmProdutoPersonalizdo_Load);
             this.Name = "frmTiposTamanhos";
             this.panel2.ResumeLayout(false);
             this.panel1.ResumeLayout(false);

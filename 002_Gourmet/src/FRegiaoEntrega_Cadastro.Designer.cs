@@ -1,0 +1,115 @@
+namespace Gourmet
+{
+    partial class FRegiaoEntrega_Cadastro
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        private DevExpress.XtraEditors.PanelControl panelControl1;
+        private DevExpress.XtraEditors.LabelControl label1;
+        private DevExpress.XtraEditors.TextEdit txt_codigo;
+        private DevExpress.XtraEditors.LabelControl label2;
+        private DevExpress.XtraEditors.TextEdit txt_Nome;
+        private DevExpress.XtraEditors.LabelControl label3;
+        private DevExpress.XtraEditors.SpinEdit txt_valor;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.panelControl1 = new DevExpress.XtraEditors.PanelControl();
+            this.label1 = new DevExpress.XtraEditors.LabelControl();
+            this.txt_codigo = new DevExpress.XtraEditors.TextEdit();
+            this.label2 = new DevExpress.XtraEditors.LabelControl();
+            this.txt_Nome = new DevExpress.XtraEditors.TextEdit();
+            this.label3 = new DevExpress.XtraEditors.LabelControl();
+            this.txt_valor = new DevExpress.XtraEditors.SpinEdit();
+            this.panelControl1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // label1
+            // 
+            this.label1.Location = new System.Drawing.Point(15, 20);
+            this.label1.Name = "label1";
+            this.label1.Text = "Código:";
+            // 
+            // txt_codigo
+            // 
+            this.txt_codigo.Location = new System.Drawing.Point(125, 17);
+            this.txt_codigo.Name = "txt_codigo";
+            this.txt_codigo.Size = new System.Drawing.Size(80, 20);
+            this.txt_codigo.TabIndex = 0;
+            this.txt_codigo.Enabled = false;
+            this.txt_codigo.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FRegiaoEntrega_Cadastro_KeyDown);
+            // 
+            // label2
+            // 
+            this.label2.Location = new System.Drawing.Point(15, 48);
+            this.label2.Name = "label2";
+            this.label2.Text = "Nome:";
+            // 
+            // txt_Nome
+            // 
+            this.txt_Nome.Location = new System.Drawing.Point(125, 45);
+            this.txt_Nome.Name = "txt_Nome";
+            this.txt_Nome.Size = new System.Drawing.Size(340, 20);
+            this.txt_Nome.TabIndex = 1;
+            this.txt_Nome.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
+            this.txt_Nome.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FRegiaoEntrega_Cadastro_KeyDown);
+            // 
+            // label3
+            // 
+            this.label3.Location = new System.Drawing.Point(15, 76);
+            this.label3.Name = "label3";
+            this.label3.Text = "Valor Entrega:";
+            // 
+            // txt_valor
+            // 
+            this.txt_valor.Location = new System.Drawing.Point(125, 73);
+            this.txt_valor.Name = "txt_valor";
+            this.txt_valor.Size = new System.Drawing.Size(120, 20);
+            this.txt_valor.TabIndex = 2;
+            this.txt_valor.Properties.IsFloatValue = true;
+            this.txt_valor.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FRegiaoEntrega_Cadastro_KeyDown);
+            // 
+            // panelControl1
+            // 
+            this.panelControl1.Controls.Add(this.label1);
+            this.panelControl1.Controls.Add(this.txt_codigo);
+            this.panelControl1.Controls.Add(this.label2);
+            this.panelControl1.Controls.Add(this.txt_Nome);
+            this.panelControl1.Controls.Add(this.label3);
+            this.panelControl1.Controls.Add(this.txt_valor);
+            this.panelControl1.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.panelControl1.Name = "panelControl1";
+            this.panelControl1.Size = new System.Drawing.Size(479, 111);
+            // 
+            // FRegiaoEntrega_Cadastro
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(479, 174);
+            this.ControlBox = false;
+            this.Controls.Add(this.panelControl1);
+            this.Name = "FRegiaoEntrega_Cadastro";
+            this.Text = "Cadastro de Região de Entrega";
+            this.Load += new System.EventHandler(this.FRegiaoEntrega_Cadastro_Load);
+            this.Controls.SetChildIndex(this.buttonPanel, 0);
+            this.Controls.SetChildIndex(this.panelControl1, 0);
+            this.panelControl1.ResumeLayout(false);
+            this.panelControl1.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        #endregion
+    }
+}
