@@ -1,0 +1,39 @@
+namespace FormPadrao
+{
+    partial class FPadraoRel
+    {
+        public DevExpress.XtraBars.Docking2010.WindowsUIButtonPanel buttonPanel;
+
+        private void InitializeComponent()
+        {
+            this.buttonPanel = new DevExpress.XtraBars.Docking2010.WindowsUIButtonPanel();
+            this.SuspendLayout();
+            // 
+            // buttonPanel
+            // 
+            this.buttonPanel.BackColor = System.Drawing.Color.FromArgb(79, 81, 80);
+            this.buttonPanel.Buttons.AddRange(Botoes.Criar("Imprimir (F2)", "Sair (Esc)"));
+            this.buttonPanel.Dock = System.Windows.Forms.DockStyle.Top;
+            this.buttonPanel.ForeColor = System.Drawing.Color.White;
+            this.buttonPanel.Location = new System.Drawing.Point(0, 0);
+            this.buttonPanel.Name = "buttonPanel";
+            this.buttonPanel.Size = new System.Drawing.Size(500, 68);
+            this.buttonPanel.TabIndex = 0;
+            this.buttonPanel.Text = "buttonPanel";
+            this.buttonPanel.ButtonClick += new DevExpress.XtraBars.Docking2010.ButtonEventHandler(this.buttonPanel_ButtonClick);
+            // 
+            // FPadraoRel
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(500, 300);
+            this.Controls.Add(this.buttonPanel);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "FPadraoRel";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.ResumeLayout(false);
+        }
+    }
+}

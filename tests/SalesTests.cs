@@ -1,0 +1,439 @@
+using System;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using BLL.Financeiro;
+using BLL.Pedido;
+using DAL;
+using Gourmet;
+using Utils;
+using Xunit;
+using static Utils.padroes;
+
+namespace Tests
+{
+    /// <summary>
+    /// A venda no Xvfb contra o GourmetTest: abrir e fechar o caixa, reforço, pagamento em dinheiro com troco,
+    /// quantidade a cancelar, saldos, e as senhas. Cada teste usa um usuário novo (o caixa é por usuário).
+    /// </summary>
+    [Collection("Banco")]
+    public class SalesTests : IDisposable
+    {
+        static readonly System.Collections.Generic.List<System.Windows.Forms.Timer> Pendentes = new System.Collections.Generic.List<System.Windows.Forms.Timer>();
+        static DALDataContext db => ObjetoBanco.DataContext;
+        static string Nome() => "S" + Guid.NewGuid().ToString("N").Substring(0, 10).ToUpper();
+
+        public SalesTests()
+        {
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("pt-BR");
+            DadosLogin.TpUsuario = "A";
+            DadosLogin.CD_Usuario = Novo(db.TB_CFG_USUARIO, new TB_CFG_USUARIO { NOME = Nome(), LOGIN = Nome(), SENHA = "1", ST_ATIVO = "S", TIPO = "A", CD_EMPRESA = 1, DT_CAD = Agora, DT_ALT = Agora }).CD_USUARIO;
+        }
+
+        /// <summary>O que um teste deixou esperando ou aberto não vaza para o próximo.</summary>
+        public void Dispose()
+        {
+            Pendentes.ForEach(t => t.Dispose());
+            Pendentes.Clear();
+            foreach (var f in Application.OpenForms.Cast<Form>().Reverse().ToList())
+                f.Close();
+        }
+
+        static DateTime Agora => ObjetoBanco.Data_Servidor();
+        static int Transacao;
+
+        static T Novo<T>(Tabela<T> tabela, T e) where T : Entidade
+        {
+            tabela.InsertOnSubmit(e);
+            db.SubmitChanges();
+            return e;
+        }
+
+        /// <summary>Roda a ação quando a próxima tela T (modal) abrir.</summary>
+        static void AoAbrir<T>(Action<T> acao, Func<T, bool> qual = null) where T : Form
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            Pendentes.Add(timer);
+            timer.Tick += (s, e) =>
+            {
+                var f = Application.OpenForms.OfType<T>().LastOrDefault(x => x.Visible && (qual == null || qual(x)));
+                if (f == null)
+                    return;
+                timer.Dispose();
+                acao(f);
+            };
+            timer.Start();
+        }
+
+        /// <summary>A próxima caixa de mensagem: guarda o texto dela e fecha.</summary>
+        static Func<string> Mensagem()
+        {
+            string texto = null;
+            AoAbrir<Form>(f =>
+            {
+                texto = string.Join("|", f.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                    .Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(f)));
+                f.DialogResult = DialogResult.OK;
+            }, f => f.GetType().Name == "MessageBoxForm");
+            return () => texto;
+        }
+
+        static void Clicar(Control painel, string caption) =>
+            Todos(painel).OfType<Button>().First(b => b.Text == caption).PerformClick();
+
+        static System.Collections.Generic.IEnumerable<Control> Todos(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Todos(x)));
+
+        /// <summary>Campo privado da tela (os controles e os números do pedido).</summary>
+        static object Membro(object f, string nome) =>
+            f.GetType().GetField(nome, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public).GetValue(f);
+
+        static void Membro(object f, string nome, object valor) =>
+            f.GetType().GetField(nome, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public).SetValue(f, valor);
+
+        /// <summary>Dispara o evento do controle (OnKeyDown, OnLeave...) como o Windows Forms faz.</summary>
+        static void Evento(object c, string metodo, EventArgs e) =>
+            typeof(Control).GetMethod(metodo, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(c, new object[] { e });
+
+        static void Tecla(object c, Keys k) => Evento(c, "OnKeyDown", new KeyEventArgs(k));
+
+        static Control Achar(Form f, string nome) => f.Controls.Find(nome, true).Single();
+
+        /// <summary>Toca os botões do teclado numérico da tela, na ordem.</summary>
+        static void Tocar(Form f, params string[] botoes)
+        {
+            foreach (var b in botoes)
+                typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(Achar(f, b), new object[] { EventArgs.Empty });
+        }
+
+        static void Campo(Form f, string nome, object valor) => ((DevExpress.XtraEditors.BaseEdit)Achar(f, nome)).EditValue = valor;
+
+        /// <summary>Módulo de venda "PG" com condição à vista, centro de custo e dinheiro como forma padrão.</summary>
+        static (int dinheiro, int cartao) ModuloVenda()
+        {
+            int dinheiro = Novo(db.TB_FIN_FORMAPGTO, new TB_FIN_FORMAPGTO { DS_FORMA = "DINHEIRO " + Nome(), DT_ALT = Agora }).CD_FORMAPGTO;
+            int cartao = Novo(db.TB_FIN_FORMAPGTO, new TB_FIN_FORMAPGTO { DS_FORMA = "CARTAO " + Nome(), ST_CARTAO = true, DT_ALT = Agora }).CD_FORMAPGTO;
+            int condicao = Novo(db.TB_FIN_CONDICAOPAGAMENTO, new TB_FIN_CONDICAOPAGAMENTO { DS_CONDICAO = "A VISTA", DIAS_DESDOBRO = 0, DT_CAD = Agora, DT_ALT = Agora }).CD_CONDICAO;
+            int ccusto = Novo(db.TB_FIN_CENTROCUSTO, new TB_FIN_CENTROCUSTO { DS_CCUSTO = "VENDAS", ST_ATIVO = "A", DT_CAD = Agora, DT_ALT = Agora }).CD_CCUSTO;
+            var pg = db.TB_CFG_MODULOS.FirstOrDefault(m => m.MODULO == "PG") ?? Novo(db.TB_CFG_MODULOS, new TB_CFG_MODULOS { MODULO = "PG" });
+            var empresa = db.TB_CFG_EMPRESA.FirstOrDefault() ?? Novo(db.TB_CFG_EMPRESA, new TB_CFG_EMPRESA { FANTASIA = "RESTAURANTE TESTE", ST_ATIVO = "A", CD_CLIFOR = 1, DT_CAD = Agora, DT_ALT = Agora });
+            pg.CD_EMPRESA = empresa.CD_EMPRESA; pg.CD_CONDICAO = condicao; pg.CD_CCUSTO = ccusto; pg.CD_FORMAPGTO = dinheiro; pg.QTD_PARCELAS = 1;
+            db.SubmitChanges();
+            return (dinheiro, cartao);
+        }
+
+        static int AbrirCaixa(decimal inicial, int horas = 0)
+        {
+            int t = 0;
+            LanCaixaDiario.Gravar(new TregistroCaixaDiario { CD_USUARIO = DadosLogin.CD_Usuario, CD_EMPRESA = 1, DT_ABERTURA = Agora.AddMinutes(-1).AddHours(-horas), ST_STATUS = "A", VL_INICIAL = inicial }, vModo.Novo, ref t);
+            return db.TB_FIN_CAIXADIARIO.Where(c => c.CD_USUARIO == DadosLogin.CD_Usuario && c.ST_STATUS == "A").Select(c => c.CD_CAIXA).First();
+        }
+
+        static int Produto(decimal preco, int impressora = 0)
+        {
+            var p = Novo(db.TB_EST_PRODUTO, new TB_EST_PRODUTO { DS_PRODUTO = "PROD " + Nome(), ST_ATIVO = "A", CD_UNIDADE = 1, CD_IMPRESSORA = impressora, COD_BARRA = new Random().Next(100000, 999999) + "0" + new Random().Next(100000, 999999), DT_CAD = Agora, DT_ALT = Agora });
+            Novo(db.TB_EST_PRECOITEM, new TB_EST_PRECOITEM { CD_PRODUTO = p.CD_PRODUTO, VL_PRECO = preco, ST_ATIVO = "A", TP_PRECO = "V", DT_CAD = Agora, DT_ALT = Agora });
+            return p.CD_PRODUTO;
+        }
+
+        /// <summary>Pedido de balcão (senha) gravado pela BLL, como o afterGravar("O") das telas.</summary>
+        static TregistroPedido Pedido(params (int produto, decimal qtd, decimal preco)[] itens)
+        {
+            var pedido = new TregistroPedido { CD_EMPRESA = 1, CD_CLIFOR = 1, CD_MESA = new Random().Next(100, 999).ToString(), ST_ATIVO = "A", ST_STATUS = "O", ST_VENDADIRETA = true, TP_MOVIMENTO = "S", ST_IMPRESSO = true };
+            foreach (var i in itens)
+                pedido.Items.Add(new TregistroItem { CD_PRODUTO = i.produto, QUANTIDADE = i.qtd, VL_UNITARIO = i.preco, ST_ATIVO = "A", ST_P_C = "P", HORAPRINT = Agora });
+            int t = 0;
+            LanPedido.Gravar(pedido, null, vModo.Incluir, ref t);
+            pedido.CD_PEDIDO = LanPedido.cd_pedido;
+            return pedido;
+        }
+
+        [Fact]
+        public void AbrirCaixa_GravaOCaixaAbertoDoUsuarioComOValorInicial()
+        {
+            var f = new FCaixaDiario_Cadastro();
+            f.Show();
+            Campo(f, "txt_vl_inicial", "80");
+            Clicar(f.buttonPanel, "Gravar (F2)");
+
+            Assert.Equal(DialogResult.OK, f.DialogResult);
+            var caixa = LanCaixaDiario.Buscar(DadosLogin.CD_Usuario.ToString(), "", "", "A", "").ToList().Single();
+            Assert.Equal(80m, caixa.VL_INICIAL);
+            Assert.True(LanCaixaDiario.HorasEmAberto(DadosLogin.CD_Usuario.ToString(), "A", "") < 1);
+        }
+
+        [Fact]
+        public void FecharCaixa_SemValorFinalRecusa_ComValorFechaESomaAsEntradas()
+        {
+            int cd = AbrirCaixa(50);
+            var f = new FCaixaDiario_Cadastro { vModo = vModo.Alterar, vRegistro = LanCaixaDiario.Buscar("", "", "", "A", cd.ToString()).ToList().Single() };
+            f.Show();
+            var texto = Mensagem();
+            Clicar(f.buttonPanel, "Gravar (F2)");
+            Assert.Contains("Informe o valor final", texto());
+            Assert.Equal("A", new DALDataContext().TB_FIN_CAIXADIARIO.Single(c => c.CD_CAIXA == cd).ST_STATUS);
+
+            Campo(f, "txt_vl_final", "50");
+            Campo(f, "txt_vl_cartao", "12");
+            Clicar(f.buttonPanel, "Gravar (F2)");
+            var caixa = new DALDataContext().TB_FIN_CAIXADIARIO.Single(c => c.CD_CAIXA == cd);
+            Assert.Equal("F", caixa.ST_STATUS);
+            Assert.Equal(50m, caixa.VL_FINAL);
+            Assert.Equal(12m, caixa.VL_FINAL_CARTAO);
+            Assert.NotNull(caixa.DT_FECHAMENTO);
+        }
+
+        [Fact]
+        public void FecharPedido_EmDinheiro_DaOTrocoLiquidaEFechaOPedido()
+        {
+            var formas = ModuloVenda();
+            AbrirCaixa(0);
+            int a = Produto(12.50m), b = Produto(7m);
+            var pedido = Pedido((a, 2, 12.50m), (b, 1, 7m));
+            Assert.Equal(2, new DALDataContext().TB_EST_ESTOQUE.Count(e => e.NR_DOC == "P" + pedido.CD_PEDIDO && e.TP_ESTOQUE == "S"));
+
+            var f = new frmFecharPedido { vPedido = pedido, VendaDireta = true, CDSENHA = 7 };
+            f.Show();
+            Assert.Equal(formas.dinheiro, Convert.ToInt32(((DevExpress.XtraEditors.LookUpEdit)Achar(f, "cb_formapgto")).EditValue));
+            AoAbrir<FrmValorDinheiro>(d => { Tocar(d, "bt05", "bt00"); Clicar(d.buttonPanel, "Confirma"); });
+            Clicar(f.buttonPanel, "Confirmar (F4)");
+
+            Assert.True(f.ConfirmarOP);
+            Assert.Equal(18m, f.vl_troco);
+            Assert.Equal(pedido.CD_PEDIDO, f.Nr_Pedido);
+            var ctx = new DALDataContext();
+            Assert.Equal("F", ctx.TB_GOU_PEDIDO.Single(p => p.CD_PEDIDO == pedido.CD_PEDIDO).ST_STATUS);
+            Assert.All(ctx.TB_GOU_ITEMPEDIDO.Where(i => i.CD_PEDIDO == pedido.CD_PEDIDO).ToList(), i => Assert.True(i.ST_PAGO));
+            var dup = ctx.TB_FIN_DUPLICATA.Single(d => d.CD_PEDIDO == pedido.CD_PEDIDO);
+            Assert.Equal(32m, dup.VALOR_DOC);
+            var liq = ctx.TB_FIN_LIQUIDACAO.Single(l => l.CD_DUPLICATA == dup.CD_DUPLICATA);
+            Assert.Equal(32m, liq.VL_LIQUIDADO);
+            Assert.Equal(formas.dinheiro, liq.CD_FORMAPGTO);
+        }
+
+        [Fact]
+        public void FecharPedido_DinheiroAbaixoDoTotal_NaoFechaOPedido()
+        {
+            ModuloVenda();
+            var pedido = Pedido((Produto(10m), 1, 10m));
+            var f = new frmFecharPedido { vPedido = pedido, VendaDireta = true, CDSENHA = 3 };
+            f.Show();
+            Func<string> texto = null;
+            AoAbrir<FrmValorDinheiro>(d =>
+            {
+                Tocar(d, "bt05");
+                texto = Mensagem();
+                Clicar(d.buttonPanel, "Confirma");
+                Clicar(d.buttonPanel, "Cancela");
+            });
+            Clicar(f.buttonPanel, "Confirmar (F4)");
+
+            Assert.Contains("maior ou igual", texto());
+            Assert.False(f.ConfirmarOP);
+            Assert.Equal("O", new DALDataContext().TB_GOU_PEDIDO.Single(p => p.CD_PEDIDO == pedido.CD_PEDIDO).ST_STATUS);
+            Assert.False(new DALDataContext().TB_FIN_DUPLICATA.Any(d => d.CD_PEDIDO == pedido.CD_PEDIDO));
+            f.Close();
+            LanFuncoesPedido.MudaStatusPedido(pedido.CD_PEDIDO, "F", ref Transacao);
+        }
+
+        [Fact]
+        public void Reforco_SomaAoCaixaAbertoEImprimeOComprovante()
+        {
+            int cd = AbrirCaixa(50);
+            if (!db.TB_CFG_IMPRESSORA.Any())
+                Novo(db.TB_CFG_IMPRESSORA, new TB_CFG_IMPRESSORA { DS_IMPRESSORA = "CAIXA", ENDERECO = "CAIXA", DT_CAD = Agora, DT_ALT = Agora });
+            string spool = Path.Combine("spool", (Gourmet.Properties.Settings.Default.caminhoImpressora == "" ? db.TB_CFG_IMPRESSORA.First().ENDERECO : Gourmet.Properties.Settings.Default.caminhoImpressora) + ".prn");
+            long antes = File.Exists(spool) ? new FileInfo(spool).Length : 0;
+
+            var f = new frmReforcoCaixa { CodUsuario = DadosLogin.CD_Usuario };
+            f.Show();
+            Tocar(f, "bt02", "bt05", "btPonto", "bt05");
+            Clicar(f.buttonPanel, "Gravar (F2)");
+
+            Assert.Equal(75.50m, new DALDataContext().TB_FIN_CAIXADIARIO.Single(c => c.CD_CAIXA == cd).VL_INICIAL);
+            string impresso = System.Text.Encoding.UTF8.GetString(File.ReadAllBytes(spool).Skip((int)antes).ToArray());
+            Assert.Contains("REFORCO", impresso);
+            Assert.Contains("N: " + cd, impresso);
+        }
+
+        [Fact]
+        public void SenhaMasterErrada_NaoLibera()
+        {
+            string senha = BLL.Configuracoes.LanParametros.Buscar().ToList()[0].SENHAMASTER ?? "";
+            var f = new frmLiberarAcesso();
+            f.Show();
+            ((TextBoxBase)Achar(f, "txtSenha")).Text = senha.ToUpper() + "9X";
+            var texto = Mensagem();
+            Clicar(f.buttonPanel, "Confirma");
+
+            Assert.Contains("Senha informada inválida!", texto());
+            Assert.NotEqual(DialogResult.OK, f.DialogResult);
+            f.Close();
+        }
+
+        [Fact]
+        public void Quantidade_AcimaDoItemRecusa_DentroDevolveAQuantidade()
+        {
+            var f = new frmQuantidade { vQuantidadeItens = 3 };
+            f.Show();
+            Campo(f, "txtQuantidade", "5");
+            var texto = Mensagem();
+            Clicar(f.buttonPanel, "Confirma");
+            Assert.Contains("Quantidade inválida!", texto());
+            Assert.NotEqual(DialogResult.OK, f.DialogResult);
+
+            Campo(f, "txtQuantidade", "2");
+            Clicar(f.buttonPanel, "Confirma");
+            Assert.Equal(DialogResult.OK, f.DialogResult);
+            Assert.Equal(2m, f.vQuantidade);
+        }
+
+        [Fact]
+        public void SaldoCaixas_MostraInicialMaisRecebido()
+        {
+            int cd = AbrirCaixa(100);
+            var dup = Novo(db.TB_FIN_DUPLICATA, new TB_FIN_DUPLICATA { TP_DOC = "R", ST_STATUS = "A", VALOR_DOC = 40, CD_USUARIO = DadosLogin.CD_Usuario, DT_CAD = Agora, DT_ALT = Agora });
+            Novo(db.TB_FIN_LIQUIDACAO, new TB_FIN_LIQUIDACAO { CD_DUPLICATA = dup.CD_DUPLICATA, CD_USUARIO = DadosLogin.CD_Usuario, VL_LIQUIDADO = 40, VL_DESCONTO = 0, DT_LIQUIDACAO = Agora, DT_CAD = Agora, DT_ALT = Agora });
+
+            var f = new FSaldoCaixas();
+            f.Show();
+            var grade = (DevExpress.XtraGrid.Views.Grid.GridView)((DevExpress.XtraGrid.GridControl)Achar(f, "gc_saldos")).MainView;
+            int linha = Enumerable.Range(0, grade.RowCount).Single(r => (int)grade.GetRowCellValue(r, "CD_CAIXA") == cd);
+            Assert.Equal(140m, (decimal)grade.GetRowCellValue(linha, "VL_SALDO"));
+            f.Close();
+        }
+    
+        static string Spool(string impressora) => Path.Combine("spool", impressora + ".prn");
+
+        static string Lido(string arquivo, long desde) =>
+            File.Exists(arquivo) ? System.Text.Encoding.UTF8.GetString(File.ReadAllBytes(arquivo).Skip((int)desde).ToArray()) : "";
+
+        /// <summary>Tela de pedido de balcão (senha) com um garçom novo; as vendas diretas abertas que sobraram são fechadas antes.</summary>
+        static Form TelaBalcao(Type tela)
+        {
+            foreach (var p in db.TB_GOU_PEDIDO.Where(p => p.ST_VENDADIRETA == true && p.ST_STATUS == "O").ToList())
+                p.ST_STATUS = "F";
+            db.SubmitChanges();
+            int garcom = Novo(db.TB_CFG_USUARIO, new TB_CFG_USUARIO { NOME = "GARCOM " + Nome(), LOGIN = Nome(), SENHA = "1", ST_ATIVO = "S", TIPO = "G", CD_EMPRESA = 1, DT_CAD = Agora, DT_ALT = Agora }).CD_USUARIO;
+            var f = (Form)Activator.CreateInstance(tela);
+            Membro(f, "VendaDireta", true);
+            Membro(f, "NrSenha", 42);
+            Membro(f, "cdGarcom", garcom);
+            try { f.Show(); } catch (ObjectDisposedException) { } // a tela que se fecha no Load
+            return f;
+        }
+
+        static void Adicionar(Form f, string codigo)
+        {
+            var txt = Membro(f, "txt_CDProduto");
+            ((Control)txt).Text = codigo;
+            Evento(txt, "OnLeave", EventArgs.Empty);
+            Tecla(txt, Keys.F1);
+        }
+
+        [Theory]
+        [InlineData(typeof(FPedidoGourmet))]
+        [InlineData(typeof(FPedidoGourmetPDV))]
+        [InlineData(typeof(FPedidoPadariaPDV))]
+        [InlineData(typeof(FPedidoFood))]
+        public void VendaBalcao_ComandaCancelamentoEPagamentoEmDinheiro(Type tela)
+        {
+            ModuloVenda();
+            AbrirCaixa(0);
+            var par = db.TB_CFG_PARAMETROS.OrderBy(p => p.CD_PARAMETRO).First();
+            if (string.IsNullOrEmpty(par.SENHAMASTER)) { par.SENHAMASTER = "4321"; db.SubmitChanges(); }
+            string cozinha = "COZ" + Nome();
+            int impressora = Novo(db.TB_CFG_IMPRESSORA, new TB_CFG_IMPRESSORA { DS_IMPRESSORA = cozinha, ENDERECO = cozinha, DT_CAD = Agora, DT_ALT = Agora }).CD_IMPRESSORA;
+            int a = Produto(10m, impressora), b = Produto(5m, impressora), c = Produto(2.5m, impressora);
+            var nomes = db.TB_EST_PRODUTO.Where(p => p.CD_PRODUTO == a || p.CD_PRODUTO == b || p.CD_PRODUTO == c).ToDictionary(p => p.CD_PRODUTO, p => p.DS_PRODUTO);
+
+            var f = TelaBalcao(tela);
+            var txt = Membro(f, "txt_CDProduto");
+            Adicionar(f, a.ToString());
+            Adicionar(f, db.TB_EST_PRODUTO.Single(p => p.CD_PRODUTO == b).COD_BARRA);
+            AoAbrir<FProduto_Busca>(busca => { Campo(busca, "txt_codigo", c.ToString()); busca.Buscar(); Evento(busca, "OnKeyDown", new KeyEventArgs(Keys.Return)); });
+            Tecla(txt, Keys.F10);
+            Tecla(txt, Keys.F1);
+
+            int pedido = (int)Membro(f, tela.GetField("NrPedido") != null ? "NrPedido" : "NR_pedido");
+            var ctx = new DALDataContext();
+            Assert.Equal(3, ctx.TB_GOU_ITEMPEDIDO.Count(i => i.CD_PEDIDO == pedido && i.ST_ATIVO == "A" && i.ST_IMPRESSO == "S"));
+            Assert.Equal(3, ctx.TB_EST_ESTOQUE.Count(e => e.NR_DOC == "P" + pedido && e.TP_ESTOQUE == "S"));
+            string comanda = Lido(Spool(cozinha), 0);
+            Assert.Contains("COMANDA", comanda);
+            Assert.All(nomes.Values, n => Assert.Contains(n, comanda));
+
+            // Remove o último (o da busca) com a senha master e um motivo.
+            var itens = (BindingSource)Membro(f, "BS_Itens");
+            itens.Position = itens.Count - 1;
+            AoAbrir<frmLiberarAcesso>(l =>
+            {
+                ((TextBoxBase)Achar(l, "txtSenha")).Text = par.SENHAMASTER.ToUpper();
+                AoAbrir<FrmMotivos>(m => { Campo(m, "txt_descricao", "ERRO LAN."); Clicar(m, "Confirma"); });
+                Clicar(l, "Confirma");
+            });
+            Evento(Membro(f, "bt_remover"), "OnClick", EventArgs.Empty);
+            var cancelado = new DALDataContext().TB_GOU_ITEMPEDIDO.Single(i => i.CD_PEDIDO == pedido && i.CD_PRODUTO == c);
+            Assert.Equal("C", cancelado.ST_ATIVO);
+            Assert.Equal("ERRO LAN.", cancelado.DS_CANCELAMENTO);
+            Assert.Equal(1, new DALDataContext().TB_EST_ESTOQUE.Count(e => e.CD_PRODUTO == c && e.TP_ESTOQUE == "E"));
+
+            AoAbrir<frmFecharPedido>(p =>
+            {
+                AoAbrir<FrmValorDinheiro>(d => { Tocar(d, "bt05", "bt00"); Clicar(d.buttonPanel, "Confirma"); });
+                Clicar(p.buttonPanel, "Confirmar (F4)");
+            });
+            Tecla(txt, Keys.F4);
+
+            Assert.Equal("R$ 35,00", ((TextBox)Membro(f, "txt_troco")).Text);
+            ctx = new DALDataContext();
+            Assert.Equal("F", ctx.TB_GOU_PEDIDO.Single(p => p.CD_PEDIDO == pedido).ST_STATUS);
+            Assert.Equal(2, ctx.TB_GOU_ITEMPEDIDO.Count(i => i.CD_PEDIDO == pedido && i.ST_ATIVO == "A" && i.ST_PAGO == true));
+            Assert.Equal(15m, ctx.TB_FIN_DUPLICATA.Single(d => d.CD_PEDIDO == pedido).VALOR_DOC);
+            f.Close();
+        }
+
+        [Theory]
+        [InlineData(typeof(FPedidoGourmet), 0)]
+        [InlineData(typeof(FPedidoGourmet), 25)]
+        [InlineData(typeof(FPedidoPadariaPDV), 21)]
+        public void TelaDePedido_SemCaixaAbertoOuAbertoDemais_NaoAbre(Type tela, int horas)
+        {
+            ModuloVenda();
+            if (horas > 0)
+                AbrirCaixa(0, horas);
+            else
+                AoAbrir<FCaixaDiario_Cadastro>(c => c.Close());
+            var texto = Mensagem();
+            var f = TelaBalcao(tela);
+
+            Assert.Contains(horas > 0 ? "Caixa aberto a mais de" : "É necessário abrir o caixa", texto());
+            Assert.True(f.IsDisposed || !f.Visible);
+        }
+
+        [Fact]
+        public void Extrato_F3NaMesa_ImprimeOExtratoDeConsumo()
+        {
+            ModuloVenda();
+            AbrirCaixa(0);
+            if (!db.TB_CFG_IMPRESSORA.Any(i => i.DS_IMPRESSORA == "EXTRATO"))
+                Novo(db.TB_CFG_IMPRESSORA, new TB_CFG_IMPRESSORA { DS_IMPRESSORA = "EXTRATO", ENDERECO = "EXTRATO", DT_CAD = Agora, DT_ALT = Agora });
+            string arquivo = Spool(db.TB_CFG_IMPRESSORA.First(i => i.DS_IMPRESSORA == "EXTRATO").ENDERECO);
+            long antes = File.Exists(arquivo) ? new FileInfo(arquivo).Length : 0;
+            int produto = Produto(9m);
+            string mesa = new Random().Next(100, 999).ToString();
+
+            int garcom = Novo(db.TB_CFG_USUARIO, new TB_CFG_USUARIO { NOME = "GARCOM " + Nome(), LOGIN = Nome(), SENHA = "1", ST_ATIVO = "S", TIPO = "G", CD_EMPRESA = 1, DT_CAD = Agora, DT_ALT = Agora }).CD_USUARIO;
+            var f = new FPedidoGourmet { NrMesa = mesa, cdGarcom = garcom };
+            f.Show();
+            Adicionar(f, produto.ToString());
+            Tecla(Membro(f, "txt_CDProduto"), Keys.F3);
+
+            string extrato = Lido(arquivo, antes);
+            Assert.Contains("EXTRATO DE CONSUMO", extrato);
+            Assert.Contains(db.TB_EST_PRODUTO.Single(p => p.CD_PRODUTO == produto).DS_PRODUTO, extrato);
+            f.Close();
+        }
+}
+}
