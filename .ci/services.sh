@@ -2,7 +2,7 @@
 # Sourced by .ci/run and the start scripts. MariaDB keeps its data under /tmp/gourmet-db.
 DB_DIR=${DB_DIR:-/tmp/gourmet-db}
 DB_SOCK=$DB_DIR/mysqld.sock
-export LANG=pt_BR.UTF-8 LC_ALL=pt_BR.UTF-8
+export LANG=pt_BR.UTF-8
 export GOURMET_DB_NAME=${GOURMET_DB_NAME:-Gourmet}
 STARTED_PIDS=()
 

@@ -38,7 +38,10 @@ namespace Tests
             return e;
         }
 
-        /// <summary>A próxima caixa de mensagem: guarda o texto dela e fecha.</summary>
+        static string Texto(Form f) => string.Join("|", f.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+            .Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(f)));
+
+        /// <summary>A próxima caixa de mensagem: guarda o texto dela e responde.</summary>
         static Func<string> Mensagem(DialogResult resposta = DialogResult.OK)
         {
             string texto = null;
@@ -49,12 +52,28 @@ namespace Tests
                 if (f == null)
                     return;
                 timer.Dispose();
-                texto = string.Join("|", f.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                    .Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(f)));
+                texto = Texto(f);
                 f.DialogResult = resposta;
             };
             timer.Start();
             return () => texto;
+        }
+
+        /// <summary>Responde a todas as caixas de mensagem até o Dispose do timer, guardando os textos (um erro não trava o teste).</summary>
+        static System.Windows.Forms.Timer Caixas(DialogResult resposta, System.Collections.Generic.List<string> textos)
+        {
+            var vistas = new System.Collections.Generic.HashSet<Form>();
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (var f in Application.OpenForms.Cast<Form>().Where(x => x.Visible && x.GetType().Name == "MessageBoxForm" && vistas.Add(x)).ToList())
+                {
+                    textos.Add(Texto(f));
+                    f.DialogResult = resposta;
+                }
+            };
+            timer.Start();
+            return timer;
         }
 
         static void Clicar(Control painel, string caption) => painel.Controls.OfType<Button>().Single(b => b.Text == caption).PerformClick();
@@ -140,14 +159,21 @@ namespace Tests
 
             var impresso = Spool(cozinha);
             var reimprimir = Visualizar(pedido.CD_PEDIDO, 1);
-            Mensagem(DialogResult.Yes);
-            reimprimir.Imprimir();
+            var textos = new System.Collections.Generic.List<string>();
+            using (Caixas(DialogResult.Yes, textos))
+                reimprimir.Imprimir();
             reimprimir.Close();
+            Assert.Contains("Deseja Reimprimir a comanda", Assert.Single(textos));
             Assert.Contains("REIMPRESSAO COMANDA", impresso());
             Assert.Contains("+ 1/2 " + calabresa, impresso());
             Assert.Contains("+ 1/2 " + mussarela, impresso());
             Assert.Contains("COM " + bacon, impresso());
             Assert.DoesNotContain("CEBOLA", impresso());
+
+            var lista = new frmListaComplementos { vCdItemPeiddo = new DALDataContext().TB_GOU_ITEMPEDIDO.Single(i => i.CD_PEDIDO == pedido.CD_PEDIDO).CD_ITEMPEDIDO };
+            lista.Show();
+            Assert.Equal(2, ((BindingSource)((DevExpress.XtraGrid.GridControl)Achar(lista, "gcComplementos")).DataSource).Count);
+            lista.Close();
         }
 
         [Fact]
@@ -190,6 +216,8 @@ namespace Tests
             int pix = Novo(db.TB_FIN_FORMAPGTO, new TB_FIN_FORMAPGTO { DS_FORMA = "PIX " + Nome(), DT_ALT = Agora }).CD_FORMAPGTO;
             var pedido = Pedido("O", Item(Produto("PRATO " + Nome(), 25m), 2, 25m));
 
+            var erros = new System.Collections.Generic.List<string>();
+            var caixas = Caixas(DialogResult.OK, erros);
             foreach (var valor in new[] { "8", "5" })
             {
                 var d = new frmAdiantamentoPedido { vCdPedido = pedido.CD_PEDIDO, Tipo = "D", vVlSubtotal = 50m };
@@ -203,6 +231,8 @@ namespace Tests
             Campo(a, "txtValor", "10");
             Campo(a, "cb_formapgto", pix);
             Clicar(a.buttonPanel, "Confirma");
+            caixas.Dispose();
+            Assert.Empty(erros);
 
             var lancados = new DALDataContext().TB_GOU_ADIANTAMENTOS.Where(p => p.CD_PEDIDO == pedido.CD_PEDIDO).ToList();
             Assert.Equal(5m, lancados.Single(p => p.TP == "D").VALOR);
@@ -243,8 +273,11 @@ namespace Tests
 
             var impresso = Spool("Extrato", 65001);
             var reimprimir = Visualizar(pedido.CD_PEDIDO, 0);
-            reimprimir.Imprimir();
+            var erros = new System.Collections.Generic.List<string>();
+            using (Caixas(DialogResult.OK, erros))
+                reimprimir.Imprimir();
             reimprimir.Close();
+            Assert.Empty(erros);
             Assert.Contains("Delivery = False", impresso());
             Assert.Contains("CD_PEDIDO=" + pedido.CD_PEDIDO + ";", impresso());
             Assert.Contains("DS_PRODUTO=" + prato + "; CD_PRODUTO=", impresso());
@@ -333,8 +366,11 @@ namespace Tests
             cfg.Emitente.CRT = NFe.Classes.Informacoes.Emitente.CRT.SimplesNacional;
             cfg.EnderecoEmitente.cMun = 5208707;
             Gourmet.Properties.Settings.Default.ArquivoConfiguracaoNFCe = "nfce";
-            using (var w = File.CreateText("nfce\\configuracao.xml"))
-                new System.Xml.Serialization.XmlSerializer(typeof(ConfiguracaoApp)).Serialize(w, cfg);
+            // ConfiguraNfe testa "nfce\\configuracao.xml" com File.Exists e o lê pelo XmlReader, que troca a barra.
+            Directory.CreateDirectory("nfce");
+            foreach (var arquivo in new[] { "nfce\\configuracao.xml", "nfce/configuracao.xml" })
+                using (var w = File.CreateText(arquivo))
+                    new System.Xml.Serialization.XmlSerializer(typeof(ConfiguracaoApp)).Serialize(w, cfg);
         }
 
         [Fact]
@@ -351,8 +387,11 @@ namespace Tests
             try
             {
                 var f = Visualizar(pedido.CD_PEDIDO, 0);
-                f.GeraNFCe();
+                var erros = new System.Collections.Generic.List<string>();
+                using (Caixas(DialogResult.OK, erros))
+                    f.GeraNFCe();
                 f.Close();
+                Assert.Empty(erros);
             }
             finally { Gourmet.Properties.Settings.Default.AtivarNFCe = false; }
 

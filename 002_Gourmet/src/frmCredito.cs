@@ -187,7 +187,7 @@ namespace Gourmet
 
                 int cdPedido = 0;
 
-                LanPedido.Gravar(reg, (BLL.Financeiro.TregistroDuplicata)null, vModo.Incluir, ref cdPedido, false);
+                LanPedido.Gravar(reg, (BLL.Financeiro.TregistroDuplicata)null, vModo.Alterar, ref cdPedido, false);
 
                 // The form is reached only if every step above succeeds. Any exception leaves it
                 // open.

@@ -17,7 +17,7 @@ namespace DFe.Utils
     {
         public static T ArquivoXmlParaClasse<T>(string arquivo) where T : class
         {
-            using (var leitor = XmlReader.Create(arquivo)) return (T)new XmlSerializer(typeof(T)).Deserialize(leitor);
+            using (var leitor = File.OpenRead(arquivo)) return (T)new XmlSerializer(typeof(T)).Deserialize(leitor);
         }
 
         internal static T XmlStringParaClasse<T>(string xml) where T : class
