@@ -21,16 +21,43 @@ namespace Tests
     /// lendo a linha de volta pela BLL; e as verificações que as telas fazem.
     /// </summary>
     [Collection("Banco")]
-    public class RegistrationsTests
+    public class RegistrationsTests : IDisposable
     {
         static string Nome() => "R" + Guid.NewGuid().ToString("N").Substring(0, 10).ToUpper();
         static string Numero() => new Random().Next(10000000, 99999999).ToString();
+        static bool respondendo;
+        readonly System.Collections.Generic.List<string> inesperadas = new System.Collections.Generic.List<string>();
+        readonly Timer guarda = new Timer { Interval = 500 };
 
         static RegistrationsTests()
         {
             DadosLogin.CD_Usuario = 1;
             DadosLogin.TpUsuario = "A";
         }
+
+        /// <summary>Uma mensagem que o teste não espera fecha-se junto com as telas modais: o teste falha em vez de travar.</summary>
+        public RegistrationsTests()
+        {
+            guarda.Tick += (s, e) =>
+            {
+                var caixas = Application.OpenForms.OfType<Form>().Where(f => f.Visible && f.GetType().Name == "MessageBoxForm").ToList();
+                if (respondendo || caixas.Count == 0)
+                    return;
+                inesperadas.AddRange(caixas.Select(Texto));
+                foreach (var f in Application.OpenForms.OfType<Form>().Where(f => f.Visible && f.Modal).ToList())
+                    f.DialogResult = DialogResult.Cancel;
+            };
+            guarda.Start();
+        }
+
+        public void Dispose()
+        {
+            guarda.Dispose();
+            Assert.Empty(inesperadas);
+        }
+
+        static string Texto(Form caixa) => string.Join("|", caixa.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
+            .Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(caixa)));
 
         /// <summary>Roda a ação quando a próxima tela T (modal) abrir.</summary>
         static void AoAbrir<T>(Action<T> acao, Func<T, bool> qual = null) where T : Form
@@ -57,14 +84,15 @@ namespace Tests
             {
                 foreach (var f in Application.OpenForms.OfType<Form>().Where(x => x.Visible && x.GetType().Name == "MessageBoxForm" && respondidas.Add(x)).ToList())
                 {
-                    textos.Add(string.Join("|", f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
-                        .Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(f))));
+                    textos.Add(Texto(f));
                     f.DialogResult = resposta;
                 }
             };
+            bool antes = respondendo;
+            respondendo = true;
             timer.Start();
-            acao();
-            timer.Dispose();
+            try { acao(); }
+            finally { timer.Dispose(); respondendo = antes; }
             return string.Join("\n", textos);
         }
 
@@ -327,6 +355,7 @@ namespace Tests
             int cdImpressora = LanImpressora.Buscar("", impressora).Single().CD_IMPRESSORA;
             var busca = new FProduto_Busca();
             busca.Show();
+            Campo(busca, "txt_descricao", nome);
             AoAbrir<FProduto_Cadastro>(c =>
             {
                 PreencherProduto(c, nome, b, "21069090");
@@ -340,7 +369,6 @@ namespace Tests
             Assert.Equal(12.5m, prod.VL_PRECO);
             Assert.Equal(cdImpressora, prod.CD_IMPRESSORA);
 
-            Campo(busca, "txt_descricao", nome);
             Tecla(busca, Keys.F5);
             AoAbrir<FProduto_Cadastro>(c =>
             {
@@ -356,7 +384,7 @@ namespace Tests
 
             Tecla(busca, Keys.F5);
             Excluir(busca);
-            Assert.Empty(LanProduto.Buscar(prod.CD_PRODUTO.ToString(), "", "", "", "", ""));
+            Assert.Equal("C", LanProduto.Buscar(prod.CD_PRODUTO.ToString(), "", "", "", "", "").Single().ST_ATIVO); // exclusão lógica
             busca.Close();
         }
 
