@@ -245,7 +245,8 @@ namespace DAL
         public Type ElementType => typeof(T);
         public Expression Expression => _interna.Expression;
         public IQueryProvider Provider { get; }
-        public IEnumerator<T> GetEnumerator() => _interna.GetEnumerator();
+        // Lida de uma vez: o BindingSource do Mono chama Reset() no enumerador, que o linq2db recusa.
+        public IEnumerator<T> GetEnumerator() => _interna.ToList().GetEnumerator();
         System.Collections.IEnumerator System.Collections.IEnumerable.GetEnumerator() => GetEnumerator();
         bool IListSource.ContainsListCollection => false;
         System.Collections.IList IListSource.GetList() => new BindingList<T>(this.ToList());

@@ -14,7 +14,7 @@ namespace FormPadrao
         public bool ModoBusca { get; set; }
         public int vID { get; set; }
         public string vCdBarra { get; set; }
-        public string vTextoInicial { get; set; }
+        public string vTextoInicial { get; set; } = "";
         public padroes.vModo vModo { get; set; }
         /// <summary>Ctrl+P: a próxima impressão abre o editor do relatório.</summary>
         public bool EditarImpressao { get; set; }
