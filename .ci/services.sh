@@ -26,6 +26,13 @@ GRANT ALL ON *.* TO 'gourmet'@'localhost' WITH GRANT OPTION;
 FLUSH PRIVILEGES;
 SQL
   fi
+  # A printer queue, as a Windows machine always has one: the label and supplier screens pick the first
+  # installed printer on opening. Its jobs are dropped; the program's printouts go to the spool.
+  if command -v cupsd >/dev/null && ! lpstat -p Gourmet >/dev/null 2>&1; then
+    grep -q '^FileDevice Yes' /etc/cups/cups-files.conf || echo 'FileDevice Yes' >> /etc/cups/cups-files.conf
+    pgrep -x cupsd >/dev/null || { cupsd; sleep 1; }
+    lpadmin -p Gourmet -E -v file:/dev/null >/dev/null 2>&1 || true
+  fi
   if [ -z "${DISPLAY:-}" ]; then
     Xvfb :99 -screen 0 1366x768x24 >/dev/null 2>&1 &
     STARTED_PIDS+=($!)
