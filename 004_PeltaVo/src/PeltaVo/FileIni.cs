@@ -13,11 +13,10 @@ namespace PeltaVo
     public class FileIni : IDisposable
     {
 
-        [DllImport("kernel32")]
-        private static extern int GetPrivateProfileString(string section, string key, string def, StringBuilder retVal, int size, string filePath);
+        // kernel32's INI functions exist only on Windows: the same reading and writing in managed code (DAL.FileIni).
+        private static int GetPrivateProfileString(string section, string key, string def, StringBuilder retVal, int size, string filePath) => retVal.Append(new DAL.FileIni(filePath).ReadValue(section, key)).Length;
 
-        [DllImport("kernel32")]
-        private static extern long WritePrivateProfileString(string section, string key, string val, string filePath);
+        private static long WritePrivateProfileString(string section, string key, string val, string filePath) => new DAL.FileIni(filePath).WriteValue(section, key, val);
 
         public FileIni(string pPathFile)
         {

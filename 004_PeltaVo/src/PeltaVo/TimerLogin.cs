@@ -68,7 +68,7 @@ namespace PeltaVo
                 for (int e = 0; e < vItensAgenda.Count; e++)
                 {
                     vItensAgenda[e].ST_IMPRESSO = true;
-                    BLL.Pedido.LanItem.GravaItemAgenda(data, vItensAgenda[e], padroes.vModo.Incluir, ref vQTDImp);
+                    BLL.Pedido.LanItem.GravaItemAgenda(data, vItensAgenda[e], padroes.vModo.Alterar, ref vQTDImp); // marca o item: Incluir gravava uma cópia a cada impressão
                 }
                 #endregion
             }

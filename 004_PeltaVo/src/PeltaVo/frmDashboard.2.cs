@@ -264,7 +264,7 @@ namespace PeltaVo
             // application.
             if (LerData() == "0")
             {
-                var retornoEnv = Configuracoes.LanAtiva.Buscar("");
+                var retornoEnv = BLL.Configuracoes.LanAtiva.Buscar("");
                 List<TB_CFG_EMPRESA_KEYS> cfgEnvList = retornoEnv.ToList();
                 foreach (TB_CFG_EMPRESA_KEYS cfgEmpresaKey in cfgEnvList)
                 {
@@ -558,7 +558,7 @@ namespace PeltaVo
         {
             // The logged-in user's record is looked up by code so its CD_USUARIO can be passed to
             // the cash screen.
-            var returUser = Configuracoes.LanUsuario.Buscar("", DadosLogin.CD_Usuario.ToString(), "", "", "");
+            var returUser = BLL.Configuracoes.LanUsuario.Buscar("", DadosLogin.CD_Usuario.ToString(), "", "", "");
             List<TB_CFG_USUARIO> lsUser = returUser.ToList();
             FSangria_Busca frm = new FSangria_Busca();
             // If no user record is found, the code passed is two spaces. When one is found, two
@@ -568,7 +568,7 @@ namespace PeltaVo
         }
         private void mnuFinReporCaixa_ItemClick(object sender, ItemClickEventArgs e)
         {
-            var returUser = Configuracoes.LanUsuario.Buscar("", DadosLogin.CD_Usuario.ToString(), "", "", "");
+            var returUser = BLL.Configuracoes.LanUsuario.Buscar("", DadosLogin.CD_Usuario.ToString(), "", "", "");
             List<TB_CFG_USUARIO> lsUser = returUser.ToList();
 
             frmReforcoCaixa frm = new frmReforcoCaixa();
