@@ -68,9 +68,13 @@ namespace Utils
             {
                 // No Windows o nome do processo é o do programa; no Mono o programa (.exe) está na linha de comando.
                 string linha = "/proc/" + p.Id + "/cmdline";
-                if (!File.Exists(linha) ? p.ProcessName == atual.ProcessName
-                    : Path.GetFileName(LerTexto(linha).Split('\0').FirstOrDefault(a => a.EndsWith(".exe", StringComparison.OrdinalIgnoreCase)) ?? "") == programa)
-                    return true;
+                try
+                {
+                    if (!File.Exists(linha) ? p.ProcessName == atual.ProcessName
+                        : Path.GetFileName(LerTexto(linha).Split('\0').FirstOrDefault(a => a.EndsWith(".exe", StringComparison.OrdinalIgnoreCase)) ?? "") == programa)
+                        return true;
+                }
+                catch (InvalidOperationException) { } // o processo terminou entretanto
             }
             return false;
         }
