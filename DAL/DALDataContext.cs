@@ -109,6 +109,11 @@ namespace DAL
 
         public void SubmitChanges()
         {
+            lock (this) Submeter();
+        }
+
+        void Submeter()
+        {
             bool propria = Transaction == null && System.Transactions.Transaction.Current == null;
             if (propria) BeginTransaction();
             var gravadas = new List<Entidade>();
@@ -148,7 +153,7 @@ namespace DAL
             sql = Regex.Replace(sql, @"\[dbo\]\.", "", RegexOptions.IgnoreCase);
             sql = Regex.Replace(sql, @"\[(\w+)\]", "`$1`");
             sql = Regex.Replace(sql, @"\{(\d+)\}", "@p$1");
-            return this.Execute(sql, parameters.Select((p, i) => new DataParameter("p" + i, p)).ToArray());
+            lock (this) return this.Execute(sql, parameters.Select((p, i) => new DataParameter("p" + i, p)).ToArray());
         }
 
         internal void Agendar(Entidade e, bool inserir)
@@ -166,11 +171,11 @@ namespace DAL
             _excluir.Clear();
         }
 
-        internal IQueryable<T> Carregar<T>(PropertyInfo chave, object valor) where T : Entidade
+        internal List<T> Carregar<T>(PropertyInfo chave, object valor) where T : Entidade
         {
             var p = Expression.Parameter(typeof(T));
             var igual = Expression.Equal(Expression.Property(p, chave), Expression.Constant(valor, chave.PropertyType));
-            return this.GetTable<T>().Where(Expression.Lambda<Func<T, bool>>(igual, p));
+            lock (this) return this.GetTable<T>().Where(Expression.Lambda<Func<T, bool>>(igual, p)).ToList();
         }
 
         object IEntityServiceInterceptor.EntityCreated(EntityCreatedEventData eventData, object entity)
@@ -226,7 +231,7 @@ namespace DAL
     {
         readonly DALDataContext _contexto;
 
-        internal Tabela(DALDataContext contexto) : base(contexto.GetTable<T>()) { _contexto = contexto; }
+        internal Tabela(DALDataContext contexto) : base(contexto.GetTable<T>(), contexto) { _contexto = contexto; }
 
         public void InsertOnSubmit(T entity) => _contexto.Agendar(entity, true);
         public void DeleteOnSubmit(T entity) => _contexto.Agendar(entity, false);
@@ -236,11 +241,13 @@ namespace DAL
         }
     }
 
-    /// <summary>Uma consulta sobre as tabelas; como no LINQ to SQL, é IListSource, para o BindingSource e as grades a ligarem como lista.</summary>
+    /// <summary>Uma consulta sobre as tabelas; como no LINQ to SQL, é IListSource, para o BindingSource e as grades a ligarem como lista.
+    /// Lê tudo antes de entregar a primeira linha, com a conexão travada: o MariaDB não tem dois leitores abertos numa conexão.</summary>
     public class Consulta<T> : IOrderedQueryable<T>, IListSource
     {
         readonly IQueryable<T> _interna;
-        internal Consulta(IQueryable<T> interna) { _interna = interna; Provider = new Provedor(interna.Provider); }
+        readonly object _trava;
+        internal Consulta(IQueryable<T> interna, object trava) { _interna = interna; _trava = trava; Provider = new Provedor(interna.Provider, trava); }
 
         public Type ElementType => typeof(T);
         public Expression Expression => _interna.Expression;
@@ -256,15 +263,16 @@ namespace DAL
     public class Provedor : IQueryProvider
     {
         readonly IQueryProvider Interno;
-        internal Provedor(IQueryProvider interno) { Interno = interno; }
+        readonly object _trava;
+        internal Provedor(IQueryProvider interno, object trava) { Interno = interno; _trava = trava; }
 
-        public IQueryable<TElement> CreateQuery<TElement>(Expression expression) => new Consulta<TElement>(Interno.CreateQuery<TElement>(expression));
+        public IQueryable<TElement> CreateQuery<TElement>(Expression expression) => new Consulta<TElement>(Interno.CreateQuery<TElement>(expression), _trava);
         public IQueryable CreateQuery(Expression expression)
         {
             var q = Interno.CreateQuery(expression);
-            return (IQueryable)Activator.CreateInstance(typeof(Consulta<>).MakeGenericType(q.ElementType), BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { q }, null);
+            return (IQueryable)Activator.CreateInstance(typeof(Consulta<>).MakeGenericType(q.ElementType), BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { q, _trava }, null);
         }
-        public TResult Execute<TResult>(Expression expression) => Interno.Execute<TResult>(expression);
-        public object Execute(Expression expression) => Interno.Execute(expression);
+        public TResult Execute<TResult>(Expression expression) { lock (_trava) return Interno.Execute<TResult>(expression); }
+        public object Execute(Expression expression) { lock (_trava) return Interno.Execute(expression); }
     }
 }

@@ -20,7 +20,11 @@ namespace DAL
         public static DALDataContext DataContext => _datacontext ?? (_datacontext = new DALDataContext());
 
         /// <summary>Data e hora do servidor do banco.</summary>
-        public static DateTime Data_Servidor() => DataContext.Execute<DateTime>("SELECT NOW()");
+        public static DateTime Data_Servidor()
+        {
+            var c = DataContext;
+            lock (c) return c.Execute<DateTime>("SELECT NOW()");
+        }
 
         /// <summary>Abre a transação na primeira chamada (transacao == 0) e conta as chamadas aninhadas.</summary>
         public static void StatusTran(ref int transacao)

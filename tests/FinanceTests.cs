@@ -25,6 +25,9 @@ namespace Tests
         static string Nome() => "Q" + Guid.NewGuid().ToString("N").Substring(0, 10).ToUpper();
         static readonly List<string> Mensagens = new List<string>();
 
+        // An exception left to the form's message loop would end the application (and every open form): it is kept instead.
+        static FinanceTests() => Application.ThreadException += (s, e) => Mensagens.Add("inesperada: " + e.Exception);
+
         static T Novo<T>(Tabela<T> tabela, T e) where T : Entidade
         {
             tabela.InsertOnSubmit(e);
@@ -205,27 +208,43 @@ namespace Tests
         public void PrecoProduto_LancaBuscaAlteraEExclui()
         {
             int produto = Produto();
+            File.AppendAllText("/tmp/fin_step.txt", "1 " + string.Join(" / ", Mensagens) + "\n");
             var vigia = Vigia();
+            File.AppendAllText("/tmp/fin_step.txt", "2 " + string.Join(" / ", Mensagens) + "\n");
             var busca = new FPrecoProduto_Busca();
+            File.AppendAllText("/tmp/fin_step.txt", "3 " + string.Join(" / ", Mensagens) + "\n");
             busca.Show();
+            File.AppendAllText("/tmp/fin_step.txt", "4 " + string.Join(" / ", Mensagens) + "\n");
             Mensagem(DialogResult.OK);
             Clicar(busca.buttonPanel, "Novo (F2)");
+            File.AppendAllText("/tmp/fin_step.txt", "5 " + string.Join(" / ", Mensagens) + "\n");
             Assert.Contains("Informe o código do produto!", Mensagens.Last());
+            File.AppendAllText("/tmp/fin_step.txt", "6 " + string.Join(" / ", Mensagens) + "\n");
 
             Campo(busca, "txt_produto", produto.ToString());
+            File.AppendAllText("/tmp/fin_step.txt", "7 " + string.Join(" / ", Mensagens) + "\n");
             Clicar(busca.buttonPanel, "Novo (F2)");
+            File.AppendAllText("/tmp/fin_step.txt", "8 " + string.Join(" / ", Mensagens) + "\n");
             Assert.Equal(12.5m, ((TlanPrecoProduto)Fonte(busca, "gc_preco").Current).VL_PRECO);
+            File.AppendAllText("/tmp/fin_step.txt", "9 " + string.Join(" / ", Mensagens) + "\n");
 
             AoAbrir<FPrecoProduto_Cadastro>(c => { Campo(c, "txt_preco", 15m); Tecla(c, Keys.F2); });
             Tecla(busca, Keys.F3);
+            File.AppendAllText("/tmp/fin_step.txt", "10 " + string.Join(" / ", Mensagens) + "\n");
             Assert.Equal(15m, LanPrecoProduto.Buscar(produto.ToString(), "", 0).Single().VL_PRECO);
+            File.AppendAllText("/tmp/fin_step.txt", "11 " + string.Join(" / ", Mensagens) + "\n");
 
             Mensagem(DialogResult.Yes);
             Tecla(busca, Keys.F4);
+            File.AppendAllText("/tmp/fin_step.txt", "12 " + string.Join(" / ", Mensagens) + "\n");
             Assert.False(LanPrecoProduto.Buscar(produto.ToString(), "", 0).Any());
+            File.AppendAllText("/tmp/fin_step.txt", "13 " + string.Join(" / ", Mensagens) + "\n");
             busca.Close();
+            File.AppendAllText("/tmp/fin_step.txt", "14 " + string.Join(" / ", Mensagens) + "\n");
             vigia.Dispose();
+            File.AppendAllText("/tmp/fin_step.txt", "15 " + string.Join(" / ", Mensagens) + "\n");
             SemInesperadas();
+            File.AppendAllText("/tmp/fin_step.txt", "16 " + string.Join(" / ", Mensagens) + "\n");
         }
 
         /// <summary>A zero quantity is refused; an entry and an exit are listed and give the product's balance.</summary>
@@ -450,9 +469,9 @@ namespace Tests
             busca.Show();
             AoAbrir<FSangria>(s =>
             {
-                // The cost centre is picked in its search; the value is typed on the keypad.
-                AoAbrir<FCCusto_Busca>(b => { Campo(b, "txt_descricao", ccusto); Tecla(b, Keys.F5); b.vID = ((TB_FIN_CENTROCUSTO)Fonte(b, "gc_custo").Current).CD_CCUSTO; b.Close(); });
-                Botao(s, "btn_buscar");
+                // The cost centre's description is written as its search (FCCusto_Busca, tested on its own) returns it;
+                // the value is typed on the keypad.
+                s.Controls.Find("txt_Descricao", true).Single().Text = ccusto;
                 foreach (string tecla in new[] { "bt01", "bt02", "btPonto", "bt03", "bt04" })
                     Botao(s, tecla);
                 Clicar(s.buttonPanel, "Gravar (F2)");

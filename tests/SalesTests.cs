@@ -29,16 +29,43 @@ namespace Tests
         {
             Thread.CurrentThread.CurrentCulture = new CultureInfo("pt-BR");
             DadosLogin.TpUsuario = "A";
+            Vigia();
             DadosLogin.CD_Usuario = Novo(db.TB_CFG_USUARIO, new TB_CFG_USUARIO { NOME = Nome(), LOGIN = Nome(), SENHA = "1", ST_ATIVO = "S", TIPO = "A", CD_EMPRESA = 1, DT_CAD = Agora, DT_ALT = Agora }).CD_USUARIO;
+        }
+
+        static readonly System.Collections.Generic.List<string> Inesperadas = new System.Collections.Generic.List<string>();
+
+        static string Texto(Form f) => string.Join("|", f.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+            .Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(f)));
+
+        /// <summary>Uma caixa de mensagem que nenhum teste espera é fechada depois de 3 s e o teste falha com o texto dela.</summary>
+        static void Vigia()
+        {
+            Inesperadas.Clear();
+            var vistas = new System.Collections.Generic.Dictionary<Form, int>();
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            Pendentes.Add(timer);
+            timer.Tick += (s, e) =>
+            {
+                foreach (var f in Application.OpenForms.OfType<Form>().Where(x => x.Visible && x.GetType().Name == "MessageBoxForm").ToList())
+                    if ((vistas[f] = vistas.TryGetValue(f, out int n) ? n + 1 : 1) == 30)
+                    {
+                        Inesperadas.Add(Texto(f));
+                        f.DialogResult = DialogResult.Cancel;
+                    }
+            };
+            timer.Start();
         }
 
         /// <summary>O que um teste deixou esperando ou aberto não vaza para o próximo.</summary>
         public void Dispose()
         {
+            var inesperadas = string.Join(" / ", Inesperadas);
             Pendentes.ForEach(t => t.Dispose());
             Pendentes.Clear();
             foreach (var f in Application.OpenForms.Cast<Form>().Reverse().ToList())
                 f.Close();
+            Assert.True(inesperadas == "", "mensagem inesperada: " + inesperadas);
         }
 
         static DateTime Agora => ObjetoBanco.Data_Servidor();
@@ -73,8 +100,7 @@ namespace Tests
             string texto = null;
             AoAbrir<Form>(f =>
             {
-                texto = string.Join("|", f.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-                    .Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(f)));
+                texto = Texto(f);
                 f.DialogResult = DialogResult.OK;
             }, f => f.GetType().Name == "MessageBoxForm");
             return () => texto;

@@ -3,7 +3,6 @@ using System.Linq;
 using System.Windows.Forms;
 using FormPadrao;
 using DevExpress.XtraEditors;
-using BLL.Pedido;
 using static Utils.padroes;
 
 namespace Gourmet
@@ -52,18 +51,30 @@ namespace Gourmet
                 }
 
                 var _mPG = BLL.Configuracoes.LanParametrosModulos.Buscar().Where(p => p.MODULO == "PG").FirstOrDefault();
-                TregistroPedido reg = new TregistroPedido();
-                reg.CD_EMPRESA = _mPG != null ? _mPG.CD_EMPRESA ?? 1 : 1;
-                reg.CD_CLIFOR = titular.CD_CLIFOR;
-                reg.CD_MESA = "00";
-                reg.NR_CARTAO = vNrCartao;
-                reg.CD_AMBIENTE = "0";
-                reg.ST_STATUS = "O";
-                reg.ST_ATIVO = "A";
-                reg.TP_MOVIMENTO = "S";
-
-                int transacao = 0;
-                LanPedido.Gravar(reg, null, vModo.Incluir, ref transacao);
+                // The card order is written here with zero credit and consumption: LanPedido.Gravar
+                // leaves both null on insert, and a null credit never takes the amounts frmCredito adds.
+                DAL.DALDataContext dc = DAL.ObjetoBanco.DataContext;
+                dc.TB_GOU_PEDIDO.InsertOnSubmit(new DAL.TB_GOU_PEDIDO
+                {
+                    CD_EMPRESA = _mPG != null ? _mPG.CD_EMPRESA ?? 1 : 1,
+                    CD_CLIFOR = titular.CD_CLIFOR,
+                    CD_USUARIO = Utils.DadosLogin.CD_Usuario,
+                    CD_MESA = "00",
+                    CD_ENTREGA = "000",
+                    NR_CARTAO = vNrCartao,
+                    CD_AMBIENTE = "0",
+                    ST_STATUS = "O",
+                    ST_ATIVO = "A",
+                    TP_MOVIMENTO = "S",
+                    ST_IMPRESSO = false,
+                    ST_NFCe = false,
+                    ST_VENDADIRETA = false,
+                    VL_ACRESCIMO = 0,
+                    VL_DESCONTO = 0,
+                    DT_CAD = DAL.ObjetoBanco.Data_Servidor(),
+                    DT_ALT = DAL.ObjetoBanco.Data_Servidor()
+                });
+                dc.SubmitChanges();
 
                 frmCredito credito = new frmCredito();
                 credito.Nr_Cartão = vNrCartao;

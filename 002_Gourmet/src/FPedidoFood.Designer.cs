@@ -350,7 +350,7 @@ namespace Gourmet
             // 
             // BS_Itens
             // 
-            this.BS_Itens.DataSource = typeof(BLL.Pedido.TListItem);
+            this.BS_Itens.DataSource = typeof(BLL.Pedido.TregistroItem);
             // 
             // gv_itens
             // 

@@ -304,7 +304,7 @@ namespace Gourmet
             gc_itens.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[]{gv_itens});
             gc_itens.Click += new System.EventHandler(gc_itens_Click);
             gc_itens.KeyDown += new System.Windows.Forms.KeyEventHandler(gc_itens_KeyDown);
-            BS_Itens.DataSource = typeof(BLL.Pedido.TListItem);
+            BS_Itens.DataSource = typeof(BLL.Pedido.TregistroItem);
             gv_itens.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[]{colJaimpresos, colTempoPedido, colCD_PRODUTO, colDS_PRODUTO, colQUANTIDADE, colVALOR, colSUBTOTAL});
             gv_itens.GridControl = gc_itens;
             gv_itens.Name = "gv_itens";

@@ -337,7 +337,7 @@ namespace Gourmet
             gc_itens.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[]{gv_itens});
             ((System.Windows.Forms.Control)gc_itens).Click += new System.EventHandler(gc_itens_Click);
             ((System.Windows.Forms.Control)gc_itens).KeyDown += new System.Windows.Forms.KeyEventHandler(gc_itens_KeyDown);
-            BS_Itens.DataSource = (object)typeof(BLL.Pedido.TListItem);
+            BS_Itens.DataSource = (object)typeof(BLL.Pedido.TregistroItem);
             ((DevExpress.XtraGrid.Views.Base.ColumnView)gv_itens).Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[]{colJaimpresos, colTempoPedido, colCD_PRODUTO, colDS_PRODUTO, colQUANTIDADE, colVALOR, colSUBTOTAL});
             ((DevExpress.XtraGrid.Views.Base.BaseView)gv_itens).GridControl = gc_itens;
             ((DevExpress.XtraGrid.Views.Base.BaseView)gv_itens).Name = "gv_itens";

@@ -27,7 +27,7 @@ namespace Gourmet
             foreach (var mesa in LanMesas.Buscar("", "", 0).ToList().Where(m => m.ST_ATIVO == "A").OrderBy(m => m.CD_MESA))
             {
                 var pedido = LanFuncoesPedido.VerificaPedido(mesa.CD_MESA, ref transacao).FirstOrDefault();
-                var reserva = BLL.Gourmet.LanReservaMesa.Buscar("", mesa.CD_MESA, "A").FirstOrDefault();
+                var reserva = LanReservaMesa.Buscar("", mesa.CD_MESA, "A").FirstOrDefault();
                 var item = new TileItem { Name = mesa.CD_MESA, Text = "MESA " + mesa.CD_MESA };
                 item.Elements.Add(new TileItemElement { Text = mesa.DS_AMBIENTE });
                 item.Elements.Add(new TileItemElement { Text = pedido != null ? "OCUPADA" : reserva != null ? "RESERVADA " + reserva.NOME + " " + reserva.HORA : "LIVRE" });

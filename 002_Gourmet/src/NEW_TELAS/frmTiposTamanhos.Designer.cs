@@ -604,6 +604,11 @@ namespace Gourmet.NEW_TELAS
             this.btnEditar.Click += new System.EventHandler(this.btnEditar_Click);
             this.gdvProdutoPers.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gdvProdutoPers_FocusedRowChanged);
             this.gdvTamanho.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gdvTamanho_FocusedRowChanged);
+            this.gdvProdutos.RowCountChanged += new System.EventHandler(this.gdvProdutos_RowCountChanged);
+            this.gdvProdutoPers.RowCountChanged += new System.EventHandler(this.gdvProdutoTipo_RowCountChanged);
+            this.repositoryItemTipoEditar.Click += new System.EventHandler(this.repositoryItemTipoEditar_Click);
+            this.repositoryItemTipoExcluir.Click += new System.EventHandler(this.repositoryItemTipoExcluir_Click);
+            this.repositoryTamanhoEdit.Click += new System.EventHandler(this.repositoryTamanhoEdit_Click);
             this.Load += new System.EventHandler(this.frmProdutoPersonalizdo_Load);
             this.Name = "frmTiposTamanhos";
             this.panel2.ResumeLayout(false);
