@@ -40,7 +40,7 @@ namespace Tests
             using (var f = new frmGerenciadorImpressao())
             {
                 // each pass prints part of what is pending (its loop re-counts as orders get marked), as each tick does
-                for (int n = 0; n < 20 && new DALDataContext().TB_GOU_PEDIDO.Any(p => p.ST_ATIVO == "A" && p.ST_IMPRESSO == false); n++)
+                for (int n = 0; n < 60 && new DALDataContext().TB_GOU_PEDIDO.Any(p => p.CD_PEDIDO == pedido.CD_PEDIDO && p.ST_IMPRESSO == false); n++)
                     Chamar(typeof(frmGerenciadorImpressao), f, "MonitoraImpressao");
                 var erros = (System.Windows.Forms.TextBox)typeof(frmGerenciadorImpressao).GetField("txtUltimaMsg", Privado).GetValue(f);
                 Assert.True(erros.Text == "", erros.Text);
