@@ -14,6 +14,7 @@ namespace Tests
     {
         public BancoTeste()
         {
+            Vigia.Iniciar();
             new FileIni(@"C:\GourmetDB\Gourmet.Bin").WriteValue("Gourmet", "ConectStrings",
                 Utils.Arquivos.Encripta("Data Source=127.0.0.1;Initial Catalog=GourmetTest;User ID=gourmet;Password=gourmet"));
             ObjetoBanco._datacontext = null;
