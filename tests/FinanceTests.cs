@@ -25,9 +25,6 @@ namespace Tests
         static string Nome() => "Q" + Guid.NewGuid().ToString("N").Substring(0, 10).ToUpper();
         static readonly List<string> Mensagens = new List<string>();
 
-        // An exception left to the form's message loop would end the application (and every open form): it is kept instead.
-        static FinanceTests() => Application.ThreadException += (s, e) => Mensagens.Add("inesperada: " + e.Exception);
-
         static T Novo<T>(Tabela<T> tabela, T e) where T : Entidade
         {
             tabela.InsertOnSubmit(e);
@@ -86,10 +83,15 @@ namespace Tests
             });
         }
 
-        /// <summary>Closes, after 2 s, a message box nobody waits for; its text goes to Mensagens as "inesperada".</summary>
+        /// <summary>
+        /// Closes, after 2 s, a message box nobody waits for; its text goes to Mensagens as "inesperada", as does an
+        /// exception left to the forms' message loop (which would otherwise end the application and every open form).
+        /// </summary>
         static Timer Vigia()
         {
             Mensagens.Clear();
+            System.Threading.ThreadExceptionEventHandler erro = (s, e) => Mensagens.Add("inesperada: " + e.Exception);
+            Application.ThreadException += erro;
             var vistas = new Dictionary<Form, int>();
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
@@ -101,6 +103,7 @@ namespace Tests
                         f.DialogResult = DialogResult.Cancel;
                     }
             };
+            timer.Disposed += (s, e) => Application.ThreadException -= erro;
             timer.Start();
             return timer;
         }
@@ -208,43 +211,29 @@ namespace Tests
         public void PrecoProduto_LancaBuscaAlteraEExclui()
         {
             int produto = Produto();
-            File.AppendAllText("/tmp/fin_step.txt", "1 " + string.Join(" / ", Mensagens) + "\n");
             var vigia = Vigia();
-            File.AppendAllText("/tmp/fin_step.txt", "2 " + string.Join(" / ", Mensagens) + "\n");
             var busca = new FPrecoProduto_Busca();
-            File.AppendAllText("/tmp/fin_step.txt", "3 " + string.Join(" / ", Mensagens) + "\n");
             busca.Show();
-            File.AppendAllText("/tmp/fin_step.txt", "4 " + string.Join(" / ", Mensagens) + "\n");
-            Mensagem(DialogResult.OK);
-            Clicar(busca.buttonPanel, "Novo (F2)");
-            File.AppendAllText("/tmp/fin_step.txt", "5 " + string.Join(" / ", Mensagens) + "\n");
-            Assert.Contains("Informe o código do produto!", Mensagens.Last());
-            File.AppendAllText("/tmp/fin_step.txt", "6 " + string.Join(" / ", Mensagens) + "\n");
-
             Campo(busca, "txt_produto", produto.ToString());
-            File.AppendAllText("/tmp/fin_step.txt", "7 " + string.Join(" / ", Mensagens) + "\n");
+            AoAbrir<FPrecoProduto_Cadastro>(c => { Campo(c, "txt_preco", 12.5m); Clicar(c.buttonPanel, "Gravar (F2)"); });
             Clicar(busca.buttonPanel, "Novo (F2)");
-            File.AppendAllText("/tmp/fin_step.txt", "8 " + string.Join(" / ", Mensagens) + "\n");
             Assert.Equal(12.5m, ((TlanPrecoProduto)Fonte(busca, "gc_preco").Current).VL_PRECO);
-            File.AppendAllText("/tmp/fin_step.txt", "9 " + string.Join(" / ", Mensagens) + "\n");
 
             AoAbrir<FPrecoProduto_Cadastro>(c => { Campo(c, "txt_preco", 15m); Tecla(c, Keys.F2); });
             Tecla(busca, Keys.F3);
-            File.AppendAllText("/tmp/fin_step.txt", "10 " + string.Join(" / ", Mensagens) + "\n");
             Assert.Equal(15m, LanPrecoProduto.Buscar(produto.ToString(), "", 0).Single().VL_PRECO);
-            File.AppendAllText("/tmp/fin_step.txt", "11 " + string.Join(" / ", Mensagens) + "\n");
 
             Mensagem(DialogResult.Yes);
             Tecla(busca, Keys.F4);
-            File.AppendAllText("/tmp/fin_step.txt", "12 " + string.Join(" / ", Mensagens) + "\n");
             Assert.False(LanPrecoProduto.Buscar(produto.ToString(), "", 0).Any());
-            File.AppendAllText("/tmp/fin_step.txt", "13 " + string.Join(" / ", Mensagens) + "\n");
+
+            Campo(busca, "txt_produto", "");
+            Mensagem(DialogResult.OK);
+            Clicar(busca.buttonPanel, "Novo (F2)");
+            Assert.Contains("Informe o código do produto!", Mensagens.Last());
             busca.Close();
-            File.AppendAllText("/tmp/fin_step.txt", "14 " + string.Join(" / ", Mensagens) + "\n");
             vigia.Dispose();
-            File.AppendAllText("/tmp/fin_step.txt", "15 " + string.Join(" / ", Mensagens) + "\n");
             SemInesperadas();
-            File.AppendAllText("/tmp/fin_step.txt", "16 " + string.Join(" / ", Mensagens) + "\n");
         }
 
         /// <summary>A zero quantity is refused; an entry and an exit are listed and give the product's balance.</summary>
