@@ -258,6 +258,9 @@ namespace DevExpress.XtraEditors.Repository
         protected T Get<T>(T def, [CallerMemberName] string name = null) => values.TryGetValue(name, out var v) ? (T)v : def;
         protected void Set<T>(T value, [CallerMemberName] string name = null) { values[name] = value; Changed?.Invoke(); }
         internal void NotifyChanged() => Changed?.Invoke();
+        /// <summary>Raised when a grid cell shown with this item is clicked.</summary>
+        public event EventHandler Click;
+        internal void RaiseClick(object sender) => Click?.Invoke(sender, EventArgs.Empty);
 
         public string Name { get; set; }
         public object Tag { get; set; }

@@ -417,6 +417,8 @@ namespace DevExpress.XtraEditors
         ComboBox Combo => (ComboBox)inner;
         public event EventHandler SelectedIndexChanged;
         public int SelectedIndex { get => Combo.SelectedIndex; set => Combo.SelectedIndex = value; }
+        /// <summary>An empty text clears the choice.</summary>
+        public override string Text { get => base.Text; set { if (string.IsNullOrEmpty(value)) EditValue = null; else base.Text = value; } }
         public object SelectedItem { get => Combo.SelectedItem; set => Combo.SelectedItem = value; }
         public override object EditValue
         {
@@ -425,9 +427,11 @@ namespace DevExpress.XtraEditors
         }
         void ShowValue()
         {
-            int i = editValue == null ? -1 : Combo.Items.IndexOf(editValue);
-            if (i >= 0 || Combo.DropDownStyle == ComboBoxStyle.DropDownList) Combo.SelectedIndex = i;
-            else Combo.Text = Convert.ToString(editValue);
+            var v = editValue;
+            int i = v == null ? -1 : Combo.Items.IndexOf(v);
+            Combo.SelectedIndex = i;
+            if (i < 0 && Combo.DropDownStyle != ComboBoxStyle.DropDownList) Combo.Text = Convert.ToString(v);
+            editValue = v; // the text change above re-read it from the text
         }
         protected override void ApplyProperties()
         {
@@ -450,7 +454,10 @@ namespace DevExpress.XtraEditors
         public LookUpEdit() : base(new RepositoryItemLookUpEdit(), new ComboBox { DropDownStyle = ComboBoxStyle.DropDownList })
         {
             Combo.SelectedIndexChanged += (s, e) => RaiseEditValueChanged();
+            // Delete (or Backspace) clears the choice, as does an empty Text.
+            Combo.KeyDown += (s, e) => { if (!e.Handled && (e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back)) { EditValue = null; e.Handled = true; } };
         }
+        public override string Text { get => base.Text; set { if (string.IsNullOrEmpty(value)) EditValue = null; else base.Text = value; } }
         public new RepositoryItemLookUpEdit Properties => (RepositoryItemLookUpEdit)props;
         ComboBox Combo => (ComboBox)inner;
         object Member(object row, string name) => row == null || string.IsNullOrEmpty(name) ? row : TypeDescriptor.GetProperties(row)[name]?.GetValue(row);

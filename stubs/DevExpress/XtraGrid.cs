@@ -278,7 +278,7 @@ namespace DevExpress.XtraGrid.Views.Base
         public virtual void RefreshData() { }
         public void Focus() => Grid?.Focus();
         public void BeginInit() { }
-        public void EndInit() { }
+        public virtual void EndInit() { }
     }
 
     /// <summary>
@@ -288,6 +288,7 @@ namespace DevExpress.XtraGrid.Views.Base
     public class ColumnView : BaseView
     {
         readonly List<int> rows = new List<int>();
+        readonly HashSet<object> ticked = new HashSet<object>();
         int focused = GridControl.InvalidRowHandle;
         bool busy;
         string findText = "";
@@ -304,7 +305,10 @@ namespace DevExpress.XtraGrid.Views.Base
         public event FocusedRowChangedEventHandler FocusedRowChanged;
         public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
         public event SelectionChangedEventHandler SelectionChanged;
+        public event EventHandler RowCountChanged;
         protected virtual bool MultiSelect => false;
+        /// <summary>Check box selection: the selected rows are the ticked ones (kept by row object), not the focused one.</summary>
+        protected virtual bool CheckBoxSelect => false;
         public string FindFilterText { get => findText; set { findText = value ?? ""; RefreshData(); } }
 
         GridBox Box => Grid?.Box;
@@ -316,20 +320,23 @@ namespace DevExpress.XtraGrid.Views.Base
             base.Attach(grid);
             if (grid == null) return;
             var b = grid.Box;
-            b.CellValueNeeded += (s, e) => { if (e.RowIndex < rows.Count) e.Value = GetRowCellDisplayText(e.RowIndex, (GridColumn)b.Columns[e.ColumnIndex].Tag); };
+            b.CellValueNeeded += (s, e) => { if (e.RowIndex < rows.Count) e.Value = b.Columns[e.ColumnIndex].Tag is GridColumn c ? GetRowCellDisplayText(e.RowIndex, c) : (object)ticked.Contains(GetRow(e.RowIndex)); };
             b.CellFormatting += (s, e) => OnCellFormatting(e);
             b.CurrentCellChanged += (s, e) => { if (!busy && b.CurrentCell != null) SetFocus(b.CurrentCell.RowIndex); };
             b.SizeChanged += (s, e) => { if (focused >= 0) SetFocus(focused); };
             b.VisibleChanged += (s, e) => { if (focused >= 0) SetFocus(focused); };
-            b.SelectionChanged += (s, e) => { if (!busy) SelectionChanged?.Invoke(this, new SelectionChangedEventArgs()); };
+            b.SelectionChanged += (s, e) => { if (!busy && !CheckBoxSelect) SelectionChanged?.Invoke(this, new SelectionChangedEventArgs()); };
             b.CellClick += (s, e) =>
             {
-                if (e.RowIndex >= 0 && e.ColumnIndex >= 0 && ((GridColumn)b.Columns[e.ColumnIndex].Tag).ColumnEdit is RepositoryItemButtonEdit edit)
-                    edit.RaiseButtonClick(this, edit.Buttons.FirstOrDefault() ?? new EditorButton());
+                if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
+                if (!(b.Columns[e.ColumnIndex].Tag is GridColumn c)) { var row = GetRow(e.RowIndex); if (!ticked.Remove(row)) ticked.Add(row); b.InvalidateRow(e.RowIndex); SelectionChanged?.Invoke(this, new SelectionChangedEventArgs()); return; }
+                c.ColumnEdit?.RaiseClick(this);
+                if (c.ColumnEdit is RepositoryItemButtonEdit edit) edit.RaiseButtonClick(this, edit.Buttons.FirstOrDefault() ?? new EditorButton());
             };
             SyncColumns();
         }
 
+        public override void EndInit() => SyncColumns();
         protected virtual void OnCellFormatting(DataGridViewCellFormattingEventArgs e) { }
         protected virtual void ApplyLook(DataGridView box) { }
 
@@ -342,6 +349,7 @@ namespace DevExpress.XtraGrid.Views.Base
             Clear(b);
             b.Columns.Clear();
             ApplyLook(b);
+            if (CheckBoxSelect) b.Columns.Add(new DataGridViewCheckBoxColumn { Width = 30, FillWeight = 30 });
             foreach (var c in Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex))
             {
                 // The column style starts as a full copy: Mono paints a column style's empty colours as they are.
@@ -364,6 +372,7 @@ namespace DevExpress.XtraGrid.Views.Base
             var b = Box;
             if (b == null) return;
             var list = List;
+            int before = rows.Count;
             rows.Clear();
             if (list != null)
             {
@@ -385,6 +394,7 @@ namespace DevExpress.XtraGrid.Views.Base
             ShowSummaries();
             if (Grid.DataSource is BindingSource) FollowSource();
             else SetFocus(rows.Count == 0 ? GridControl.InvalidRowHandle : Math.Max(0, Math.Min(focused, rows.Count - 1)));
+            if (rows.Count != before) RowCountChanged?.Invoke(this, EventArgs.Empty);
         }
 
         // Mono keeps removed rows in its selection: drop the selection and current cell before removing rows.
@@ -429,7 +439,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 // Mono's DataGridView fails to scroll to a row while no row is on screen: the move waits for a size.
                 if (handle >= 0 && b.Columns.Count > 0 && b.DisplayedRowCount(false) > 0 && (b.CurrentCell == null || b.CurrentCell.RowIndex != handle))
                     b.CurrentCell = b.Rows[handle].Cells[b.CurrentCell?.ColumnIndex ?? b.Columns.GetFirstColumn(DataGridViewElementStates.Visible)?.Index ?? 0];
-                if (Grid.DataSource is BindingSource bs && handle >= 0 && bs.Position != rows[handle]) bs.Position = rows[handle];
+                // While the source resets its list, its old position may lie past the new end: it settles itself afterwards.
+                if (Grid.DataSource is BindingSource bs && handle >= 0 && bs.Position < bs.Count && bs.Position != rows[handle]) bs.Position = rows[handle];
                 busy = false;
             }
             if (prev != handle) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, handle));
@@ -466,10 +477,17 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public int[] GetSelectedRows()
         {
+            if (CheckBoxSelect) return Enumerable.Range(0, rows.Count).Where(h => ticked.Contains(GetRow(h))).ToArray();
             if (!MultiSelect || Box == null) return focused >= 0 ? new[] { focused } : new int[0];
             return Box.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).OrderBy(i => i).ToArray();
         }
-        public void SelectAll() { if (MultiSelect) Box?.SelectAll(); }
+        public void SelectAll()
+        {
+            if (!CheckBoxSelect) { if (MultiSelect) Box?.SelectAll(); return; }
+            ticked.UnionWith(Enumerable.Range(0, rows.Count).Select(GetRow));
+            Box?.Invalidate();
+            SelectionChanged?.Invoke(this, new SelectionChangedEventArgs());
+        }
 
         /// <summary>Removes the selected rows from the data source.</summary>
         public void DeleteSelectedRows()
@@ -568,6 +586,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int GroupRowHeight { get; set; } = -1;
         public event RowStyleEventHandler RowStyle;
         protected override bool MultiSelect => OptionsSelection.MultiSelect;
+        protected override bool CheckBoxSelect => MultiSelect && OptionsSelection.MultiSelectMode == GridMultiSelectMode.CheckBoxRowSelect;
         protected override bool ShowFooter => OptionsView.ShowFooter;
 
         protected override void ApplyLook(DataGridView b)
