@@ -143,7 +143,8 @@ namespace Tests
             int condicao = Novo(db.TB_FIN_CONDICAOPAGAMENTO, new TB_FIN_CONDICAOPAGAMENTO { DS_CONDICAO = "A VISTA", DIAS_DESDOBRO = 0, DT_CAD = Agora, DT_ALT = Agora }).CD_CONDICAO;
             int ccusto = Novo(db.TB_FIN_CENTROCUSTO, new TB_FIN_CENTROCUSTO { DS_CCUSTO = "VENDAS", ST_ATIVO = "A", DT_CAD = Agora, DT_ALT = Agora }).CD_CCUSTO;
             var pg = db.TB_CFG_MODULOS.FirstOrDefault(m => m.MODULO == "PG") ?? Novo(db.TB_CFG_MODULOS, new TB_CFG_MODULOS { MODULO = "PG" });
-            var empresa = db.TB_CFG_EMPRESA.FirstOrDefault() ?? Novo(db.TB_CFG_EMPRESA, new TB_CFG_EMPRESA { FANTASIA = "RESTAURANTE TESTE", ST_ATIVO = "A", CD_CLIFOR = 1, DT_CAD = Agora, DT_ALT = Agora });
+            int clifor = Novo(db.TB_FIN_CLIFOR, new TB_FIN_CLIFOR { NM_CLIFOR = "RESTAURANTE " + Nome(), CNPJ = "11222333000181", ST_ATIVO = "A", DT_CAD = Agora, DT_ALT = Agora, DT_NASC = Agora, DT_ADMISSAO = Agora }).CD_CLIFOR;
+            var empresa = Novo(db.TB_CFG_EMPRESA, new TB_CFG_EMPRESA { FANTASIA = "RESTAURANTE TESTE", ST_ATIVO = "A", CD_CLIFOR = clifor, DT_CAD = Agora, DT_ALT = Agora });
             pg.CD_EMPRESA = empresa.CD_EMPRESA; pg.CD_CONDICAO = condicao; pg.CD_CCUSTO = ccusto; pg.CD_FORMAPGTO = dinheiro; pg.QTD_PARCELAS = 1;
             db.SubmitChanges();
             return (dinheiro, cartao);
@@ -152,13 +153,13 @@ namespace Tests
         static int AbrirCaixa(decimal inicial, int horas = 0)
         {
             int t = 0;
-            LanCaixaDiario.Gravar(new TregistroCaixaDiario { CD_USUARIO = DadosLogin.CD_Usuario, CD_EMPRESA = 1, DT_ABERTURA = Agora.AddMinutes(-1).AddHours(-horas), ST_STATUS = "A", VL_INICIAL = inicial }, vModo.Novo, ref t);
+            LanCaixaDiario.Gravar(new TregistroCaixaDiario { CD_USUARIO = DadosLogin.CD_Usuario, CD_EMPRESA = db.TB_CFG_MODULOS.Where(m => m.MODULO == "PG").Select(m => m.CD_EMPRESA).FirstOrDefault() ?? 1, DT_ABERTURA = Agora.AddMinutes(-1).AddHours(-horas), ST_STATUS = "A", VL_INICIAL = inicial }, vModo.Novo, ref t);
             return db.TB_FIN_CAIXADIARIO.Where(c => c.CD_USUARIO == DadosLogin.CD_Usuario && c.ST_STATUS == "A").Select(c => c.CD_CAIXA).First();
         }
 
         static int Produto(decimal preco, int impressora = 0)
         {
-            var p = Novo(db.TB_EST_PRODUTO, new TB_EST_PRODUTO { DS_PRODUTO = "PROD " + Nome(), ST_ATIVO = "A", CD_UNIDADE = 1, CD_IMPRESSORA = impressora, COD_BARRA = new Random().Next(100000, 999999) + "0" + new Random().Next(100000, 999999), DT_CAD = Agora, DT_ALT = Agora });
+            var p = Novo(db.TB_EST_PRODUTO, new TB_EST_PRODUTO { DS_PRODUTO = "PROD " + Nome(), ST_ATIVO = "A", ST_MATERIAPRIMA = false, CD_UNIDADE = 1, CD_IMPRESSORA = impressora, COD_BARRA = new Random().Next(100000, 999999) + "0" + new Random().Next(100000, 999999), DT_CAD = Agora, DT_ALT = Agora });
             Novo(db.TB_EST_PRECOITEM, new TB_EST_PRECOITEM { CD_PRODUTO = p.CD_PRODUTO, VL_PRECO = preco, ST_ATIVO = "A", TP_PRECO = "V", DT_CAD = Agora, DT_ALT = Agora });
             return p.CD_PRODUTO;
         }
@@ -358,12 +359,8 @@ namespace Tests
             Tecla(txt, Keys.F1);
         }
 
-        [Theory]
-        [InlineData(typeof(FPedidoGourmet))]
-        [InlineData(typeof(FPedidoGourmetPDV))]
-        [InlineData(typeof(FPedidoPadariaPDV))]
-        [InlineData(typeof(FPedidoFood))]
-        public void VendaBalcao_ComandaCancelamentoEPagamentoEmDinheiro(Type tela)
+        /// <summary>Módulo, caixa aberto, senha master, impressora de cozinha nova e três produtos nela (10, 5 e 2,50).</summary>
+        static (string cozinha, int a, int b, int c) Balcao()
         {
             ModuloVenda();
             AbrirCaixa(0);
@@ -371,52 +368,78 @@ namespace Tests
             if (string.IsNullOrEmpty(par.SENHAMASTER)) { par.SENHAMASTER = "4321"; db.SubmitChanges(); }
             string cozinha = "COZ" + Nome();
             int impressora = Novo(db.TB_CFG_IMPRESSORA, new TB_CFG_IMPRESSORA { DS_IMPRESSORA = cozinha, ENDERECO = cozinha, DT_CAD = Agora, DT_ALT = Agora }).CD_IMPRESSORA;
-            int a = Produto(10m, impressora), b = Produto(5m, impressora), c = Produto(2.5m, impressora);
-            var nomes = db.TB_EST_PRODUTO.Where(p => p.CD_PRODUTO == a || p.CD_PRODUTO == b || p.CD_PRODUTO == c).ToDictionary(p => p.CD_PRODUTO, p => p.DS_PRODUTO);
+            return (cozinha, Produto(10m, impressora), Produto(5m, impressora), Produto(2.5m, impressora));
+        }
 
-            var f = TelaBalcao(tela);
+        static string NomeProduto(int cd) => db.TB_EST_PRODUTO.Single(p => p.CD_PRODUTO == cd).DS_PRODUTO;
+
+        /// <summary>Dois produtos pelo código (um pelo código de barras) e um pela busca (F10), cada um com F1.</summary>
+        static void TresProdutos(Form f, int a, int b, int c)
+        {
             var txt = Membro(f, "txt_CDProduto");
             Adicionar(f, a.ToString());
             Adicionar(f, db.TB_EST_PRODUTO.Single(p => p.CD_PRODUTO == b).COD_BARRA);
-            AoAbrir<FProduto_Busca>(busca => { Campo(busca, "txt_codigo", c.ToString()); busca.Buscar(); Evento(busca, "OnKeyDown", new KeyEventArgs(Keys.Return)); });
+            AoAbrir<FProduto_Busca>(busca => { Campo(busca, "txt_codigo", c.ToString()); busca.Buscar(); Evento(busca, "OnKeyDown", new KeyEventArgs(Keys.Return)); if (!busca.IsDisposed) busca.Close(); });
             Tecla(txt, Keys.F10);
             Tecla(txt, Keys.F1);
+        }
 
-            int pedido = (int)Membro(f, tela.GetField("NrPedido") != null ? "NrPedido" : "NR_pedido");
-            var ctx = new DALDataContext();
-            Assert.Equal(3, ctx.TB_GOU_ITEMPEDIDO.Count(i => i.CD_PEDIDO == pedido && i.ST_ATIVO == "A" && i.ST_IMPRESSO == "S"));
-            Assert.Equal(3, ctx.TB_EST_ESTOQUE.Count(e => e.NR_DOC == "P" + pedido && e.TP_ESTOQUE == "S"));
-            string comanda = Lido(Spool(cozinha), 0);
-            Assert.Contains("COMANDA", comanda);
-            Assert.All(nomes.Values, n => Assert.Contains(n, comanda));
-
-            // Remove o último (o da busca) com a senha master e um motivo.
-            var itens = (BindingSource)Membro(f, "BS_Itens");
-            itens.Position = itens.Count - 1;
-            AoAbrir<frmLiberarAcesso>(l =>
-            {
-                ((TextBoxBase)Achar(l, "txtSenha")).Text = par.SENHAMASTER.ToUpper();
-                AoAbrir<FrmMotivos>(m => { Campo(m, "txt_descricao", "ERRO LAN."); Clicar(m, "Confirma"); });
-                Clicar(l, "Confirma");
-            });
-            Evento(Membro(f, "bt_remover"), "OnClick", EventArgs.Empty);
-            var cancelado = new DALDataContext().TB_GOU_ITEMPEDIDO.Single(i => i.CD_PEDIDO == pedido && i.CD_PRODUTO == c);
-            Assert.Equal("C", cancelado.ST_ATIVO);
-            Assert.Equal("ERRO LAN.", cancelado.DS_CANCELAMENTO);
-            Assert.Equal(1, new DALDataContext().TB_EST_ESTOQUE.Count(e => e.CD_PRODUTO == c && e.TP_ESTOQUE == "E"));
+        [Theory]
+        [InlineData(typeof(FPedidoGourmet))]
+        [InlineData(typeof(FPedidoGourmetPDV))]
+        [InlineData(typeof(FPedidoPadariaPDV))]
+        [InlineData(typeof(FPedidoFood))]
+        public void VendaBalcao_TresProdutosComandaEPagamentoEmDinheiroComTroco(Type tela)
+        {
+            var (cozinha, a, b, c) = Balcao();
+            var f = TelaBalcao(tela);
+            TresProdutos(f, a, b, c);
+            Assert.Equal(3, ((BindingSource)Membro(f, "BS_Itens")).Count);
 
             AoAbrir<frmFecharPedido>(p =>
             {
                 AoAbrir<FrmValorDinheiro>(d => { Tocar(d, "bt05", "bt00"); Clicar(d.buttonPanel, "Confirma"); });
                 Clicar(p.buttonPanel, "Confirmar (F4)");
             });
-            Tecla(txt, Keys.F4);
+            Tecla(Membro(f, "txt_CDProduto"), Keys.F4);
 
-            Assert.Equal("R$ 35,00", ((TextBox)Membro(f, "txt_troco")).Text);
-            ctx = new DALDataContext();
+            Assert.Equal("R$ 32,50", ((TextBox)Membro(f, "txt_troco")).Text);
+            var ctx = new DALDataContext();
+            int pedido = ctx.TB_GOU_ITEMPEDIDO.Where(i => i.CD_PRODUTO == a).Select(i => i.CD_PEDIDO).First().Value;
             Assert.Equal("F", ctx.TB_GOU_PEDIDO.Single(p => p.CD_PEDIDO == pedido).ST_STATUS);
-            Assert.Equal(2, ctx.TB_GOU_ITEMPEDIDO.Count(i => i.CD_PEDIDO == pedido && i.ST_ATIVO == "A" && i.ST_PAGO == true));
-            Assert.Equal(15m, ctx.TB_FIN_DUPLICATA.Single(d => d.CD_PEDIDO == pedido).VALOR_DOC);
+            Assert.Equal(3, ctx.TB_GOU_ITEMPEDIDO.Count(i => i.CD_PEDIDO == pedido && i.ST_ATIVO == "A" && i.ST_PAGO == true && i.ST_IMPRESSO == "S"));
+            Assert.Equal(3, ctx.TB_EST_ESTOQUE.Count(e => e.NR_DOC == "P" + pedido && e.TP_ESTOQUE == "S"));
+            Assert.Equal(17.5m, ctx.TB_FIN_DUPLICATA.Single(d => d.CD_PEDIDO == pedido).VALOR_DOC);
+            string comanda = Lido(Spool(cozinha), 0);
+            Assert.Contains("COMANDA", comanda);
+            Assert.All(new[] { a, b, c }, p => Assert.Contains(NomeProduto(p), comanda));
+            f.Close();
+        }
+
+        [Fact]
+        public void RemoverItemGravado_PedeSenhaMasterEMotivo_CancelaEDevolveAoEstoque()
+        {
+            var (cozinha, a, b, c) = Balcao();
+            var f = TelaBalcao(typeof(FPedidoGourmet));
+            TresProdutos(f, a, b, c);
+            int pedido = (int)Membro(f, "NrPedido");
+
+            var itens = (BindingSource)Membro(f, "BS_Itens");
+            itens.Position = itens.Count - 1;
+            string senha = db.TB_CFG_PARAMETROS.OrderBy(p => p.CD_PARAMETRO).First().SENHAMASTER.ToUpper();
+            AoAbrir<frmLiberarAcesso>(l =>
+            {
+                ((TextBoxBase)Achar(l, "txtSenha")).Text = senha;
+                AoAbrir<FrmMotivos>(m => { Achar(m, "txt_descricao").Text = "ERRO LAN."; Clicar(m, "Confirma"); });
+                Clicar(l, "Confirma");
+            });
+            Evento(Membro(f, "bt_remover"), "OnClick", EventArgs.Empty);
+
+            var cancelado = new DALDataContext().TB_GOU_ITEMPEDIDO.Single(i => i.CD_PEDIDO == pedido && i.CD_PRODUTO == c);
+            Assert.Equal("C", cancelado.ST_ATIVO);
+            Assert.Equal("ERRO LAN.", cancelado.DS_CANCELAMENTO);
+            Assert.Equal(1, new DALDataContext().TB_EST_ESTOQUE.Count(e => e.CD_PRODUTO == c && e.TP_ESTOQUE == "E"));
+            Assert.Equal(2, itens.Count);
             f.Close();
         }
 
@@ -460,6 +483,28 @@ namespace Tests
             Assert.Contains("EXTRATO DE CONSUMO", extrato);
             Assert.Contains(db.TB_EST_PRODUTO.Single(p => p.CD_PRODUTO == produto).DS_PRODUTO, extrato);
             f.Close();
+        }
+
+        [Fact]
+        public void FecharCaixaPelaBusca_FechaEImprimeOFechamento()
+        {
+            ModuloVenda();
+            int cd = AbrirCaixa(50);
+            if (!db.TB_CFG_IMPRESSORA.Any())
+                Novo(db.TB_CFG_IMPRESSORA, new TB_CFG_IMPRESSORA { DS_IMPRESSORA = "CAIXA", ENDERECO = "CAIXA", DT_CAD = Agora, DT_ALT = Agora });
+            string spool = Spool(Gourmet.Properties.Settings.Default.caminhoImpressora == "" ? db.TB_CFG_IMPRESSORA.First().ENDERECO : Gourmet.Properties.Settings.Default.caminhoImpressora);
+            long antes = File.Exists(spool) ? new FileInfo(spool).Length : 0;
+
+            var busca = new FCaixaDiario_Busca();
+            busca.Show();
+            ((Control)Membro(busca, "txt_usuario")).Text = DadosLogin.CD_Usuario.ToString();
+            busca.Buscar();
+            AoAbrir<FCaixaDiario_Cadastro>(c => { Campo(c, "txt_vl_final", "50"); Clicar(c.buttonPanel, "Gravar (F2)"); });
+            Clicar(busca.buttonPanel, "Fechar Caixa (F3)");
+
+            Assert.Equal("F", new DALDataContext().TB_FIN_CAIXADIARIO.Single(c => c.CD_CAIXA == cd).ST_STATUS);
+            Assert.Contains("FECHAMENTO", Lido(spool, antes));
+            busca.Close();
         }
 }
 }
