@@ -20,8 +20,12 @@ namespace Tests
         static T Campo<T>(object f, string nome) => (T)f.GetType().GetField(nome, Privado).GetValue(f);
         static void Chamar(object f, string metodo) => f.GetType().GetMethod(metodo, Privado).Invoke(f, new object[] { null, null });
 
+        static Timer fechador;
+
         public void Dispose()
         {
+            fechador?.Dispose(); // o timer que responde às mensagens não pode ficar para os testes seguintes
+            fechador = null;
             foreach (var f in Application.OpenForms.Cast<Form>().Reverse().ToList()) f.Dispose();
         }
 
@@ -29,7 +33,7 @@ namespace Tests
         static int[] FecharMensagens()
         {
             var n = new int[1];
-            var t = new Timer { Interval = 50 };
+            var t = fechador = new Timer { Interval = 50 };
             t.Tick += (s, e) =>
             {
                 foreach (var m in Application.OpenForms.Cast<Form>().Where(x => x.Visible && x.GetType().Name == "MessageBoxForm").ToList()) { n[0]++; m.DialogResult = DialogResult.OK; }
