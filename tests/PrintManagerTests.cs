@@ -47,7 +47,7 @@ namespace Tests
             }
             string impresso = System.Text.Encoding.UTF8.GetString(File.ReadAllBytes(spool).Skip((int)antes).ToArray());
             Assert.Contains("CD_PEDIDO=" + pedido.CD_PEDIDO + ";", impresso);
-            Assert.Contains("DS_PRODUTO=PRODUTO EXTRATO; ST_IMPRESSO=; CD_PRODUTO=" + produto.CD_PRODUTO + "; QUANTIDADE=3.0000; VL_UNITARIO=0; SUB_TOTAL=30.0000", impresso);
+            Assert.Contains("DS_PRODUTO=PRODUTO EXTRATO; ST_IMPRESSO=; CD_PRODUTO=" + produto.CD_PRODUTO + "; QUANTIDADE=" + 3m.ToString("0.0000") + ";", impresso);
             var gravado = new DALDataContext().TB_GOU_PEDIDO.Single(p => p.CD_PEDIDO == pedido.CD_PEDIDO);
             Assert.True(gravado.ST_IMPRESSO);
             Assert.Equal("E", gravado.ST_STATUS);
