@@ -30,7 +30,7 @@ SQL
   # installed printer on opening. Its jobs are dropped; the program's printouts go to the spool.
   if command -v cupsd >/dev/null && ! lpstat -p Gourmet >/dev/null 2>&1; then
     grep -q '^FileDevice Yes' /etc/cups/cups-files.conf || echo 'FileDevice Yes' >> /etc/cups/cups-files.conf
-    pgrep -x cupsd >/dev/null || { cupsd; sleep 1; }
+    pgrep -x cupsd >/dev/null || { cupsd -f & STARTED_PIDS+=($!); sleep 1; }
     lpadmin -p Gourmet -E -v file:/dev/null >/dev/null 2>&1 || true
   fi
   if [ -z "${DISPLAY:-}" ]; then
