@@ -292,29 +292,8 @@ namespace Gourmet
             foreach (var vImpressora in vItens.Where(i => !(i.ST_ATIVO == "A" && i.HORAPRINT > vAgora.AddMinutes(1))).GroupBy(i => i.ENDERECO))
             {
                 var impressora = new Printer.Printer(vImpressora.Key, Printer.Enums.PrinterType.Bematech);
-                impressora.ExpandedMode(Printer.Enums.PrinterModeState.On);
-                impressora.AlignCenter();
-                impressora.BoldMode(vReimpressao ? "REIMPRESSAO COMANDA" : "COMANDA");
-                impressora.ExpandedMode(Printer.Enums.PrinterModeState.Off);
-                impressora.AlignLeft();
-                impressora.WriteLine("==========================================");
-                impressora.BoldMode("PEDIDO: " + vCdPedido + "   MESA/SENHA: " + vPedido.CD_MESA);
-                impressora.WriteLine("Data: " + vAgora.ToString("dd/MM/yyyy HH:mm:ss"));
-                impressora.WriteLine("==========================================");
-                foreach (var vItem in vImpressora)
-                {
-                    impressora.BoldMode(Math.Round(vItem.QUANTIDADE ?? 0, 3).ToString().PadLeft(6, ' ') + "  " + FileIni.RemoveAccents(vItem.DS_PRODUTO) + (vItem.ST_ATIVO == "C" ? "  *** CANCELADO ***" : ""));
-                    foreach (var vComplemento in db.TB_GOU_ITEMCOMPLEMENTO.Where(c => c.CD_ITEMPEDIDO == vItem.CD_ITEMPEDIDO).Select(c => new { c.QUANTIDADE_REPORT, c.TB_EST_PRODUTO.DS_PRODUTO }).ToList())
-                        impressora.WriteLine("        + " + vComplemento.QUANTIDADE_REPORT + " " + FileIni.RemoveAccents(vComplemento.DS_PRODUTO));
-                    foreach (var vAdicional in (from x in db.TB_GOU_ITEMADICIONAL join g in db.TB_EST_GRUPOADICIONAIS on x.CD_ADICIONAL equals g.CD_ADICIONAL where x.CD_ITEMPEDIDO == vItem.CD_ITEMPEDIDO select g).ToList())
-                        impressora.WriteLine("        " + (vAdicional.ST_TIPO == "S" ? "SEM " : "COM ") + FileIni.RemoveAccents(vAdicional.DS_ADICIONAL));
-                    if (!string.IsNullOrEmpty(vItem.OBS))
-                        impressora.WriteLine("        OBS: " + FileIni.RemoveAccents(vItem.OBS));
-                }
-                impressora.WriteLine("==========================================");
-                impressora.NewLines(Properties.Settings.Default.linhas);
-                if (Properties.Settings.Default.cortaPapel)
-                    impressora.PartialPaperCut();
+                ImpressaoCozinha.EscreverComanda(impressora, vReimpressao ? "REIMPRESSAO COMANDA" : "COMANDA", vCdPedido, vPedido.CD_MESA, vAgora,
+                    vImpressora.Select(i => (i.CD_ITEMPEDIDO, i.QUANTIDADE, i.OBS, i.DS_PRODUTO, i.ST_ATIVO == "C")));
                 impressora.PrintDocument(1);
                 foreach (var vItem in vImpressora)
                     BLL.Pedido.LanFuncoesPedido.AtualizaSTimpresso(vItem.CD_ITEMPEDIDO);

@@ -51,31 +51,40 @@ namespace Gourmet
             foreach (var impressora in itens.GroupBy(i => i.ENDERECO))
             {
                 Printer.Printer printer = ObterPrinter(impressora.Key);
-                printer.ExpandedMode(PrinterModeState.On);
-                printer.AlignCenter();
-                printer.BoldMode("REIMPRESSAO COMANDA");
-                printer.ExpandedMode(PrinterModeState.Off);
-                printer.AlignLeft();
-                printer.WriteLine("==========================================");
-                printer.BoldMode("PEDIDO: " + cdPedido + "   MESA/SENHA: " + pedido.CD_MESA);
-                printer.WriteLine("Data: " + pedido.DT_CAD.ToString("dd/MM/yyyy HH:mm:ss"));
-                printer.WriteLine("==========================================");
-                foreach (var item in impressora)
-                {
-                    printer.BoldMode(Math.Round(item.QUANTIDADE ?? 0, 3).ToString().PadLeft(6, ' ') + "  " + FileIni.RemoveAccents(item.DS_PRODUTO));
-                    foreach (var c in db.TB_GOU_ITEMCOMPLEMENTO.Where(c => c.CD_ITEMPEDIDO == item.CD_ITEMPEDIDO).Select(c => new { c.QUANTIDADE_REPORT, c.TB_EST_PRODUTO.DS_PRODUTO }).ToList())
-                        printer.WriteLine("        + " + c.QUANTIDADE_REPORT + " " + FileIni.RemoveAccents(c.DS_PRODUTO));
-                    foreach (var a in (from x in db.TB_GOU_ITEMADICIONAL join g in db.TB_EST_GRUPOADICIONAIS on x.CD_ADICIONAL equals g.CD_ADICIONAL where x.CD_ITEMPEDIDO == item.CD_ITEMPEDIDO select new { g.ST_TIPO, g.DS_ADICIONAL }).ToList())
-                        printer.WriteLine("        " + (a.ST_TIPO == "S" ? "SEM " : "COM ") + FileIni.RemoveAccents(a.DS_ADICIONAL));
-                    if (!string.IsNullOrEmpty(item.OBS))
-                        printer.WriteLine("        OBS: " + FileIni.RemoveAccents(item.OBS));
-                }
-                printer.WriteLine("==========================================");
-                printer.NewLines(Gourmet.Properties.Settings.Default.linhas);
-                if (Gourmet.Properties.Settings.Default.cortaPapel)
-                    printer.PartialPaperCut();
+                EscreverComanda(printer, "REIMPRESSAO COMANDA", cdPedido, pedido.CD_MESA, pedido.DT_CAD,
+                    impressora.Select(i => (i.CD_ITEMPEDIDO, i.QUANTIDADE, i.OBS, i.DS_PRODUTO, false)));
                 printer.PrintDocument(QtdVias);
             }
+        }
+
+        /// <summary>A comanda de uma impressora: cabeçalho, itens com complementos, adicionais COM/SEM e observação, corte.</summary>
+        internal static void EscreverComanda(Printer.Printer printer, string titulo, int cdPedido, string mesa, DateTime data,
+            System.Collections.Generic.IEnumerable<(int CD_ITEMPEDIDO, decimal? QUANTIDADE, string OBS, string DS_PRODUTO, bool Cancelado)> itens)
+        {
+            var db = ObjetoBanco.DataContext;
+            printer.ExpandedMode(PrinterModeState.On);
+            printer.AlignCenter();
+            printer.BoldMode(titulo);
+            printer.ExpandedMode(PrinterModeState.Off);
+            printer.AlignLeft();
+            printer.WriteLine("==========================================");
+            printer.BoldMode("PEDIDO: " + cdPedido + "   MESA/SENHA: " + mesa);
+            printer.WriteLine("Data: " + data.ToString("dd/MM/yyyy HH:mm:ss"));
+            printer.WriteLine("==========================================");
+            foreach (var item in itens)
+            {
+                printer.BoldMode(Math.Round(item.QUANTIDADE ?? 0, 3).ToString().PadLeft(6, ' ') + "  " + FileIni.RemoveAccents(item.DS_PRODUTO) + (item.Cancelado ? "  *** CANCELADO ***" : ""));
+                foreach (var c in db.TB_GOU_ITEMCOMPLEMENTO.Where(c => c.CD_ITEMPEDIDO == item.CD_ITEMPEDIDO).Select(c => new { c.QUANTIDADE_REPORT, c.TB_EST_PRODUTO.DS_PRODUTO }).ToList())
+                    printer.WriteLine("        + " + c.QUANTIDADE_REPORT + " " + FileIni.RemoveAccents(c.DS_PRODUTO));
+                foreach (var a in (from x in db.TB_GOU_ITEMADICIONAL join g in db.TB_EST_GRUPOADICIONAIS on x.CD_ADICIONAL equals g.CD_ADICIONAL where x.CD_ITEMPEDIDO == item.CD_ITEMPEDIDO select new { g.ST_TIPO, g.DS_ADICIONAL }).ToList())
+                    printer.WriteLine("        " + (a.ST_TIPO == "S" ? "SEM " : "COM ") + FileIni.RemoveAccents(a.DS_ADICIONAL));
+                if (!string.IsNullOrEmpty(item.OBS))
+                    printer.WriteLine("        OBS: " + FileIni.RemoveAccents(item.OBS));
+            }
+            printer.WriteLine("==========================================");
+            printer.NewLines(Gourmet.Properties.Settings.Default.linhas);
+            if (Gourmet.Properties.Settings.Default.cortaPapel)
+                printer.PartialPaperCut();
         }
 
         /// <summary>
