@@ -106,8 +106,10 @@ namespace Tests
             return () => texto;
         }
 
+        // OnClick, não PerformClick: PerformClick não faz nada enquanto o botão ainda não pode receber o foco.
         static void Clicar(Control painel, string caption) =>
-            Todos(painel).OfType<Button>().First(b => b.Text == caption).PerformClick();
+            typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(Todos(painel).OfType<Button>().First(b => b.Text == caption), new object[] { EventArgs.Empty });
 
         static System.Collections.Generic.IEnumerable<Control> Todos(Control c) => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(Todos(x)));
 
@@ -249,7 +251,7 @@ namespace Tests
             Func<string> texto = null;
             AoAbrir<FrmValorDinheiro>(d =>
             {
-                Tocar(d, "bt05");
+                Achar(d, "txtValor").Text = "5"; // abaixo do total de 10
                 texto = Mensagem();
                 Clicar(d.buttonPanel, "Confirma");
                 Clicar(d.buttonPanel, "Cancela");
