@@ -129,6 +129,13 @@ namespace Tests
         static Control Achar(Form f, string nome) => f.Controls.Find(nome, true).Single();
 
         /// <summary>Toca os botões do teclado numérico da tela, na ordem.</summary>
+        /// <summary>Espera como uma pessoa: o troco é recalculado por um timer de meio segundo.</summary>
+        static void Esperar(int ms)
+        {
+            for (var fim = DateTime.Now.AddMilliseconds(ms); DateTime.Now < fim; System.Threading.Thread.Sleep(10))
+                Application.DoEvents();
+        }
+
         static void Tocar(Form f, params string[] botoes)
         {
             foreach (var b in botoes)
@@ -225,7 +232,7 @@ namespace Tests
             var f = new frmFecharPedido { vPedido = pedido, VendaDireta = true, CDSENHA = 7 };
             f.Show();
             Assert.Equal(formas.dinheiro, Convert.ToInt32(((DevExpress.XtraEditors.LookUpEdit)Achar(f, "cb_formapgto")).EditValue));
-            AoAbrir<FrmValorDinheiro>(d => { Tocar(d, "bt05", "bt00"); Clicar(d.buttonPanel, "Confirma"); });
+            AoAbrir<FrmValorDinheiro>(d => { Tocar(d, "bt05", "bt00"); Esperar(700); Clicar(d.buttonPanel, "Confirma"); });
             Clicar(f.buttonPanel, "Confirmar (F4)");
 
             Assert.True(f.ConfirmarOP);
@@ -400,7 +407,7 @@ namespace Tests
 
             AoAbrir<frmFecharPedido>(p =>
             {
-                AoAbrir<FrmValorDinheiro>(d => { Tocar(d, "bt05", "bt00"); Clicar(d.buttonPanel, "Confirma"); });
+                AoAbrir<FrmValorDinheiro>(d => { Tocar(d, "bt05", "bt00"); Esperar(700); Clicar(d.buttonPanel, "Confirma"); });
                 Clicar(p.buttonPanel, "Confirmar (F4)");
             });
             Tecla(Membro(f, "txt_CDProduto"), Keys.F4);
