@@ -18,6 +18,12 @@ namespace Tests
             new FileIni(@"C:\GourmetDB\Gourmet.Bin").WriteValue("Gourmet", "ConectStrings",
                 Utils.Arquivos.Encripta("Data Source=127.0.0.1;Initial Catalog=GourmetTest;User ID=gourmet;Password=gourmet"));
             ObjetoBanco._datacontext = null;
+            // Uma instalação configurada tem a linha de parâmetros que Parâmetros Venda grava; a venda a lê.
+            if (!ObjetoBanco.DataContext.TB_CFG_PARAMETROS.Any())
+            {
+                ObjetoBanco.DataContext.TB_CFG_PARAMETROS.InsertOnSubmit(new TB_CFG_PARAMETROS { FORMA_TRABALHO = "" });
+                ObjetoBanco.DataContext.SubmitChanges();
+            }
         }
     }
 

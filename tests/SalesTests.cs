@@ -147,6 +147,8 @@ namespace Tests
         /// <summary>Módulo de venda "PG" com condição à vista, centro de custo e dinheiro como forma padrão.</summary>
         static (int dinheiro, int cartao) ModuloVenda()
         {
+            db.TB_CFG_PARAMETROS.OrderBy(p => p.CD_PARAMETRO).First().ST_ESTOQUE = true; // venda com controle de estoque
+            db.SubmitChanges();
             int dinheiro = Novo(db.TB_FIN_FORMAPGTO, new TB_FIN_FORMAPGTO { DS_FORMA = "DINHEIRO " + Nome(), DT_ALT = Agora }).CD_FORMAPGTO;
             int cartao = Novo(db.TB_FIN_FORMAPGTO, new TB_FIN_FORMAPGTO { DS_FORMA = "CARTAO " + Nome(), ST_CARTAO = true, DT_ALT = Agora }).CD_FORMAPGTO;
             int condicao = Novo(db.TB_FIN_CONDICAOPAGAMENTO, new TB_FIN_CONDICAOPAGAMENTO { DS_CONDICAO = "A VISTA", DIAS_DESDOBRO = 0, DT_CAD = Agora, DT_ALT = Agora }).CD_CONDICAO;
