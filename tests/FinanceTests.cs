@@ -11,6 +11,7 @@ using DAL;
 using FormPadrao;
 using Gourmet;
 using Xunit;
+using static Tests.Telas;
 
 namespace Tests
 {
@@ -64,10 +65,7 @@ namespace Tests
 
         static void AoAbrir<T>(Action<T> acao) where T : Form => AoAbrir<T>(f => true, acao);
 
-        static bool EhMensagem(Form f) => f.GetType().Name == "MessageBoxForm";
 
-        static string Texto(Form f) => string.Join("|", f.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-            .Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(f)));
 
         /// <summary>The next message boxes, one after the other: their texts go to Mensagens and each gets its answer.</summary>
         static void Mensagem(params DialogResult[] respostas)

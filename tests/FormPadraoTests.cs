@@ -11,6 +11,7 @@ using DAL;
 using FormPadrao;
 using Gourmet;
 using Xunit;
+using static Tests.Telas;
 
 namespace Tests
 {
@@ -30,27 +31,11 @@ namespace Tests
         }
 
         /// <summary>Roda a ação quando a próxima tela T abrir (as telas de cadastro e as mensagens são modais).</summary>
-        static void AoAbrir<T>(Action<T> acao, Func<T, bool> qual = null) where T : Form
-        {
-            var timer = new Timer { Interval = 50 };
-            Pendentes.Add(timer);
-            timer.Tick += (s, e) =>
-            {
-                var f = Application.OpenForms.OfType<T>().LastOrDefault(x => x.Visible && (qual == null || qual(x)));
-                if (f == null)
-                    return;
-                timer.Dispose();
-                acao(f);
-            };
-            timer.Start();
-        }
+        static void AoAbrir<T>(Action<T> acao, Func<T, bool> qual = null) where T : Form => Pendentes.Add(Telas.AoAbrir(acao, qual));
 
         static readonly List<string> Mensagens = new List<string>();
 
-        static bool EhMensagem(Form f) => f.GetType().Name == "MessageBoxForm";
 
-        static string Texto(Form f) => string.Join("|", f.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
-            .Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(f)));
 
         /// <summary>A próxima caixa de mensagem: guarda o texto dela em Mensagens e responde com o resultado dado.</summary>
         static void Mensagem(DialogResult resposta) => AoAbrir<Form>(f => { Mensagens.Add(Texto(f)); f.DialogResult = resposta; }, EhMensagem);

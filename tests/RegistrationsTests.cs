@@ -13,6 +13,7 @@ using FormPadrao;
 using Gourmet;
 using Utils;
 using Xunit;
+using static Tests.Telas;
 
 namespace Tests
 {
@@ -56,23 +57,8 @@ namespace Tests
             Assert.Empty(inesperadas);
         }
 
-        static string Texto(Form caixa) => string.Join("|", caixa.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic)
-            .Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(caixa)));
 
         /// <summary>Roda a ação quando a próxima tela T (modal) abrir.</summary>
-        static void AoAbrir<T>(Action<T> acao, Func<T, bool> qual = null) where T : Form
-        {
-            var timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                var f = Application.OpenForms.OfType<T>().LastOrDefault(x => x.Visible && (qual == null || qual(x)));
-                if (f == null)
-                    return;
-                timer.Dispose();
-                acao(f);
-            };
-            timer.Start();
-        }
 
         /// <summary>Roda a ação respondendo a toda caixa de mensagem que abrir nela; devolve os textos delas.</summary>
         static string Mensagens(DialogResult resposta, Action acao)

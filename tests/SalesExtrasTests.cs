@@ -9,6 +9,7 @@ using DAL;
 using Gourmet;
 using Utils;
 using Xunit;
+using static Tests.Telas;
 using static Utils.padroes;
 
 namespace Tests
@@ -38,8 +39,6 @@ namespace Tests
             return e;
         }
 
-        static string Texto(Form f) => string.Join("|", f.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-            .Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(f)));
 
         /// <summary>A próxima caixa de mensagem: guarda o texto dela e responde.</summary>
         static Func<string> Mensagem(DialogResult resposta = DialogResult.OK)

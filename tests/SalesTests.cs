@@ -10,6 +10,7 @@ using DAL;
 using Gourmet;
 using Utils;
 using Xunit;
+using static Tests.Telas;
 using static Utils.padroes;
 
 namespace Tests
@@ -35,8 +36,6 @@ namespace Tests
 
         static readonly System.Collections.Generic.List<string> Inesperadas = new System.Collections.Generic.List<string>();
 
-        static string Texto(Form f) => string.Join("|", f.GetType().GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
-            .Where(c => c.FieldType == typeof(string)).Select(c => c.GetValue(f)));
 
         /// <summary>Uma caixa de mensagem que nenhum teste espera é fechada depois de 3 s e o teste falha com o texto dela.</summary>
         static void Vigia()
@@ -79,20 +78,7 @@ namespace Tests
         }
 
         /// <summary>Roda a ação quando a próxima tela T (modal) abrir.</summary>
-        static void AoAbrir<T>(Action<T> acao, Func<T, bool> qual = null) where T : Form
-        {
-            var timer = new System.Windows.Forms.Timer { Interval = 50 };
-            Pendentes.Add(timer);
-            timer.Tick += (s, e) =>
-            {
-                var f = Application.OpenForms.OfType<T>().LastOrDefault(x => x.Visible && (qual == null || qual(x)));
-                if (f == null)
-                    return;
-                timer.Dispose();
-                acao(f);
-            };
-            timer.Start();
-        }
+        static void AoAbrir<T>(Action<T> acao, Func<T, bool> qual = null) where T : Form => Pendentes.Add(Telas.AoAbrir(acao, qual));
 
         /// <summary>A próxima caixa de mensagem: guarda o texto dela e fecha.</summary>
         static Func<string> Mensagem()
