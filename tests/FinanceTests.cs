@@ -65,8 +65,6 @@ namespace Tests
 
         static void AoAbrir<T>(Action<T> acao) where T : Form => AoAbrir<T>(f => true, acao);
 
-
-
         /// <summary>The next message boxes, one after the other: their texts go to Mensagens and each gets its answer.</summary>
         static void Mensagem(params DialogResult[] respostas)
         {

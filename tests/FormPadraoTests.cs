@@ -35,8 +35,6 @@ namespace Tests
 
         static readonly List<string> Mensagens = new List<string>();
 
-
-
         /// <summary>A próxima caixa de mensagem: guarda o texto dela em Mensagens e responde com o resultado dado.</summary>
         static void Mensagem(DialogResult resposta) => AoAbrir<Form>(f => { Mensagens.Add(Texto(f)); f.DialogResult = resposta; }, EhMensagem);
 

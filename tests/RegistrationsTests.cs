@@ -57,9 +57,6 @@ namespace Tests
             Assert.Empty(inesperadas);
         }
 
-
-        /// <summary>Roda a ação quando a próxima tela T (modal) abrir.</summary>
-
         /// <summary>Roda a ação respondendo a toda caixa de mensagem que abrir nela; devolve os textos delas.</summary>
         static string Mensagens(DialogResult resposta, Action acao)
         {

@@ -39,7 +39,6 @@ namespace Tests
             return e;
         }
 
-
         /// <summary>A próxima caixa de mensagem: guarda o texto dela e responde.</summary>
         static Func<string> Mensagem(DialogResult resposta = DialogResult.OK)
         {

@@ -36,7 +36,6 @@ namespace Tests
 
         static readonly System.Collections.Generic.List<string> Inesperadas = new System.Collections.Generic.List<string>();
 
-
         /// <summary>Uma caixa de mensagem que nenhum teste espera é fechada depois de 3 s e o teste falha com o texto dela.</summary>
         static void Vigia()
         {
