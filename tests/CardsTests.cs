@@ -252,30 +252,30 @@ namespace Tests
             string cpf = new Random().Next(100000000, 999999999) + "00";
             int titular = Novo(db.TB_FIN_CLIFOR, new TB_FIN_CLIFOR { NM_CLIFOR = "TITULAR " + Nome(), CNPJ = cpf, ST_ATIVO = "A", CD_CONDICAO = 1, DT_CAD = Agora, DT_ALT = Agora }).CD_CLIFOR;
             string nr = Cartao();
-            int produto = Produto(15m);
+            int produto = Produto(12.50m), outro = Produto(8m);
 
             var abrir = new FAbrirCartao();
             abrir.Show();
             Texto(abrir, "txt_NrCartao", nr);
             Texto(abrir, "txt_CPF", cpf);
-            AoAbrir<frmCredito>(c => { Texto(c, "txt_VCredito", "20"); Clicar(c.buttonPanel, "Gravar (F2)"); });
+            AoAbrir<frmCredito>(c => { Texto(c, "txt_VCredito", "50"); Clicar(c.buttonPanel, "Gravar (F2)"); });
             Clicar(abrir.buttonPanel, "Gravar (F2)");
 
             var cartao = new DALDataContext().TB_GOU_PEDIDO.Single(p => p.NR_CARTAO == nr && p.ST_STATUS != "F");
             Assert.Equal(titular, cartao.CD_CLIFOR);
-            Assert.Equal(20m, cartao.VL_ACRESCIMO);
+            Assert.Equal(50m, cartao.VL_ACRESCIMO);
 
             var venda = new FPedidoBar();
             venda.Show();
             Texto(venda, "txt_NrCartao", nr);
-            AoAbrir<FPedidoGourmet>(f => { Adicionar(f, produto); f.Close(); });
+            AoAbrir<FPedidoGourmet>(f => { Adicionar(f, produto); Adicionar(f, outro); f.Close(); });
             Clicar(venda.buttonPanel, "Confirmar (F2)");
-            Assert.Equal(15m, new DALDataContext().TB_GOU_ITEMPEDIDO.Where(i => i.CD_PEDIDO == cartao.CD_PEDIDO && i.ST_ATIVO == "A").Sum(i => i.VL_SUBTOTAL));
+            Assert.Equal(new decimal?[] { 12.50m, 8m }, new DALDataContext().TB_GOU_ITEMPEDIDO.Where(i => i.CD_PEDIDO == cartao.CD_PEDIDO && i.ST_ATIVO == "A").OrderBy(i => i.CD_ITEMPEDIDO).Select(i => i.VL_SUBTOTAL).ToArray());
 
             var lista = new ListaCartoes();
             lista.Show();
             var linha = ((BindingSource)Membro(lista, "BS_Cartoes")).Cast<TregistroPedido>().Single(p => p.NR_CARTAO == nr);
-            Assert.Equal(5m, linha.TotalCredido);
+            Assert.Equal(29.50m, linha.TotalCredido);
         }
 
         [Fact]

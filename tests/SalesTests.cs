@@ -408,7 +408,7 @@ namespace Tests
             Assert.Equal(17.5m, ctx.TB_FIN_DUPLICATA.Single(d => d.CD_PEDIDO == pedido).VALOR_DOC);
             string comanda = Lido(Spool(cozinha), 0);
             Assert.Contains("COMANDA", comanda);
-            Assert.All(new[] { a, b, c }, p => Assert.Contains(NomeProduto(p), comanda));
+            Assert.All(new[] { a, b, c }, p => Assert.Single(System.Text.RegularExpressions.Regex.Matches(comanda, NomeProduto(p))));
             f.Close();
         }
 
@@ -437,6 +437,19 @@ namespace Tests
             Assert.Equal(1, new DALDataContext().TB_EST_ESTOQUE.Count(e => e.CD_PRODUTO == c && e.TP_ESTOQUE == "E"));
             Assert.Equal(2, itens.Count);
             f.Close();
+        }
+
+        [Fact]
+        public void CancelarParteDoItem_SoOQueFicaSaiDoEstoqueComOSubtotalGravado()
+        {
+            ModuloVenda();
+            int a = Produto(10m);
+            var pedido = Pedido((a, 2, 10m));
+            LanItem.CancelaItemQuantidade(LanItem.BuscarItens(pedido.CD_PEDIDO.ToString(), "", "").Single(), 1);
+
+            var ctx = new DALDataContext();
+            Assert.Equal(1m, ctx.TB_EST_ESTOQUE.Where(e => e.CD_PRODUTO == a).Sum(e => e.TP_ESTOQUE == "S" ? e.QUANTIDADE : -e.QUANTIDADE));
+            Assert.Equal(10m, ctx.TB_GOU_ITEMPEDIDO.Single(i => i.CD_PEDIDO == pedido.CD_PEDIDO && i.ST_ATIVO == "A").VL_SUBTOTAL);
         }
 
         [Theory]

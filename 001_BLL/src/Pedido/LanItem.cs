@@ -32,20 +32,9 @@ namespace BLL.Pedido
                 objIetem.VL_SUBTOTAL = vPedido.Items[i].VL_SUBTOTAL;
                 objIetem.ST_ATIVO = vPedido.Items[i].ST_ATIVO;
                 objIetem.DS_CANCELAMENTO = vPedido.Items[i].DS_CANCELAMENTO;
-                // When the order discount is zero or less, VL_DESCONTO is left unchanged, so an
-                // updated item keeps its earlier share.
-                if (vPedido.VL_DESCONTO > 0)
-                {
-                    decimal descontoArredondado = Math.Round((decimal)vPedido.VL_DESCONTO, 2, MidpointRounding.AwayFromZero);
-                    // The order discount is split evenly per item, not by value. For example,
-                    // 10.00 over 3 items gives 3.333 each, so the stored shares can sum to 9.999
-                    // rather than the exact discount.
-                    decimal divideDesconto = descontoArredondado / vPedido.Items.Count;
-                    objIetem.VL_DESCONTO = Math.Round(divideDesconto, 3, MidpointRounding.AwayFromZero);
-                }
                 objIetem.REIMPRIMIR = false;
                 objIetem.OBS = vPedido.Items[i].OBS;
-                if (sPedidos)
+                if (sPedidos && vCodigo == 0)
                 {
                     objIetem.ST_IMPRESSO = "N";
                 }
@@ -389,15 +378,14 @@ namespace BLL.Pedido
                     // The subtotal is recomputed from the remaining quantity, with the surcharge
                     // and discount prorated per unit, plus the current complement values. The old
                     // QUANTIDADE is still used here because line 326 updates it afterwards.
-                    vItem.VL_SUBTOTAL = ((vItem.QUANTIDADE - quantidade) * vItem.VL_UNITARIO) + (vComplemento.Count() > 0 ? vComplemento.Sum(p => p.VALOR) : 0) + ((vItem.VL_ACRESCIMO / vItem.QUANTIDADE) * (vItem.QUANTIDADE - quantidade)) - ((vItem.VL_DESCONTO / vItem.QUANTIDADE) * (vItem.QUANTIDADE - quantidade));
+                    vItem.VL_SUBTOTAL = ((vItem.QUANTIDADE - quantidade) * vItem.VL_UNITARIO) + (vComplemento.Count() > 0 ? vComplemento.Sum(p => p.VALOR) : 0) + (((vItem.VL_ACRESCIMO ?? 0) / vItem.QUANTIDADE) * (vItem.QUANTIDADE - quantidade)) - (((vItem.VL_DESCONTO ?? 0) / vItem.QUANTIDADE) * (vItem.QUANTIDADE - quantidade));
                     vItem.QUANTIDADE = vItem.QUANTIDADE - quantidade;
                     ObjetoBanco.DataContext.SubmitChanges();
                     TregistroPedido ItemPedidoNovo = new TregistroPedido();
                     ItemPedidoNovo.CD_PEDIDO = ItemPedido.CD_PEDIDO;
                     ItemPedidoNovo.CD_EMPRESA = LanPedido.Buscar(ItemPedido.CD_PEDIDO.ToString(), "", "A", "").FirstOrDefault().CD_EMPRESA;
-                    // The cancelled portion is saved through GravarItem as a new item. MovEstoque
-                    // is true there, so GravarItem may also write a stock exit for it, alongside
-                    // the entries below.
+                    // The cancelled portion is saved through GravarItem as a new item, without a
+                    // stock exit: its units return to stock through the entries below.
                     ItemPedidoNovo.Items.Add(new TregistroItem
                     {
                         CD_PRODUTO = ItemPedido.CD_PRODUTO,
@@ -413,7 +401,7 @@ namespace BLL.Pedido
                         CD_USUARIO = ItemPedido.CD_USUARIO
                     });
                     int o = 0;
-                    GravarItem(ItemPedidoNovo, ref o, true, false);
+                    GravarItem(ItemPedidoNovo, ref o, false, false);
                 }
                 // Stock entries use quantidade for the item, every complement and every component,
                 // whatever their own per-unit amounts.
