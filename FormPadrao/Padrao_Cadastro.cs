@@ -12,7 +12,7 @@ namespace FormPadrao
     /// </summary>
     public partial class Padrao_Cadastro : XtraForm
     {
-        public padroes.vModo vModo { get; set; }
+        public padroes.vModo vModo { get; set; } = padroes.vModo.Inserir;
 
         static readonly Keys[] Teclas = { Keys.F2, Keys.F3, Keys.F4, Keys.F5, Keys.Escape };
 

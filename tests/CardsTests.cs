@@ -239,6 +239,19 @@ namespace Tests
             Assert.Equal("F", entrega.ST_STATUS);
         }
 
+        [Fact]
+        public void Delivery_TelefoneNovoCadastraOCliente()
+        {
+            string fone = "11" + new Random().Next(10000000, 99999999), cliente = "CLIENTE " + Nome();
+            var d = new FDelivery_Cadastro();
+            d.Show();
+            Mensagem();
+            AoAbrir<FClifor_Cadastro>(c => { Texto(c, "txt_NM", cliente); Texto(c, "txt_logradouro", "RUA B"); Tecla(c, Keys.F2); });
+            Texto(d, "txt_telefone", fone);
+            Evento(Membro(d, "txt_telefone"), "OnLeave", EventArgs.Empty);
+            Assert.Equal(cliente, ((Control)Membro(d, "txt_nomeClifor")).Text);
+        }
+
         static string Cartao()
         {
             string nr;

@@ -258,25 +258,34 @@ namespace Tests
             SemInesperadas();
         }
 
-        /// <summary>An entry and an exit of credit; the balance shown is entries less exits.</summary>
+        /// <summary>An entry and an exit of credit, each with F3 in the screen opened as the dashboard opens it (modal); the balance shown is entries less exits.</summary>
         [Fact]
         public void CreditoClifor_EntradaESaidaDaoOSaldo()
         {
             int clifor = Clifor();
             var vigia = Vigia();
-            var cad = new FCreditoClifor_Cadastro();
-            cad.Show();
-            Campo(cad, "lk_clifor", clifor);
-            Campo(cad, "txt_valor", 100m);
-            Tecla(cad, Keys.F3);
-            Campo(cad, "cb_tipo", "Saída");
-            Campo(cad, "txt_valor", 30m);
-            Tecla(cad, Keys.F3);
+            string saldo = null;
+            int linhas = 0;
+            AoAbrir<FCreditoClifor_Cadastro>(cad =>
+            {
+                Campo(cad, "lk_clifor", clifor);
+                Campo(cad, "txt_valor", 100m);
+                Tecla(cad, Keys.F3);
+                AoAbrir<FCreditoClifor_Cadastro>(c =>
+                {
+                    Campo(c, "cb_tipo", "Saída");
+                    Campo(c, "txt_valor", 30m);
+                    Tecla(c, Keys.F3);
+                    saldo = c.Controls.Find("txt_saldo", true).Single().Text;
+                    linhas = Fonte(c, "gc_credito").Count;
+                    c.Close();
+                });
+            });
+            new FCreditoClifor_Cadastro().ShowDialog();
 
             Assert.Equal(70m, LanCredito.BuscarSaldo(clifor));
-            Assert.Equal(70m.ToString("N2"), cad.Controls.Find("txt_saldo", true).Single().Text);
-            Assert.Equal(2, Fonte(cad, "gc_credito").Count);
-            cad.Close();
+            Assert.Equal(70m.ToString("N2"), saldo);
+            Assert.Equal(2, linhas);
             vigia.Dispose();
             SemInesperadas();
         }

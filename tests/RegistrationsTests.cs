@@ -285,6 +285,18 @@ namespace Tests
             c.Close();
         }
 
+        [Fact]
+        public void Clifor_SemNomeRecusado()
+        {
+            string cpf = Cpf();
+            var c = new FClifor_Cadastro { vModo = padroes.vModo.Inserir };
+            c.Show();
+            Campo(c, "txt_cnpj", cpf);
+            Assert.Contains("Nome obrigatório", Mensagens(DialogResult.OK, () => Tecla(c, Keys.F2)));
+            Assert.Empty(LanClifor.Buscar("", "", cpf, "", "", "A"));
+            c.Close();
+        }
+
         /// <summary>Grupo, unidade e parâmetros gerais que o cadastro de produto exige.</summary>
         static (int grupo, int unidade) BaseProduto()
         {
@@ -382,6 +394,34 @@ namespace Tests
             Assert.Contains("NCM", Mensagens(DialogResult.OK, () => Tecla(c, Keys.F2)));
             Assert.Empty(LanProduto.Buscar("", nome, "", "", "", ""));
             c.Close();
+        }
+
+        [Fact]
+        public void Produto_GrupoDeComplementoGravado()
+        {
+            string nome = Nome();
+            var b = BaseProduto();
+            var complemento = Inserir(db => db.TB_EST_GRUPOITEM, new TB_EST_GRUPOITEM { DS_GRUPO = Nome(), ST_ATIVO = "A", ST_COMPLEMENTO = "S", DT_CAD = DateTime.Now, DT_ALT = DateTime.Now });
+            var c = new FProduto_Cadastro { vModo = padroes.vModo.Inserir };
+            c.Show();
+            PreencherProduto(c, nome, b, "21069090");
+            Campo(c, "txt_grupoComplemento", complemento.CD_GRUPOITEM.ToString());
+            Mensagens(DialogResult.No, () => Tecla(c, Keys.F2));
+            Assert.Equal(complemento.CD_GRUPOITEM, LanProduto.Buscar("", nome, "", "", "", "").Single().CD_GRUPO_COMPLEMENTO);
+        }
+
+        [Fact]
+        public void GrupoProduto_NovoGrupoComAdicional()
+        {
+            string nome = Nome();
+            var c = new FGrupo_Cadastro { vModo = padroes.vModo.Inserir };
+            c.Show();
+            Campo(c, "txt_Descricao", nome);
+            Campo(c, "txt_dsCOM", "BACON");
+            Clique(c, "bt_addCom");
+            Tecla(c, Keys.F2);
+            int cd = LanGrupoProduto.Buscar("", nome, "").ToList().Single().CD_GRUPOITEM;
+            Assert.Equal("BACON", ObjetoBanco.DataContext.TB_EST_GRUPOADICIONAIS.Single(a => a.CD_GRUPOITEM == cd && a.ST_TIPO == "C").DS_ADICIONAL);
         }
 
         [Fact]

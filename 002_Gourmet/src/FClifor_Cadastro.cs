@@ -31,6 +31,7 @@ namespace Gourmet
         }
         private void afterGravar()
         {
+            CamposObrigatorios();
             try
             {
                 TB_FIN_CLIFOR clifor = new TB_FIN_CLIFOR();

@@ -34,7 +34,6 @@ namespace Gourmet
 
             int transacao = 0;
             LanCredito.Gravar(objCredito, Convert.ToInt32(lk_forma.EditValue), ref transacao);
-            this.DialogResult = DialogResult.OK;
         }
 
         public override void Gravar()

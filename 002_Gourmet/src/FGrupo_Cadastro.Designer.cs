@@ -143,7 +143,7 @@ namespace Gourmet
             // 
             // BS_AdicionaisCOM
             // 
-            this.BS_AdicionaisCOM.DataSource = typeof(BLL.Pedido.TListAdicionais);
+            this.BS_AdicionaisCOM.DataSource = typeof(BLL.Pedido.TregistroAdicionais);
             // 
             // gridView1
             // 
@@ -241,7 +241,7 @@ namespace Gourmet
             // 
             // BS_AdicionaisSEM
             // 
-            this.BS_AdicionaisSEM.DataSource = typeof(BLL.Pedido.TListAdicionais);
+            this.BS_AdicionaisSEM.DataSource = typeof(BLL.Pedido.TregistroAdicionais);
             // 
             // gridView2
             // 

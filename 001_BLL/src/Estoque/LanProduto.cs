@@ -31,6 +31,7 @@ namespace BLL.Estoque
 
             vProduto.CD_GRUPOITEM = vregistro.CD_GRUPOITEM;
             vProduto.CD_IMPRESSORA = vregistro.CD_IMPRESSORA;
+            vProduto.CD_GRUPO_COMPLEMENTO = vregistro.CD_GRUPO_COMPLEMENTO;
             vProduto.CD_UNIDADE = vregistro.CD_UNIDADE;
             vProduto.DS_PRODUTO = vregistro.DS_PRODUTO;
             vProduto.COD_BARRA = vregistro.COD_BARRA;
