@@ -23,6 +23,8 @@ CREATE USER IF NOT EXISTS 'gourmet'@'%' IDENTIFIED BY 'gourmet';
 CREATE USER IF NOT EXISTS 'gourmet'@'localhost' IDENTIFIED BY 'gourmet';
 GRANT ALL ON *.* TO 'gourmet'@'%' WITH GRANT OPTION;
 GRANT ALL ON *.* TO 'gourmet'@'localhost' WITH GRANT OPTION;
+CREATE USER IF NOT EXISTS 'sa'@'%' IDENTIFIED BY '<password>', 'sa'@'localhost' IDENTIFIED BY '<password>';
+GRANT ALL ON *.* TO 'sa'@'%', 'sa'@'localhost' WITH GRANT OPTION;
 FLUSH PRIVILEGES;
 SQL
   fi

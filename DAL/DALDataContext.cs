@@ -41,6 +41,9 @@ namespace DAL
                 if (!Criadas.Contains(ConnectionString))
                 {
                     foreach (var t in Tabelas) Op(nameof(Criar), t)(this, null);
+                    // Num banco novo, o primeiro usuário: o administrador do login (README), para mudar em Cadastros › Usuários.
+                    if (!TB_CFG_USUARIO.Any())
+                        this.Insert(new TB_CFG_USUARIO { NOME = "ADMINISTRADOR", LOGIN = "ADMIN", SENHA = "ADMIN", TIPO = "A", ST_ATIVO = "S", CD_EMPRESA = 1, DT_CAD = DateTime.Now, DT_ALT = DateTime.Now });
                     Criadas.Add(ConnectionString);
                 }
         }

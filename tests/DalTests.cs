@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using DAL;
+using LinqToDB.Data;
 using Xunit;
 
 namespace Tests
@@ -122,6 +123,21 @@ namespace Tests
             var itens = new DALDataContext().TB_FIS_ITEMNOTA.Where(i => i.CD_NOTA == nota.CD_NOTA).ToList();
             Assert.Single(itens);
             Assert.Equal(2, itens[0].QUANTIDADE);
+        }
+
+        [Fact]
+        public void BancoNovo_TabelasCriadasComOAdministradorDoLogin()
+        {
+            ObjetoBanco.DataContext.Execute("DROP DATABASE IF EXISTS GourmetTestNovo");
+            ObjetoBanco.DataContext.Execute("CREATE DATABASE GourmetTestNovo");
+            new FileIni(@"C:\GourmetDB\Gourmet.Bin").WriteValue("Gourmet", "ConectStrings",
+                Utils.Arquivos.Encripta("Data Source=127.0.0.1;Initial Catalog=GourmetTestNovo;User ID=gourmet;Password=gourmet"));
+            ObjetoBanco._datacontext = null;
+            try
+            {
+                Assert.Equal("A", Assert.Single(BLL.Configuracoes.LanUsuario.BuscarLogin("ADMIN", "ADMIN").ToList()).TIPO);
+            }
+            finally { new BancoTeste(); }
         }
 
         [Fact]

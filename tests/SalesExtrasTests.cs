@@ -355,20 +355,11 @@ namespace Tests
             Assert.Equal("A", ctx.TB_GOU_ITEMPEDIDO.Single(i => i.CD_PEDIDO == pedido.CD_PEDIDO).ST_ATIVO);
         }
 
-        /// <summary>configuracao.xml da NFC-e (emitente de teste) na pasta da configuração, como a ConfiguraNfe lê.</summary>
+        /// <summary>O configuracao.xml que vai com o programa, na pasta que Parâmetros Venda › Arquivo de configuração NFC-e indica.</summary>
         static void ConfiguracaoNFCe()
         {
-            var cfg = new ConfiguracaoApp();
-            cfg.Emitente.CNPJ = "11222333000181";
-            cfg.Emitente.xNome = "RESTAURANTE TESTE";
-            cfg.Emitente.CRT = NFe.Classes.Informacoes.Emitente.CRT.SimplesNacional;
-            cfg.EnderecoEmitente.cMun = 5208707;
             Gourmet.Properties.Settings.Default.ArquivoConfiguracaoNFCe = "nfce";
-            // ConfiguraNfe testa "nfce\\configuracao.xml" com File.Exists e o lê pelo XmlReader, que troca a barra.
-            Directory.CreateDirectory("nfce");
-            foreach (var arquivo in new[] { "nfce\\configuracao.xml", "nfce/configuracao.xml" })
-                using (var w = File.CreateText(arquivo))
-                    new System.Xml.Serialization.XmlSerializer(typeof(ConfiguracaoApp)).Serialize(w, cfg);
+            File.Copy("configuracao.xml", "nfce\\configuracao.xml", true); // ConfiguraNfe lê pasta + "\\configuracao.xml"
         }
 
         [Fact]

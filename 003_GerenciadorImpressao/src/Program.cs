@@ -25,6 +25,7 @@ namespace Gerenciador_Impressao
                 DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(DevExpress.LookAndFeel.SkinStyle.Black);
                 Application.EnableVisualStyles();
                 Application.SetCompatibleTextRenderingDefault(false);
+                Application.ThreadException += (s, e) => MessageBox.Show(e.Exception.Message, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 frmConect F;
 
                 // Startar os serviços automaticos

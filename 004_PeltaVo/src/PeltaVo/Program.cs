@@ -23,6 +23,7 @@ namespace PeltaVo
                 DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(DevExpress.LookAndFeel.SkinStyle.Black);
                 Application.EnableVisualStyles();
                 Application.SetCompatibleTextRenderingDefault(false);
+                Application.ThreadException += (s, e) => MessageBox.Show(e.Exception.Message, "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 padroes.StartService(Properties.Settings.Default.StartService);
                 padroes.StartService("MSDTC");
 
