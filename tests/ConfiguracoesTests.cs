@@ -1,6 +1,7 @@
 using System;
 using System.Configuration;
 using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -84,6 +85,23 @@ namespace Tests
             Assert.Equal("9", C<Control>(f, "txtAT").Text);
             Assert.True(C<ToggleSwitch>(f, "tsDelivery").IsOn);
             Assert.False(C<ToggleSwitch>(f, "tsMapaMesas").IsOn);
+        }
+
+        [Fact]
+        public void SemCertificado_OkGuardaOMarcadorEOPainelAtualiza()
+        {
+            Settings.Default.ValidadeCertificado = ""; // como um Gravar anterior o deixou: o Mono grava vazio o setting nunca atribuído
+            string ini = Application.StartupPath + "\\PeltaVo.ini";
+            File.WriteAllText(ini, "[peltavo]\nxm=0\n"); // o painel atualiza a validade só com xm=0
+            try
+            {
+                var painel = new PeltaVo.frmDashboard();
+                ((System.Windows.Forms.Timer)typeof(PeltaVo.frmDashboard).GetField("TimerData", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(painel)).Stop();
+                Telas.AoAbrir<frmConfiguracoes>(f => f.Gravar());
+                typeof(PeltaVo.frmDashboard).GetMethod("mnuConParametrosVenda_ItemClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(painel, new object[] { null, null });
+                Assert.Equal("00/00/0000 00:00:00", Settings.Default.ValidadeCertificado);
+            }
+            finally { File.Delete(ini); }
         }
 
         [Fact]

@@ -155,7 +155,7 @@ namespace Tests
 
         static int Produto(decimal preco, int impressora = 0)
         {
-            var p = Novo(db.TB_EST_PRODUTO, new TB_EST_PRODUTO { DS_PRODUTO = "PROD " + Nome(), ST_ATIVO = "A", ST_MATERIAPRIMA = false, CD_UNIDADE = 1, CD_IMPRESSORA = impressora, COD_BARRA = new Random().Next(100000, 999999) + "0" + new Random().Next(100000, 999999), DT_CAD = Agora, DT_ALT = Agora });
+            var p = Novo(db.TB_EST_PRODUTO, new TB_EST_PRODUTO { DS_PRODUTO = "PROD " + Nome(), ST_ATIVO = "A", ST_MATERIAPRIMA = false, ST_COMBO = false, CD_UNIDADE = 1, CD_IMPRESSORA = impressora, COD_BARRA = new Random().Next(100000, 999999) + "0" + new Random().Next(100000, 999999), DT_CAD = Agora, DT_ALT = Agora });
             Novo(db.TB_EST_PRECOITEM, new TB_EST_PRECOITEM { CD_PRODUTO = p.CD_PRODUTO, VL_PRECO = preco, ST_ATIVO = "A", TP_PRECO = "V", DT_CAD = Agora, DT_ALT = Agora });
             return p.CD_PRODUTO;
         }
@@ -264,9 +264,7 @@ namespace Tests
         public void Reforco_SomaAoCaixaAbertoEImprimeOComprovante()
         {
             int cd = AbrirCaixa(50);
-            if (!db.TB_CFG_IMPRESSORA.Any())
-                Novo(db.TB_CFG_IMPRESSORA, new TB_CFG_IMPRESSORA { DS_IMPRESSORA = "CAIXA", ENDERECO = "CAIXA", DT_CAD = Agora, DT_ALT = Agora });
-            string spool = Path.Combine("spool", (Gourmet.Properties.Settings.Default.caminhoImpressora == "" ? db.TB_CFG_IMPRESSORA.First().ENDERECO : Gourmet.Properties.Settings.Default.caminhoImpressora) + ".prn");
+            string spool = SpoolDoCaixa();
             long antes = File.Exists(spool) ? new FileInfo(spool).Length : 0;
 
             var f = new frmReforcoCaixa { CodUsuario = DadosLogin.CD_Usuario };
@@ -313,21 +311,40 @@ namespace Tests
         }
 
         [Fact]
-        public void SaldoCaixas_MostraInicialMaisRecebido()
+        public void SaldoCaixas_MostraInicialMaisRecebidoMenosSangria()
         {
             int cd = AbrirCaixa(100);
             var dup = Novo(db.TB_FIN_DUPLICATA, new TB_FIN_DUPLICATA { TP_DOC = "R", ST_STATUS = "A", VALOR_DOC = 40, CD_USUARIO = DadosLogin.CD_Usuario, DT_CAD = Agora, DT_ALT = Agora });
             Novo(db.TB_FIN_LIQUIDACAO, new TB_FIN_LIQUIDACAO { CD_DUPLICATA = dup.CD_DUPLICATA, CD_USUARIO = DadosLogin.CD_Usuario, VL_LIQUIDADO = 40, VL_DESCONTO = 0, DT_LIQUIDACAO = Agora, DT_CAD = Agora, DT_ALT = Agora });
+            Novo(db.TB_FIN_SANGRIA, new TB_FIN_SANGRIA { CD_CAIXA = cd, CD_CCUSTO = 1, VL_SAIDA = 15.25m, DT_CAD = Agora });
 
             var f = new FSaldoCaixas();
             f.Show();
             var grade = (DevExpress.XtraGrid.Views.Grid.GridView)((DevExpress.XtraGrid.GridControl)Achar(f, "gc_saldos")).MainView;
             int linha = Enumerable.Range(0, grade.RowCount).Single(r => (int)grade.GetRowCellValue(r, "CD_CAIXA") == cd);
-            Assert.Equal(140m, (decimal)grade.GetRowCellValue(linha, "VL_SALDO"));
+            Assert.Equal(124.75m, (decimal)grade.GetRowCellValue(linha, "VL_SALDO"));
             f.Close();
         }
     
         static string Spool(string impressora) => Path.Combine("spool", impressora + ".prn");
+
+        /// <summary>O spool da impressora dos comprovantes do caixa: a do setting, senão a primeira cadastrada.</summary>
+        static string SpoolDoCaixa()
+        {
+            if (!db.TB_CFG_IMPRESSORA.Any())
+                Novo(db.TB_CFG_IMPRESSORA, new TB_CFG_IMPRESSORA { DS_IMPRESSORA = "CAIXA", ENDERECO = "CAIXA", DT_CAD = Agora, DT_ALT = Agora });
+            return Spool(Gourmet.Properties.Settings.Default.caminhoImpressora == "" ? db.TB_CFG_IMPRESSORA.First().ENDERECO : Gourmet.Properties.Settings.Default.caminhoImpressora);
+        }
+
+        /// <summary>A busca de caixas (Fechar / Histórico Meu Caixa) listando os caixas abertos do usuário.</summary>
+        static FCaixaDiario_Busca BuscaDoCaixa()
+        {
+            var busca = new FCaixaDiario_Busca();
+            busca.Show();
+            ((Control)Membro(busca, "txt_usuario")).Text = DadosLogin.CD_Usuario.ToString();
+            busca.Buscar();
+            return busca;
+        }
 
         static string Lido(string arquivo, long desde) =>
             File.Exists(arquivo) ? System.Text.Encoding.UTF8.GetString(File.ReadAllBytes(arquivo).Skip((int)desde).ToArray()) : "";
@@ -410,6 +427,54 @@ namespace Tests
             Assert.Contains("COMANDA", comanda);
             Assert.All(new[] { a, b, c }, p => Assert.Single(System.Text.RegularExpressions.Regex.Matches(comanda, NomeProduto(p))));
             f.Close();
+        }
+
+        [Fact]
+        public void FecharMesa_CobraATaxaDeServicoEAComissaoSomaADoGarcom()
+        {
+            var formas = ModuloVenda();
+            int cd = AbrirCaixa(0);
+            db.TB_FIN_CAIXADIARIO.Single(c => c.CD_CAIXA == cd).DT_ABERTURA = Agora; // só as vendas deste teste entram na comissão
+            void Taxa(decimal taxa) { db.TB_CFG_PARAMETROS.OrderBy(p => p.CD_PARAMETRO).First().TAXASERVICO = taxa; db.SubmitChanges(); }
+            Taxa(10);
+            try
+            {
+                var garcom = Novo(db.TB_CFG_USUARIO, new TB_CFG_USUARIO { NOME = "GARCOM " + Nome(), LOGIN = Nome(), SENHA = "1", ST_ATIVO = "S", TIPO = "G", CD_EMPRESA = 1, DT_CAD = Agora, DT_ALT = Agora });
+                int a = Produto(12.50m);
+                var f = new FPedidoGourmet { NrMesa = new Random().Next(100, 999).ToString(), cdGarcom = garcom.CD_USUARIO };
+                f.Show();
+                Adicionar(f, a.ToString());
+                Adicionar(f, Produto(7m).ToString());
+                AoAbrir<frmFecharPedido>(p => { Campo(p, "cb_formapgto", formas.cartao); Clicar(p.buttonPanel, "Confirmar (F4)"); });
+                Tecla(Membro(f, "txt_CDProduto"), Keys.F4);
+                int pedido = db.TB_GOU_ITEMPEDIDO.Where(i => i.CD_PRODUTO == a).Select(i => i.CD_PEDIDO).First().Value;
+                Assert.Equal(21.45m, new DALDataContext().TB_FIN_DUPLICATA.Single(d => d.CD_PEDIDO == pedido).VALOR_DOC); // 19,50 + 10 %
+
+                string spool = SpoolDoCaixa();
+                long antes = File.Exists(spool) ? new FileInfo(spool).Length : 0;
+                var busca = BuscaDoCaixa();
+                Clicar(busca.buttonPanel, "Comissão (F11)");
+                Assert.Contains(garcom.NOME.PadRight(19) + ":R$     1,95", Lido(spool, antes));
+                busca.Close();
+            }
+            finally { Taxa(0); } // lida de novo: a busca de caixas troca o contexto
+        }
+
+        [Fact]
+        public void ComandaAgendada_OTimerImprimeOsItensDoPedido()
+        {
+            var (cozinha, a, _, _) = Balcao();
+            int pedido = Pedido((a, 2, 10m)).CD_PEDIDO;
+            var item = db.TB_GOU_ITEMPEDIDO.Single(i => i.CD_PEDIDO == pedido);
+            item.OBS = "SEM CEBOLA";
+            db.SubmitChanges();
+            LanItem.GravaItemAgenda(db, new TB_GOU_AGENDAPRINT { CD_IMPRESSORA = db.TB_CFG_IMPRESSORA.Single(i => i.ENDERECO == cozinha).CD_IMPRESSORA, CD_ITEMPEDIDO = item.CD_ITEMPEDIDO, HORAPRINT = Agora.TimeOfDay, ST_IMPRESSO = false }, vModo.Incluir, ref Transacao);
+
+            PeltaVo.TimerLogin.ImprimirComanda(false); // o que o timer de um minuto do PeltaVo chama
+
+            string comanda = Lido(Spool(cozinha), 0);
+            Assert.Contains("CD_PRODUTO=" + a + ";", comanda);
+            Assert.Contains("OBS=SEM CEBOLA; QUANTIDADE=2", comanda);
         }
 
         [Fact]
@@ -499,15 +564,10 @@ namespace Tests
         {
             ModuloVenda();
             int cd = AbrirCaixa(50);
-            if (!db.TB_CFG_IMPRESSORA.Any())
-                Novo(db.TB_CFG_IMPRESSORA, new TB_CFG_IMPRESSORA { DS_IMPRESSORA = "CAIXA", ENDERECO = "CAIXA", DT_CAD = Agora, DT_ALT = Agora });
-            string spool = Spool(Gourmet.Properties.Settings.Default.caminhoImpressora == "" ? db.TB_CFG_IMPRESSORA.First().ENDERECO : Gourmet.Properties.Settings.Default.caminhoImpressora);
+            string spool = SpoolDoCaixa();
             long antes = File.Exists(spool) ? new FileInfo(spool).Length : 0;
 
-            var busca = new FCaixaDiario_Busca();
-            busca.Show();
-            ((Control)Membro(busca, "txt_usuario")).Text = DadosLogin.CD_Usuario.ToString();
-            busca.Buscar();
+            var busca = BuscaDoCaixa();
             AoAbrir<FCaixaDiario_Cadastro>(c => { Campo(c, "txt_vl_final", "50"); Clicar(c.buttonPanel, "Gravar (F2)"); });
             Clicar(busca.buttonPanel, "Fechar Caixa (F3)");
 

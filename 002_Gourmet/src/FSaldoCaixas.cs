@@ -8,7 +8,7 @@ namespace Gourmet
 {
     /// <summary>
     /// Saldo de cada caixa aberto ("A"): valor inicial mais os recebimentos liquidados desde a
-    /// abertura, menos descontos e pagamentos (as mesmas somas que o fechamento grava).
+    /// abertura, menos as sangrias do caixa, como o fechamento (ImprimirFechamento) confere.
     /// </summary>
     public partial class FSaldoCaixas : FormPadrao.FPadrao
     {
@@ -25,7 +25,7 @@ namespace Gourmet
                 gc_saldos.DataSource = LanCaixaDiario.Buscar("", "", "", "A", "").ToList().Select(c =>
                 {
                     var entradas = LanCaixaDiario.BuscaEntradas("R", c.CD_USUARIO, c.DT_ABERTURA, agora);
-                    decimal saidas = LanCaixaDiario.BuscaEntradas("P", c.CD_USUARIO, c.DT_ABERTURA, agora).Sum(p => p.VL_LIQUIDADO);
+                    decimal saidas = DAL.ObjetoBanco.DataContext.TB_FIN_SANGRIA.Where(s => s.CD_CAIXA == c.CD_CAIXA && s.DT_CAD >= c.DT_ABERTURA && s.DT_CAD <= agora).Sum(s => s.VL_SAIDA) ?? 0;
                     decimal recebido = entradas.Sum(p => p.VL_LIQUIDADO);
                     return new
                     {
@@ -35,7 +35,7 @@ namespace Gourmet
                         c.VL_INICIAL,
                         VL_ENTRADA = recebido,
                         VL_SAIDA = saidas,
-                        VL_SALDO = c.VL_INICIAL + recebido - entradas.Sum(p => p.VL_DESCONTO) - saidas
+                        VL_SALDO = c.VL_INICIAL + recebido - saidas
                     };
                 }).ToList();
             }

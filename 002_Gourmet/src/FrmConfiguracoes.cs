@@ -366,12 +366,10 @@ namespace Gourmet
             // Stored as "De;AT", e.g. "10;20". The load reads part 0 and part 1 of this string, so
             // the ';' separator must stay.
             Settings.Default.FuncaoF5 = string.Concat(txtDe.Text, ";", txtAT.Text);
-            // The all-zero placeholder text is not copied, so a validity stored earlier is kept
-            // instead of being overwritten by it.
-            if (txtValidade.Text != "Validade: 00/00/0000 00:00:00")
-            {
-                Settings.Default.ValidadeCertificado = txtValidade.Text;
-            }
+            // With no certificate chosen (the form's "Validade: 00/00/0000 00:00:00", or the empty
+            // text an earlier save left: Mono saves a setting never assigned as empty) the setting
+            // gets its placeholder, which the dashboard skips.
+            Settings.Default.ValidadeCertificado = txtValidade.Text == "Validade: 00/00/0000 00:00:00" || txtValidade.Text == "" ? "00/00/0000 00:00:00" : txtValidade.Text;
             Settings.Default.ImpressaoCozinha = cbImpresaoConzinha.Checked;
             Settings.Default.pedirLimpar = cbPedirLimpar.IsOn;
 

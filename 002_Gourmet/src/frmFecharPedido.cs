@@ -16,7 +16,7 @@ namespace Gourmet
     /// Pagamento do pedido vPedido: a forma de pagamento vem de TB_FIN_FORMAPGTO; em dinheiro o
     /// valor recebido é pedido no FrmValorDinheiro e o troco fica em vl_troco. Grava o contas a
     /// receber (LanDuplicata, liquidado à vista pela condição do módulo "PG"), marca os itens pagos
-    /// e fecha o pedido (status F).
+    /// (com a parte de cada um na taxa de serviço em VL_ACRESCIMO) e fecha o pedido (status F).
     /// </summary>
     public partial class frmFecharPedido : FormPadrao.FPadrao
     {
@@ -36,6 +36,7 @@ namespace Gourmet
         public int Nr_Pedido = 0;
 
         decimal vTotal = 0;
+        decimal vServico = 0;
         List<TregistroItem> vItens = new List<TregistroItem>();
 
         public frmFecharPedido()
@@ -59,7 +60,9 @@ namespace Gourmet
                     vItens = LanItem.BuscarItens(vPedido.CD_PEDIDO.ToString(), "", "", true).Where(p => p.ST_PAGO == false).ToList();
                 var vAdiantamentos = vPedido.CD_PEDIDO > 0 ? LanAdiantamentoPedido.Buscar(vPedido.CD_PEDIDO).ToList() : new List<TB_GOU_ADIANTAMENTOS>();
                 decimal vDesconto = vAdiantamentos.Where(p => p.TP == "D").Select(p => p.VALOR ?? 0).FirstOrDefault();
-                vTotal = Biblioteca.Arredondar(vItens.Sum(p => p.VL_SUBTOTAL) - vAdiantamentos.Where(p => p.TP == "A").Sum(p => p.VALOR ?? 0) - vDesconto);
+                // Fora da venda direta soma-se a taxa de serviço do extrato: TAXASERVICO % do subtotal.
+                vServico = VendaDireta ? 0 : Biblioteca.Arredondar((vItens.Sum(p => p.VL_SUBTOTAL) - vDesconto) * (BLL.Configuracoes.LanParametros.Buscar().Select(p => p.TAXASERVICO).FirstOrDefault() ?? 0) / 100);
+                vTotal = Biblioteca.Arredondar(vItens.Sum(p => p.VL_SUBTOTAL) - vAdiantamentos.Where(p => p.TP == "A").Sum(p => p.VALOR ?? 0) - vDesconto + vServico);
                 lbTotal.Text = string.Format("{0:c}", vTotal);
 
                 cb_formapgto.Properties.DataSource = LanFormaPGTO.Buscar("", "").OrderBy(p => p.CD_FORMAPGTO).ToList();
@@ -140,7 +143,7 @@ namespace Gourmet
             }
 
             for (int i = 0; i < vItens.Count; i++)
-                LanFuncoesPedido.SetVendaItem(vItens[i].CD_ITEMPEDIDO, ref vTransacao);
+                LanFuncoesPedido.SetVendaItem(vItens[i].CD_ITEMPEDIDO, ref vTransacao, vServico == 0 ? 0 : vServico * vItens[i].VL_SUBTOTAL / vItens.Sum(p => p.VL_SUBTOTAL));
             LanFuncoesPedido.MudaStatusPedido(vPedido.CD_PEDIDO, "F", ref vTransacao);
 
             vl_troco = vPago - vTotal;

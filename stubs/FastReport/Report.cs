@@ -103,7 +103,7 @@ namespace FastReport
             return t.IsPrimitive || t.IsEnum || t == typeof(string) || t == typeof(decimal) || t == typeof(DateTime) || t == typeof(Guid) || t == typeof(TimeSpan);
         }
 
-        // A row: its simple values and the lists it holds as IEnumerable<T> (e.g. an IQueryable column);
+        // A row: its simple values and the lists it holds (an IQueryable column, an entity's child rows);
         // references to other entities are left out.
         private static string Linha(object o)
         {
@@ -114,7 +114,7 @@ namespace FastReport
                 if (p.GetIndexParameters().Length > 0) continue;
                 if (Simples(p.PropertyType))
                     campos.Add(p.Name + "=" + Convert.ToString(p.GetValue(o)));
-                else if (p.PropertyType.IsInterface && typeof(IEnumerable).IsAssignableFrom(p.PropertyType))
+                else if (typeof(IEnumerable).IsAssignableFrom(p.PropertyType))
                     campos.Add(p.Name + "=[" + string.Join(" | ", ((IEnumerable)p.GetValue(o) ?? new object[0]).Cast<object>().Select(Linha)) + "]");
             }
             return string.Join("; ", campos);

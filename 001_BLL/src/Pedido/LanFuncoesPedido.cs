@@ -76,7 +76,7 @@ namespace BLL.Pedido
                 throw new Exception(ex.Message);
             }
         }
-        public static void SetVendaItem(int? cd_itemPedido, ref int transacao)
+        public static void SetVendaItem(int? cd_itemPedido, ref int transacao, decimal vAcrescimo)
         {
             try
             {
@@ -86,6 +86,7 @@ namespace BLL.Pedido
                 // catch rethrows only the message.
                 var Item = db.TB_GOU_ITEMPEDIDO.FirstOrDefault(p => p.CD_ITEMPEDIDO == cd_itemPedido);
                 Item.ST_PAGO = true;
+                Item.VL_ACRESCIMO = vAcrescimo;
                 Item.DT_ALT = ObjetoBanco.Data_Servidor();
                 db.SubmitChanges();
                
