@@ -30,9 +30,7 @@ namespace Tests
         {
             Thread.CurrentThread.CurrentCulture = new CultureInfo("pt-BR");
             db.Execute("CREATE DATABASE IF NOT EXISTS GourmetTestCfg");
-            new FileIni(@"C:\GourmetDB\Gourmet.Bin").WriteValue("Gourmet", "ConectStrings",
-                Utils.Arquivos.Encripta("Data Source=127.0.0.1;Initial Catalog=GourmetTestCfg;User ID=gourmet;Password=gourmet"));
-            ObjetoBanco._datacontext = null;
+            BancoTeste.Conectar("GourmetTestCfg");
             settings = Settings.Default.Properties.Cast<SettingsProperty>().ToDictionary(p => p.Name, p => Settings.Default[p.Name]);
         }
 

@@ -16,15 +16,21 @@ namespace Tests
         public BancoTeste()
         {
             Vigia.Iniciar();
-            new FileIni(@"C:\GourmetDB\Gourmet.Bin").WriteValue("Gourmet", "ConectStrings",
-                Utils.Arquivos.Encripta("Data Source=127.0.0.1;Initial Catalog=GourmetTest;User ID=gourmet;Password=gourmet"));
-            ObjetoBanco._datacontext = null;
+            Conectar("GourmetTest");
             // Uma instalação configurada tem a linha de parâmetros que Parâmetros Venda grava; a venda a lê.
             if (!ObjetoBanco.DataContext.TB_CFG_PARAMETROS.Any())
             {
                 ObjetoBanco.DataContext.TB_CFG_PARAMETROS.InsertOnSubmit(new TB_CFG_PARAMETROS { FORMA_TRABALHO = "" });
                 ObjetoBanco.DataContext.SubmitChanges();
             }
+        }
+
+        /// <summary>Aponta o arquivo de conexão para o banco e descarta o contexto aberto.</summary>
+        public static void Conectar(string banco)
+        {
+            new FileIni(@"C:\GourmetDB\Gourmet.Bin").WriteValue("Gourmet", "ConectStrings",
+                Utils.Arquivos.Encripta("Data Source=127.0.0.1;Initial Catalog=" + banco + ";User ID=gourmet;Password=gourmet"));
+            ObjetoBanco._datacontext = null;
         }
     }
 
@@ -130,9 +136,7 @@ namespace Tests
         {
             ObjetoBanco.DataContext.Execute("DROP DATABASE IF EXISTS GourmetTestNovo");
             ObjetoBanco.DataContext.Execute("CREATE DATABASE GourmetTestNovo");
-            new FileIni(@"C:\GourmetDB\Gourmet.Bin").WriteValue("Gourmet", "ConectStrings",
-                Utils.Arquivos.Encripta("Data Source=127.0.0.1;Initial Catalog=GourmetTestNovo;User ID=gourmet;Password=gourmet"));
-            ObjetoBanco._datacontext = null;
+            BancoTeste.Conectar("GourmetTestNovo");
             try
             {
                 Assert.Equal("A", Assert.Single(BLL.Configuracoes.LanUsuario.BuscarLogin("ADMIN", "ADMIN").ToList()).TIPO);
