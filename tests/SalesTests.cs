@@ -349,13 +349,14 @@ namespace Tests
         static string Lido(string arquivo, long desde) =>
             File.Exists(arquivo) ? System.Text.Encoding.UTF8.GetString(File.ReadAllBytes(arquivo).Skip((int)desde).ToArray()) : "";
 
-        /// <summary>Tela de pedido de balcão (senha) com um garçom novo; as vendas diretas abertas que sobraram são fechadas antes.</summary>
-        static Form TelaBalcao(Type tela)
+        /// <summary>Tela de pedido de balcão (senha) com um garçom novo; as vendas diretas abertas que sobraram são fechadas antes, e então roda `antes`.</summary>
+        static Form TelaBalcao(Type tela, Action<int> antes = null)
         {
             foreach (var p in db.TB_GOU_PEDIDO.Where(p => p.ST_VENDADIRETA == true && p.ST_STATUS == "O").ToList())
                 p.ST_STATUS = "F";
             db.SubmitChanges();
             int garcom = Novo(db.TB_CFG_USUARIO, new TB_CFG_USUARIO { NOME = "GARCOM " + Nome(), LOGIN = Nome(), SENHA = "1", ST_ATIVO = "S", TIPO = "G", CD_EMPRESA = 1, DT_CAD = Agora, DT_ALT = Agora }).CD_USUARIO;
+            antes?.Invoke(garcom);
             var f = (Form)Activator.CreateInstance(tela);
             Membro(f, "VendaDireta", true);
             Membro(f, "NrSenha", 42);
@@ -426,6 +427,27 @@ namespace Tests
             string comanda = Lido(Spool(cozinha), 0);
             Assert.Contains("COMANDA", comanda);
             Assert.All(new[] { a, b, c }, p => Assert.Single(System.Text.RegularExpressions.Regex.Matches(comanda, NomeProduto(p))));
+            f.Close();
+        }
+
+        /// <summary>O pedido de uma mesa, deixado aberto com Esc, não é retomado pela venda de balcão.</summary>
+        [Theory]
+        [InlineData(typeof(FPedidoGourmet))]
+        [InlineData(typeof(FPedidoGourmetPDV))]
+        [InlineData(typeof(FPedidoPadariaPDV))]
+        [InlineData(typeof(FPedidoFood))]
+        public void VendaBalcao_ComMesaAberta_AbreVazia(Type tela)
+        {
+            var (_, a, _, _) = Balcao();
+            var f = TelaBalcao(tela, garcom =>
+            {
+                var mesa = new FPedidoGourmet { NrMesa = new Random().Next(100, 999).ToString(), cdGarcom = garcom };
+                mesa.Show();
+                Adicionar(mesa, a.ToString());
+                Tecla(Membro(mesa, "txt_CDProduto"), Keys.Escape);
+                Assert.Equal("O", new DALDataContext().TB_GOU_PEDIDO.Single(p => p.CD_PEDIDO == mesa.NrPedido).ST_STATUS);
+            });
+            Assert.Equal(0, ((BindingSource)Membro(f, "BS_Itens")).Count);
             f.Close();
         }
 

@@ -161,7 +161,7 @@ namespace Gourmet
             // A statement request outranks delivery, and delivery forces "F" over the passed
             // status.
             pedido.ST_STATUS = (vPediuExtrato ? "E" : (VendaDelivery ? "F" : vStatus));
-            pedido.ST_VENDADIRETA = true;
+            pedido.ST_VENDADIRETA = VendaDireta;
             pedido.TP_MOVIMENTO = "S";
             pedido.ST_IMPRESSO = (vStatus == "E") ? false : true;
             var items = new List<TregistroItem>();

@@ -182,7 +182,7 @@ namespace Gourmet
             lanReg.ST_ATIVO = BS_Itens.Count == 0 ? "C" : "A";
             // A statement request overrides the status, and deliveries are always saved as "F".
             lanReg.ST_STATUS = vPediuExtrato ? "E" : (VendaDelivery ? "F" : vStatus);
-            lanReg.ST_VENDADIRETA = true;
+            lanReg.ST_VENDADIRETA = VendaDireta;
             lanReg.TP_MOVIMENTO = "S";
             lanReg.ST_IMPRESSO = vStatus == "E" ? false : true;
 

@@ -2,7 +2,8 @@
 // MariaDB that replaces SQL Server: a backup is a mysqldump file, a restore recreates the database and loads that
 // file with mysql, the database list and KillAllProcesses run through mysql. A ServerConnection with LoginSecure
 // (Windows authentication: the default, and what Server(name) uses) passes no login, so the client tools take it
-// from their own option files (~/.my.cnf, [client]); otherwise Login/Password are passed.
+// from their own option files (~/.my.cnf, [client]); otherwise Login/Password are passed as options,
+// which win over the option files.
 // It declares no Database or Settings type: the callers' unqualified `Database` is DAL.Database.
 using System;
 using System.Collections.Generic;
@@ -65,10 +66,8 @@ namespace Microsoft.SqlServer.Management.Smo
 
         internal string Executar(string programa, string argumentos, string entrada = null, Stream arquivo = null)
         {
-            ProcessStartInfo psi = new ProcessStartInfo(programa, "-h " + Q(conexao.ServerInstance) + (conexao.LoginSecure ? "" : " -u " + Q(conexao.Login)) + " " + argumentos)
+            ProcessStartInfo psi = new ProcessStartInfo(programa, "-h " + Q(conexao.ServerInstance) + (conexao.LoginSecure ? "" : " -u " + Q(conexao.Login) + " --password=" + Q(conexao.Password ?? "")) + " " + argumentos)
             { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true, RedirectStandardInput = entrada != null };
-            if (!conexao.LoginSecure)
-                psi.EnvironmentVariables["MYSQL_PWD"] = conexao.Password ?? "";
             using (Process p = Process.Start(psi))
             {
                 var erro = p.StandardError.ReadToEndAsync();
