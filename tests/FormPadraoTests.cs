@@ -204,6 +204,26 @@ namespace Tests
             Assert.Equal(new int?[] { empresa, cdCusto, cdCond, forma }, new[] { pg.CD_EMPRESA, pg.CD_CCUSTO, pg.CD_CONDICAO, pg.CD_FORMAPGTO });
         }
 
+        /// <summary>O botão de Moeda Avista abre a busca de formas de pagamento: a forma escolhida nela preenche o campo.</summary>
+        [Fact]
+        public void ParametroModulos_BotaoDaFormaDePagamentoBuscaFormas()
+        {
+            string nome = Nome();
+            int forma = Novo(Db.TB_FIN_FORMAPGTO, new TB_FIN_FORMAPGTO { DS_FORMA = nome, DT_ALT = DateTime.Now }).CD_FORMAPGTO;
+
+            var vigia = Vigia();
+            var cad = new FParametroModulos { vModulo = "PG" };
+            cad.Show();
+            AoAbrir<FFormaPagto_Busca>(b => { Campo(b, "txt_descricao", nome); Tecla(b, Keys.F5); DuploClique(b, "gc_forma"); });
+            ((Button)cad.Controls.Find("btFormaPgto", true).Single()).PerformClick();
+            vigia.Dispose();
+            var campos = new[] { "txtFormaPgto", "dsFormaPgto" }.Select(c => cad.Controls.Find(c, true).Single().Text).ToArray();
+            cad.Close();
+
+            Assert.Empty(Mensagens);
+            Assert.Equal(new[] { forma.ToString(), nome }, campos);
+        }
+
         static int NovoClifor() => Novo(Db.TB_FIN_CLIFOR, new TB_FIN_CLIFOR { NM_CLIFOR = Nome(), ST_ATIVO = "A", TP_CLIFOR = "C", DT_CAD = DateTime.Now,
             DT_ALT = DateTime.Now, DT_NASC = DateTime.Today, DT_ADMISSAO = DateTime.Today }).CD_CLIFOR;
 

@@ -82,8 +82,6 @@ namespace Tests
         static T Ctl<T>(Form f, string nome) where T : Control => (T)f.Controls.Find(nome, true).Single();
         static void Campo(Form f, string nome, object valor) => Ctl<DevExpress.XtraEditors.BaseEdit>(f, nome).EditValue = valor;
         static void Clique(Form f, string nome) => Ctl<Button>(f, nome).PerformClick();
-        static void DuploClique(Form f, string nome) =>
-            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(Ctl<Control>(f, nome), new object[] { EventArgs.Empty });
         static void Tecla(PadraoBusca f, Keys k) => f.PadraoBusca_KeyDown(f, new KeyEventArgs(k));
         static void Tecla(Form f, Keys k) => ((Padrao_Cadastro)f).Padrao_Cadastro_KeyDown(f, new KeyEventArgs(k));
         static object Atual(Form f, string grade) => ((BindingSource)Ctl<DevExpress.XtraGrid.GridControl>(f, grade).DataSource).Current;

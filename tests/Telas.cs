@@ -14,6 +14,10 @@ namespace Tests
 
         public static bool EhMensagem(Form f) => f.GetType().Name == "MessageBoxForm";
 
+        /// <summary>Um duplo clique no controle nome (numa grade de busca, escolhe a linha atual).</summary>
+        public static void DuploClique(Form f, string nome) => typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic)
+            .Invoke(f.Controls.Find(nome, true).Single(), new object[] { EventArgs.Empty });
+
         /// <summary>Roda a ação quando a próxima tela T visível (que atenda a qual) abrir; devolve o timer que a espera.</summary>
         public static Timer AoAbrir<T>(Action<T> acao, Func<T, bool> qual = null) where T : Form
         {

@@ -314,7 +314,7 @@ namespace Gourmet
         #region Forma de pagamento
         private void btFormaPgto_Click(object sender, EventArgs e)
         {
-            FCondPag_Busca frmBusca = new FCondPag_Busca();
+            FFormaPagto_Busca frmBusca = new FFormaPagto_Busca();
             frmBusca.ModoBusca = true;
             frmBusca.ShowDialog();
             txtFormaPgto.Text = frmBusca.vID.ToString();
