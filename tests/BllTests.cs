@@ -46,12 +46,16 @@ namespace Tests
             var agora = ObjetoBanco.Data_Servidor();
             var dup = Novo(db.TB_FIN_DUPLICATA, new TB_FIN_DUPLICATA { TP_DOC = "R", ST_STATUS = "A", VALOR_DOC = 40, CD_USUARIO = u, DT_CAD = agora, DT_ALT = agora });
             Novo(db.TB_FIN_LIQUIDACAO, new TB_FIN_LIQUIDACAO { CD_DUPLICATA = dup.CD_DUPLICATA, CD_USUARIO = u, CD_FORMAPGTO = 2, VL_LIQUIDADO = 40, VL_DESCONTO = 0, DT_LIQUIDACAO = agora, DT_CAD = agora, DT_ALT = agora });
+            Novo(db.TB_FIN_DUPLICATA, new TB_FIN_DUPLICATA { TP_DOC = "R", VALOR_DOC = 7, CD_USUARIO = u, DT_CAD = agora, DT_ALT = agora });
 
-            LanCaixaDiario.Gravar(new TregistroCaixaDiario { CD_CAIXA = cd, CD_USUARIO = u, CD_EMPRESA = 1, DT_ABERTURA = abertura, DT_FECHAMENTO = agora.AddMinutes(1), ST_STATUS = "F", VL_INICIAL = 150 }, vModo.Alterar, ref t);
+            // Saved twice, as the closing screen may: the detail rows are replaced, not added to.
+            for (int vez = 0; vez < 2; vez++)
+                LanCaixaDiario.Gravar(new TregistroCaixaDiario { CD_CAIXA = cd, CD_USUARIO = u, CD_EMPRESA = 1, DT_ABERTURA = abertura, DT_FECHAMENTO = agora.AddMinutes(1), ST_STATUS = "F", VL_INICIAL = 150 }, vModo.Alterar, ref t);
 
             var caixa = new DALDataContext().TB_FIN_CAIXADIARIO.Single(c => c.CD_CAIXA == cd);
             Assert.Equal("F", caixa.ST_STATUS);
             Assert.Equal(40m, caixa.VL_ENTRADA);
+            Assert.Equal(0m, caixa.VL_CANCELADO);
             Assert.Equal(40m, new DALDataContext().TB_FIN_DETALHECAIXA.Single(d => d.CD_CAIXA == cd && d.CD_FORMAPGTO == 2).VL_TOTAL);
             Assert.Empty(LanCaixaDiario.Buscar(u.ToString(), "", "", "A", ""));
         }

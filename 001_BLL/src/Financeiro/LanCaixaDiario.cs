@@ -41,8 +41,9 @@ namespace BLL.Financeiro
                 else
                 {
                     // Per-payment-method rows are written only when an existing register is
-                    // updated, never when it is added. Each update inserts a new set of rows and
-                    // leaves earlier ones for the same register in place.
+                    // updated, never when it is added. Each update replaces the earlier rows for
+                    // the same register with a new set.
+                    ObjetoBanco.DataContext.TB_FIN_DETALHECAIXA.DeleteAllOnSubmit(ObjetoBanco.DataContext.TB_FIN_DETALHECAIXA.Where(p => p.CD_CAIXA == vCaixa.CD_CAIXA));
                     List<TregistroLiquidacoes> vLiqDet = BuscaEntradasDetalhes(vCaixa.CD_USUARIO, vCaixa.DT_ABERTURA, vCaixa.DT_FECHAMENTO);
                     for (int i = 0; i < vLiqDet.Count(); i++)
                     {
@@ -209,7 +210,7 @@ namespace BLL.Financeiro
 
             var vQuery = from a in vContext.TB_FIN_DUPLICATA
                          where a.CD_USUARIO == vCdUsuario && a.DT_CAD >= vDtInicial && a.DT_CAD <= vDtFinal && a.TP_DOC == vTpDoc
-                         && (a.ST_STATUS ?? "C") == "C"
+                         && (a.ST_STATUS ?? "A") == "C"
                          select (decimal?)a.VALOR_DOC;
 
 
