@@ -62,10 +62,9 @@ namespace BLL.Financeiro
                 {
 
                     
-                        // In edit mode the list is read at index i, from 1 to QTD_PARCELAS, so it
-                        // must hold QTD_PARCELAS + 1 entries with index 0 unused. An empty list
-                        // gives 0 and every instalment is skipped when editing.
-                        _CD_PARCELA = vregistro.Parcelas.Count > 0 ? vregistro.Parcelas[i].CD_PARCELA : 0;
+                        // In edit mode the list is read at index i - 1, from 0 to QTD_PARCELAS - 1.
+                        // An empty list gives 0 and every instalment is skipped when editing.
+                        _CD_PARCELA = vregistro.Parcelas.Count > 0 ? vregistro.Parcelas[i - 1].CD_PARCELA : 0;
                         // Edit mode only updates instalments that already exist; it never adds new
                         // ones.
                         if (_CD_PARCELA == 0 && vModo == padroes.vModo.Edit)
@@ -77,10 +76,11 @@ namespace BLL.Financeiro
                         // if decimal, leaving 0.01 unallocated.
                         dbp.VL_PARCELA = vregistro.VALOR_DOC/vregistro.QTD_PARCELAS;
                         // With a condition of 30 days, instalment i falls 30 * i days after the
-                        // server date, so 3 instalments fall at 30, 60 and 90 days. A
-                        // DIAS_DESDOBRO of 1 or less means paid at sight and every due date is
-                        // today.
-                        dbp.DT_VENCIMENTO = Registro[0].DIAS_DESDOBRO <= intSoma ? ObjetoBanco.Data_Servidor() : ObjetoBanco.Data_Servidor().AddDays(Convert.ToDouble(Registro[0].DIAS_DESDOBRO) * i);
+                        // server date (the emission date when editing), so 3 instalments fall at
+                        // 30, 60 and 90 days. A DIAS_DESDOBRO of 1 or less means paid at sight and
+                        // every due date is that base date.
+                        var dtBase = vModo == padroes.vModo.Edit ? (vregistro.DT_EMISSAO ?? ObjetoBanco.Data_Servidor()) : ObjetoBanco.Data_Servidor();
+                        dbp.DT_VENCIMENTO = Registro[0].DIAS_DESDOBRO <= intSoma ? dtBase : dtBase.AddDays(Convert.ToDouble(Registro[0].DIAS_DESDOBRO) * i);
                         dbp.ST_STATUS = "A";
                         dbp.DT_ALT = ObjetoBanco.Data_Servidor();
                         if (vModo == padroes.vModo.AddNew)
@@ -93,9 +93,9 @@ namespace BLL.Financeiro
                         _CD_PARCELA = dbp.CD_PARCELA;
                     
                 }
-                // Paid-at-sight documents are settled at once, using the last instalment id left
-                // in _CD_PARCELA by the loop above.
-                if (Registro[0].DIAS_DESDOBRO <= intSoma)
+                // Paid-at-sight documents are settled at once when first saved, using the last
+                // instalment id left in _CD_PARCELA by the loop above.
+                if (Registro[0].DIAS_DESDOBRO <= intSoma && vModo == padroes.vModo.AddNew)
                     GravaLiquidacao(vregistro, vModo, ref transacao);
                 ObjetoBanco.Commit(ref transacao);
             }
