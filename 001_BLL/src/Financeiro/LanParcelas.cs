@@ -49,9 +49,9 @@ namespace BLL.Financeiro
             List<TB_FIN_CONDICAOPAGAMENTO> _condPgto = LanCondPagamento.Buscar(vregistro.CD_CONDICAO.ToString(), "").ToList();
             for (int i = 1; i <= vregistro.QTD_PARCELAS; i++)
             {
-                // The index starts at 1, so existing instalments are read from position 1 up to
-                // QTD_PARCELAS.
-                int _CD_PARCELA = vregistro.Parcelas.Count > 0 ? vregistro.Parcelas[i].CD_PARCELA : 0;
+                // The index starts at 1, so existing instalments are read from position i - 1,
+                // from 0 up to QTD_PARCELAS - 1.
+                int _CD_PARCELA = vregistro.Parcelas.Count > 0 ? vregistro.Parcelas[i - 1].CD_PARCELA : 0;
                 TB_FIN_PARCELA _parcela = vModo == vModo.incluir ? new TB_FIN_PARCELA() : ObjetoBanco.DataContext.TB_FIN_PARCELA.FirstOrDefault(p => p.CD_PARCELA == _CD_PARCELA);
                 _parcela.CD_DUPLICATA = vregistro.CD_DUPLICATA;
                 // Each instalment is VALOR_DOC divided by the count, e.g. 100.00 over 3 gives
