@@ -15,11 +15,16 @@ namespace BLL.Gourmet {
 
 				var _database = new DALDataContext();
 				// Only new records (code 0) get a creation date and an insert; existing ones are
-				// saved through this context alone.
+				// loaded into this context and take the new description.
 				if (vregistro.CD_FREELANCER == 0)
 				{
 					vregistro.DT_CAD = ObjetoBanco.Data_Servidor();
 					_database.TB_GOU_FREELANCER.InsertOnSubmit(vregistro);
+				}
+				else
+				{
+					var registro = _database.TB_GOU_FREELANCER.FirstOrDefault(p => p.CD_FREELANCER == vregistro.CD_FREELANCER);
+					registro.DESCRICAO = vregistro.DESCRICAO;
 				}
 				_database.SubmitChanges();
 
