@@ -431,6 +431,11 @@ namespace Tests
             Assert.Equal("P", pagar.TP_DOC);
             Assert.Equal(15m, pagar.VALOR_DOC);
 
+            // Saved again from the list, the note keeps its one payable.
+            AoAbrir<frmEntradaNota>(n => { Mensagem(DialogResult.OK); Clicar(n.buttonPanel, "Gravar (F2)"); });
+            DuploClique(busca, "gc_nota");
+            Assert.Equal(1, new DALDataContext().TB_FIN_DUPLICATA.Count(d => d.NR_DOC == nr));
+
             Mensagem(DialogResult.Yes);
             Tecla(busca, Keys.F4);
             Assert.False(db.TB_FIS_NOTA.Any(n => n.CD_NOTA == nota.CD_NOTA) || db.TB_EST_ESTOQUE.Any(e => e.NR_DOC == nr) || db.TB_FIN_DUPLICATA.Any(d => d.NR_DOC == nr));

@@ -67,7 +67,7 @@ namespace BLL.Nota
                 // If none matches, cfgN is null and the next line throws, which rolls back the
                 // whole save.
                 DAL.TB_FIS_CFGNOTA cfgN = LanConfigNota.Buscar(vRegistro.CD_CFG.ToString(), "").FirstOrDefault();
-                if (cfgN.ST_GERAFINANCEIRO.GetValueOrDefault())
+                if (cfgN.ST_GERAFINANCEIRO.GetValueOrDefault() && !dc.TB_FIN_DUPLICATA.Any(p => p.NR_DOC == 'N' + vRegistro.CD_NOTA.ToString()))
                 {
                     // Payment form comes from the "PG" module parameters and falls back to 1 when
                     // that parameter is empty.
@@ -258,12 +258,10 @@ namespace BLL.Nota
                         throw new Exception("Existem líquidações financeiras referente a esta nota, favor Estornar-las para continuar!");
                     }
                 }
-                    // Installments are removed only for the first linked payable; rows belonging
-                    // to any others are not touched.
-                    var parcelas = dc.TB_FIN_PARCELA.Where(p => p.CD_DUPLICATA == Financeiro.FirstOrDefault().CD_DUPLICATA);
+                    // Installments are removed for every payable linked to this invoice.
+                    var parcelas = dc.TB_FIN_PARCELA.Where(p => dc.TB_FIN_DUPLICATA.Any(d => d.NR_DOC == 'N' + vRegistro.CD_NOTA.ToString() && d.CD_DUPLICATA == p.CD_DUPLICATA));
 
-                    // When there is no payable this query is built but never run, so the null from
-                    // FirstOrDefault is never dereferenced.
+                    // When there is no payable this query is built but never run.
                     if(parcelas!=null && Financeiro.Count > 0)
                     {
                         dc.TB_FIN_PARCELA.DeleteAllOnSubmit(parcelas);
