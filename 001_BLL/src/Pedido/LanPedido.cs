@@ -84,7 +84,7 @@ namespace BLL.Pedido
 
         /// <summary>
         /// Saves whatever changes are pending on db; vRegistro itself is not used, and any
-        /// exception is swallowed.
+        /// exception is rethrown.
         /// </summary>
         public static void AtualizaPedido(DAL.DALDataContext db, DAL.TB_GOU_PEDIDO vRegistro)
         {
@@ -94,7 +94,7 @@ namespace BLL.Pedido
             }
             catch (Exception ex)
             {
-
+                throw new Exception(ex.Message);
             }
         }
         /// <summary>
@@ -111,8 +111,8 @@ namespace BLL.Pedido
 
                 // Looks for an open, active order for the same company on the same table, or on
                 // the same card when CD_MESA is zero. CD_MESA must hold a number, or Convert
-                // throws. The date check compares only the day of the month.
-                var ped_mesa = Buscar("", "", "A", "").Where(p => (Convert.ToInt32(vPedido.CD_MESA) > 0 ? p.CD_MESA == vPedido.CD_MESA : p.NR_CARTAO == vPedido.NR_CARTAO) && p.ST_STATUS != "F" && p.ST_ATIVO == "A" && p.CD_EMPRESA == vPedido.CD_EMPRESA && p.DT_CAD.Value.Day == DAL.ObjetoBanco.Data_Servidor().Day).AsParallel();
+                // throws. Only orders opened since the start of yesterday count.
+                var ped_mesa = Buscar("", "", "A", "").Where(p => (Convert.ToInt32(vPedido.CD_MESA) > 0 ? p.CD_MESA == vPedido.CD_MESA : p.NR_CARTAO == vPedido.NR_CARTAO) && p.ST_STATUS != "F" && p.ST_ATIVO == "A" && p.CD_EMPRESA == vPedido.CD_EMPRESA && p.DT_CAD >= DAL.ObjetoBanco.Data_Servidor().Date.AddDays(-1)).AsParallel();
                 // New orders are silently skipped when one is already open for that table or card.
                 // Updates (cd_pedido non-zero) always proceed.
                 if (ped_mesa.Count() > 0 && cd_pedido == 0) return;
@@ -137,7 +137,7 @@ namespace BLL.Pedido
                 // A positive surcharge adds to the stored one (stored 5 plus input 3 gives 8). A
                 // positive discount replaces the stored discount. Zero or null keeps the stored
                 // value.
-                pdv.VL_ACRESCIMO    = vPedido.VL_ACRESCIMO > 0 ? (pdv.VL_ACRESCIMO + vPedido.VL_ACRESCIMO) : pdv.VL_ACRESCIMO;
+                pdv.VL_ACRESCIMO    = vPedido.VL_ACRESCIMO > 0 ? ((pdv.VL_ACRESCIMO ?? 0) + vPedido.VL_ACRESCIMO) : pdv.VL_ACRESCIMO;
                 pdv.VL_DESCONTO     = vPedido.VL_DESCONTO  > 0 ? vPedido.VL_DESCONTO  : pdv.VL_DESCONTO;
                 pdv.DT_ALT          = DAL.ObjetoBanco.Data_Servidor();
                 
