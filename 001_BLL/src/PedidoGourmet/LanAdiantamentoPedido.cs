@@ -92,9 +92,9 @@ namespace BLL.PedidoGourmet
         public static void Deletar(DAL.TB_GOU_ADIANTAMENTOS vregistro)
         {
             DAL.DALDataContext db = DAL.ObjetoBanco.DataContext;
-            // Deletes the first advance found for the order, not necessarily the one passed in. If
+            // Deletes the advance with the key passed in. If
             // none exists, DeleteOnSubmit receives null.
-            var p = db.TB_GOU_ADIANTAMENTOS.Where(t => t.CD_PEDIDO == vregistro.CD_PEDIDO).FirstOrDefault();
+            var p = db.TB_GOU_ADIANTAMENTOS.Where(t => t.CD_ADIANTAMENTOS == vregistro.CD_ADIANTAMENTOS).FirstOrDefault();
 
             db.TB_GOU_ADIANTAMENTOS.DeleteOnSubmit(p);
             db.SubmitChanges();
