@@ -1,5 +1,6 @@
 using System;
 using System.Drawing;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace Gourmet
@@ -33,7 +34,7 @@ namespace Gourmet
         private void tmrTempoPedido_Tick(object sender, EventArgs e)
         {
             var TempoAtual = DateTime.Now;
-            DateTime TempoTotal = Convert.ToDateTime(TempoPedido);
+            DateTime TempoTotal = Convert.ToDateTime(TempoPedido, new CultureInfo("pt-BR"));
             // Whole minutes since the order, rounded, so the colour bands below are checked
             // against integers.
             var tim = Convert.ToInt32(TempoAtual.Subtract(TempoTotal).TotalMinutes);
@@ -54,11 +55,13 @@ namespace Gourmet
                     this.BackColor = System.Drawing.Color.FromName("Firebrick");
                 }
             
-            // Removing the card from its parent takes it off the board, but the timer keeps
-            // ticking.
+            // Removing the card from its parent takes it off the board; the timer is stopped and
+            // the card released.
             if (tim >= TempoPedidoMedia)
             {
+                tmrTempoPedido.Stop();
                 this.Parent = null;
+                this.Dispose();
             }
 
         }
