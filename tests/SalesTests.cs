@@ -584,17 +584,26 @@ namespace Tests
         [Fact]
         public void FecharCaixaPelaBusca_FechaEImprimeOFechamento()
         {
-            ModuloVenda();
+            var formas = ModuloVenda();
             int cd = AbrirCaixa(50);
             string spool = SpoolDoCaixa();
             long antes = File.Exists(spool) ? new FileInfo(spool).Length : 0;
+            // 40 received in cash and a sale of 20 on credit, with no order finished since the opening
+            db.TB_FIN_CAIXADIARIO.Single(c => c.CD_CAIXA == cd).DT_ABERTURA = Agora;
+            db.SubmitChanges();
+            var dup = Novo(db.TB_FIN_DUPLICATA, new TB_FIN_DUPLICATA { TP_DOC = "R", ST_STATUS = "A", VALOR_DOC = 40, CD_USUARIO = DadosLogin.CD_Usuario, DT_CAD = Agora, DT_ALT = Agora });
+            Novo(db.TB_FIN_LIQUIDACAO, new TB_FIN_LIQUIDACAO { CD_DUPLICATA = dup.CD_DUPLICATA, CD_USUARIO = DadosLogin.CD_Usuario, CD_FORMAPGTO = formas.dinheiro, VL_LIQUIDADO = 40, VL_DESCONTO = 0, DT_LIQUIDACAO = Agora, DT_CAD = Agora, DT_ALT = Agora });
+            Novo(db.TB_FIN_DUPLICATA, new TB_FIN_DUPLICATA { TP_DOC = "R", ST_STATUS = "A", VALOR_DOC = 20, CD_USUARIO = DadosLogin.CD_Usuario, DT_CAD = Agora, DT_ALT = Agora });
 
             var busca = BuscaDoCaixa();
-            AoAbrir<FCaixaDiario_Cadastro>(c => { Campo(c, "txt_vl_final", "50"); Clicar(c.buttonPanel, "Gravar (F2)"); });
+            AoAbrir<FCaixaDiario_Cadastro>(c => { Campo(c, "txt_vl_final", "90"); Clicar(c.buttonPanel, "Gravar (F2)"); });
             Clicar(busca.buttonPanel, "Fechar Caixa (F3)");
 
             Assert.Equal("F", new DALDataContext().TB_FIN_CAIXADIARIO.Single(c => c.CD_CAIXA == cd).ST_STATUS);
-            Assert.Contains("FECHAMENTO", Lido(spool, antes));
+            string fechamento = Lido(spool, antes);
+            Assert.Contains("FECHAMENTO", fechamento);
+            Assert.Contains("TICKETS MEDIO", fechamento);
+            Assert.Contains("DIFERENCA DO CAIXA", fechamento);
             busca.Close();
         }
 }

@@ -128,8 +128,8 @@ namespace Gourmet
                                      VL_TOTAL = (g.Sum(p => p.ip.QUANTIDADE) * g.Key.VL_UNITARIO)
                                  };
 
-            // Side items of combos ("AC"). Unlike the other groupings, VALOR is not coalesced
-            // here, so a null value stays null in UNITARIO and VL_TOTAL.
+            // Side items of combos ("AC"). As in the other groupings, a null VALOR is treated
+            // as 0.
             var itemRelatorio4 = from ic in vf.TB_GOU_ITEMCOMPLEMENTO
                                  where ic.TB_GOU_ITEMPEDIDO.ST_ATIVO == "A" && ic.TB_EST_PRODUTO.ST_COMBO == false &&
                                    ic.TB_GOU_ITEMPEDIDO.ST_PAGO == true && ic.ST_AP_AC == "AC" && ic.TB_GOU_ITEMPEDIDO.TB_GOU_PEDIDO.CD_CLIFOR == 1 
@@ -139,7 +139,7 @@ namespace Gourmet
                                  {
                                      CD_PRODUTO = ic.TB_EST_PRODUTO.CD_PRODUTO,
                                      DS_PRODUTO = ic.TB_EST_PRODUTO.DS_PRODUTO,
-                                     VL_UNITARIO = ic.VALOR,
+                                     VL_UNITARIO = ic.VALOR ?? 0,
                                      ic.TB_GOU_ITEMPEDIDO.TB_GOU_PEDIDO.CD_CLIFOR
                                  } into g
                                  select new
@@ -404,11 +404,10 @@ namespace Gourmet
                 cupom.WriteLine("==========================================");
 
                 cupom.BoldMode("TICKETS            :" + contaPedi.ToString().PadLeft(5, '0'));
-                if (vendas[0].VL_ENTRADA != 0.00M)
+                if (vendas[0].VL_ENTRADA != 0.00M && contaPedi != 0)
                 {
                     // Average ticket is the register intake divided by the number of orders. If
-                    // contaPedi is 0 while VL_ENTRADA is nonzero, this throws
-                    // DivideByZeroException.
+                    // contaPedi is 0, the average prints as zero.
                     cupom.BoldMode("TICKETS MEDIO      :" + decimal.Round((decimal)vendas[0].VL_ENTRADA / contaPedi, 2).ToString().PadLeft(5, '0'));
                 }
                 else
@@ -626,7 +625,7 @@ namespace Gourmet
                 // A negative difference is a shortage, and a positive one is a surplus. Using the
                 // figures above with 770 received and 20 credit gives 770 - 790 = -20, which
                 // prints as 20.00 missing.
-                decimal? vl_falta = ((vl_seca - vl_inicial) + vl_final_Cartao + vl_sangria) - (vl_final + vl_fut);
+                decimal? vl_falta = ((vl_seca - vl_inicial) + vl_final_Cartao + vl_sangria + vl_fut) - (vl_final + vl_fut);
                 if (vl_falta < 0)
                 {
                     // sinal (-1) flips a shortage so it prints as a positive amount.
