@@ -111,6 +111,7 @@ namespace Gourmet
             // the close-register button.
             if (ModoBusca)
             {
+                if (BS_Caixa.Current == null) return;
                 vID = (BS_Caixa.Current as TregistroCaixaDiario).CD_CAIXA;
                 Close();
             }
