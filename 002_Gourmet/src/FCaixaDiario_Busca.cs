@@ -317,7 +317,7 @@ namespace Gourmet
             try
             {
                 // Switching between open and closed sessions needs admin approval. If it is
-                // refused, the toggle keeps its new state but the list is not reloaded.
+                // refused, the toggle returns to its previous state and the list is not reloaded.
                 FLiberarAcessoAdm tela = new FLiberarAcessoAdm();
                 if (tela.ShowDialog() == DialogResult.OK)
                 {
@@ -331,6 +331,12 @@ namespace Gourmet
                         cbFechados.ForeColor = Color.Black;
                         this.afterBuscar();
                     }
+                }
+                else
+                {
+                    cbFechados.CheckedChanged -= cbFechados_CheckedChanged;
+                    cbFechados.Checked = !cbFechados.Checked;
+                    cbFechados.CheckedChanged += cbFechados_CheckedChanged;
                 }
             }
             catch (Exception ex)
