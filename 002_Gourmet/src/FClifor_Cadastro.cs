@@ -96,12 +96,10 @@ namespace Gourmet
                 // transacao is passed by reference and kept in a field, so every save made from
                 // this form instance shares it.
                 LanClifor.Gravar(clifor, endereco, vModo, ref transacao);
-                DialogResult = DialogResult.OK;
-                base.Dispose();
             }
             catch (Exception ex)
             {
-                XtraMessageBox.Show(ex.Message);
+                throw;
             }
 
         }
@@ -272,9 +270,11 @@ namespace Gourmet
         }
         private bool BuscaTelefone()
         {
+            string telefone = this.txt_telefone.Text.Trim().Replace("-", "").Replace("(", "").Replace(")", "").Replace(" ", "");
+            if (telefone == Telefone) return false;
             DALDataContext conexao = ObjetoBanco.DataContext;
             var Buca = from i in conexao.TB_FIN_CLIFOR
-                       where i.TELEFONE == this.txt_telefone.Text.Trim()
+                       where i.TELEFONE == telefone
                        select i;
 
             if (Buca.Count() > 0) { return true; } else { return false; }
@@ -311,6 +311,8 @@ namespace Gourmet
             try
             {
                 afterGravar();
+                DialogResult = DialogResult.OK;
+                base.Dispose();
             }
             catch (Exception ex)
             {
