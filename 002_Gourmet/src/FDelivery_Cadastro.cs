@@ -66,11 +66,13 @@ namespace Gourmet
         private void BuscaUltimoPedido(string vCdClifor)
         {
             // The highest CD_PEDIDO counts as the last order. With no match vCdPedido becomes 0
-            // and bsItens keeps whatever items it already held.
+            // and bsItens is emptied.
             var pedido = BLL.Pedido.LanPedido.Buscar("", vCdClifor, "A", "").OrderByDescending(p => p.CD_PEDIDO).FirstOrDefault();
             vCdPedido = pedido != null ? pedido.CD_PEDIDO : 0;
             if (vCdPedido > 0)
                 bsItens.DataSource = BLL.Pedido.LanItem.BuscarItens(vCdPedido.ToString(), "", "", true);
+            else
+                bsItens.DataSource = null;
         }
 
         private void GravarPedido()
