@@ -162,9 +162,23 @@ namespace Tests
                 r => ((TB_FIN_ENTRAGA_REGIAO)r).CD_REGIAO, cd => LanRegiaoEntrega.Buscar(cd.ToString(), "").Any(), c => Campo(c, "txt_valor", 7.5m));
 
         [Fact]
-        public void FormaPagamento_IncluiBuscaAlteraEExclui() =>
+        public void FormaPagamento_IncluiBuscaAlteraEExclui()
+        {
             Ciclo<FFormaPagto_Busca, FFormaPagto_Cadastro>("gc_forma", "txtDescricao", d => LanFormaPGTO.Buscar("", d).Single().CD_FORMAPGTO,
                 r => ((TB_FIN_FORMAPGTO)r).CD_FORMAPGTO, cd => LanFormaPGTO.Buscar(cd.ToString(), "").Any());
+
+            // Gravar e Novo (F3) twice: two methods are saved and the screen stays open for the next one.
+            string a = Nome(), b = Nome();
+            bool aberta = false;
+            var busca = new FFormaPagto_Busca();
+            busca.Show();
+            AoAbrir<FFormaPagto_Cadastro>(c => { Campo(c, "txtDescricao", a); Tecla(c, Keys.F3); Campo(c, "txtDescricao", b); Tecla(c, Keys.F3); aberta = !c.IsDisposed; c.Close(); });
+            Clicar(busca.buttonPanel, "Novo (F2)");
+            busca.Close();
+            Assert.True(aberta);
+            Assert.Single(LanFormaPGTO.Buscar("", a));
+            Assert.Single(LanFormaPGTO.Buscar("", b));
+        }
 
         [Fact]
         public void Banco_IncluiBuscaAlteraEExclui() =>

@@ -38,11 +38,6 @@ namespace Gourmet
             // id is passed by ref but never read back here.
             var id = 0;
             LanFormaPGTO.Gravar(vRegistro, ref id);
-
-            DialogResult = DialogResult.OK;
-            // The form disposes itself after saving, so GravarNovo clears fields on a form already
-            // disposed.
-            Dispose();
         }
 
         private void CamposObrigatorios()
@@ -55,6 +50,9 @@ namespace Gourmet
             try
             {
                 afterGravar();
+                DialogResult = DialogResult.OK;
+                // The form disposes itself after a plain save; save-and-new keeps it open.
+                Dispose();
             }
             catch (Exception ex)
             {
@@ -68,6 +66,7 @@ namespace Gourmet
             {
                 afterGravar();
                 LimparCampos();
+                vRegistro = null;
             }
             catch (Exception ex)
             {
