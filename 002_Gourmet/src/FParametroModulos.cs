@@ -149,9 +149,8 @@ namespace Gourmet
                     txt_cdCondicao.Text = vRegistro.CD_CONDICAO.ToString();
                     txt_cdCondicao_Leave(null, null);
                     // This runs after the condition handler, so the stored count replaces the 1
-                    // that handler may have set. A null count becomes 0, which is below the
-                    // control's Minimum of 1.
-                    qtd_parcelas.Value = (Decimal)vRegistro.QTD_PARCELAS.GetValueOrDefault();
+                    // that handler may have set. A null count becomes 1, the control's Minimum.
+                    qtd_parcelas.Value = (Decimal)vRegistro.QTD_PARCELAS.GetValueOrDefault(1);
                     txtFormaPgto.Text = vRegistro.CD_FORMAPGTO.ToString();
                     txtFormaPgto_Leave(null, null);
                 }
