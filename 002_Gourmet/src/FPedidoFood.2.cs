@@ -26,6 +26,7 @@ namespace Gourmet
         private decimal BuscaValorBalanca()
         {
             decimal vPeso = 0.00M;
+            bool vPortaAberta = false;
             try
             {
                 TB_CFG_BALANCA vBalanca = BLL.Configuracoes.LanBalanca.Buscar().FirstOrDefault();
@@ -43,19 +44,23 @@ namespace Gourmet
                     DevExpress.XtraEditors.XtraMessageBox.Show("Erro ao ativar a balança! \n\nPor favor, verifique se a balança está ligada e conectada ao computador. \n\nERRO: Não foi possível conectar na porta: " + vBalanca.PORTA);
                     return vPeso;
                 }
-                // Readings longer than 16 characters keep six characters from offset 18, trimmed.
+                // Readings of 24 characters or more keep six characters from offset 18, trimmed.
+                vPortaAberta = true;
                 string vPesoEmBytes = LePeso.ConverteUTF8(LePeso._LePeso()).ToString();
 
-                if (vPesoEmBytes.Length > 16)
+                if (vPesoEmBytes.Length >= 24)
                     vPesoEmBytes = vPesoEmBytes.Substring(18, 6).Trim();
 
 
                 // A reading that does not parse leaves the weight at 0.
                 decimal.TryParse(vPesoEmBytes, out vPeso);
                 LePeso._FechaPortaSerialBal();
+                vPortaAberta = false;
             }
             catch (Exception ex)
             {
+                if (vPortaAberta)
+                    LePeso._FechaPortaSerialBal();
                 XtraMessageBox.Show("Erro: " + ex.Message);
             }
             return vPeso;
@@ -154,7 +159,9 @@ namespace Gourmet
                 pedido.CD_MESA = "00";
             }
 
-            pedido.CD_USUARIO = LanUsuario.Buscar("", "", "", "", "G").Where(p => p.NOME == cbGarçom.Text).SingleOrDefault().CD_USUARIO;
+            var vGarcom = LanUsuario.Buscar("", "", "", "", "G").Where(p => p.NOME == cbGarçom.Text).SingleOrDefault();
+            if (vGarcom != null)
+                pedido.CD_USUARIO = vGarcom.CD_USUARIO;
             pedido.CD_AMBIENTE = NrAmbiente;
             // An order left with no items is saved as inactive ("C").
             pedido.ST_ATIVO = (BS_Itens.Count == 0 ? "C" : "A");
