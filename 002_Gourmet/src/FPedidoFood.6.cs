@@ -329,7 +329,7 @@ namespace Gourmet {
                 if (NrPedido > 0) {
                     buscaItens();
                     var vl_pedido = BLL.Pedido.LanPedido.Buscar(NrPedido.ToString(), "", "A", "").ToList()[0];
-                    txt_Mesa.Text = vl_pedido.CD_MESA.ToString() ?? "";
+                    txt_Mesa.Text = vl_pedido.CD_MESA?.ToString() ?? "";
                     if (BS_Itens.Count > 0)
                         cbGarçom.SelectedValue = (BS_Itens[0] as BLL.Pedido.TregistroItem).CD_USUARIO;
                 } else {
