@@ -276,6 +276,8 @@ namespace Gourmet
                             {
                                 gv_itens.FocusedRowHandle = BS_Itens.Count - 1;
                                 bt_remover_Click(null, null);
+                                foreach (var a in tabCompFix)
+                                    listaComplemento.Remove(a);
                                 throw new Exception("Crédito insuficiente!");
                             }
                         }
