@@ -15,6 +15,10 @@ namespace Gourmet
 {
     public partial class FPedidoFood : DevExpress.XtraEditors.XtraForm
     {
+        private bool vRepetindoTecla;
+        private bool vRepetindoGravar;
+        private bool vRepetindoCancelar;
+
         /// <summary>
         /// Unsaved items (CD_ITEMPEDIDO 0) are only dropped from the list, behind supervisor
         /// approval only when the pedirLimpar setting is on. Saved items always need approval and a
@@ -130,7 +134,7 @@ namespace Gourmet
                         {
                             // F2 saves and closes. This is skipped for direct sales.
                             bt_gravar_ItemClick(null, null);
-                            this.Close();
+                            if (vGravado) this.Close();
                         }
                         break;
 
@@ -194,11 +198,13 @@ namespace Gourmet
                     BLL.Pedido.LanFuncoesPedido.AtualizaNULLTimpresso((BS_Itens.Current as BLL.Pedido.TregistroItem).CD_ITEMPEDIDO);
                 }
 
-                if (ex.Message == "A linha não foi encontrada ou foi alterada." || ex.Message.Trim() == "Row not found or changed.")
+                if ((ex.Message == "A linha não foi encontrada ou foi alterada." || ex.Message.Trim() == "Row not found or changed.") && !vRepetindoTecla)
                 {
-                    // On a concurrency error, the same key handling is run again with the same
+                    // On a concurrency error, the same key handling is run once more with the same
                     // arguments.
-                    gc_itens_KeyDown(sender, e);
+                    vRepetindoTecla = true;
+                    try { gc_itens_KeyDown(sender, e); }
+                    finally { vRepetindoTecla = false; }
                 }
                 else
                     DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message);
@@ -263,9 +269,11 @@ namespace Gourmet
             }
             catch (Exception ex)
             {
-                if (ex.Message == "A linha não foi encontrada ou foi alterada." || ex.Message.Trim() == "Row not found or changed.")
+                if ((ex.Message == "A linha não foi encontrada ou foi alterada." || ex.Message.Trim() == "Row not found or changed.") && !vRepetindoGravar)
                 {
-                    bt_gravar_ItemClick(null, null);
+                    vRepetindoGravar = true;
+                    try { bt_gravar_ItemClick(null, null); }
+                    finally { vRepetindoGravar = false; }
                 }
                 else
                     DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message);
@@ -285,9 +293,11 @@ namespace Gourmet
             }
             catch (Exception ex)
             {
-                if (ex.Message == "A linha não foi encontrada ou foi alterada." || ex.Message.Trim() == "Row not found or changed.")
+                if ((ex.Message == "A linha não foi encontrada ou foi alterada." || ex.Message.Trim() == "Row not found or changed.") && !vRepetindoCancelar)
                 {
-                    bt_cancelar_ItemClick(null, null);
+                    vRepetindoCancelar = true;
+                    try { bt_cancelar_ItemClick(null, null); }
+                    finally { vRepetindoCancelar = false; }
                 }
                 else
                     DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message);
@@ -504,8 +514,10 @@ namespace Gourmet
 
         private void txt_conta_Leave(object sender, EventArgs e)
         {
-            // Int16 holds up to 32767. Empty, non-numeric or larger text throws here.
-            NrSenha = Convert.ToInt16(txt_conta.Text);
+            // Int16 holds up to 32767. Empty, non-numeric or larger text leaves the number as it was.
+            short conta;
+            if (!short.TryParse(txt_conta.Text, out conta)) return;
+            NrSenha = conta;
             this.Text = @"..SENHA.. " + NrSenha.ToString();
         }
 
