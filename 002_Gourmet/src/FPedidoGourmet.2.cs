@@ -49,10 +49,12 @@ namespace Gourmet
 
                 //Recebe a string com peso
                 //--------------------------------------
+                try
+                {
                 string weight = LePeso.ConverteUTF8(LePeso._LePeso()).ToString();
                 // The weight is taken as six characters from a fixed position in the scale's
                 // reply. Shorter replies are parsed whole.
-                if (weight.Length > 16)
+                if (weight.Length >= 24)
                     weight = weight.Substring(18, 6).Trim();
 
                 decimal _vl = 0;
@@ -61,10 +63,13 @@ namespace Gourmet
                 decimal.TryParse(weight, out _vl);
                 vRetorno = _vl;
                 //--------------------------------------
-
+                }
+                finally
+                {
                 //Fecha a porta da balança
                 //--------------------------------------
                 LePeso._FechaPortaSerialBal();
+                }
 
             }
             catch (Exception ex)
@@ -175,7 +180,9 @@ namespace Gourmet
                 lanReg.CD_MESA = "00";
             }
 
-            lanReg.CD_USUARIO = BLL.Configuracoes.LanUsuario.Buscar("", "", "", "", "G").Where(p => p.NOME == cbGarçom.Text).SingleOrDefault().CD_USUARIO;
+            var vGarcom = BLL.Configuracoes.LanUsuario.Buscar("", "", "", "", "G").Where(p => p.NOME == cbGarçom.Text).SingleOrDefault();
+            if (vGarcom != null)
+                lanReg.CD_USUARIO = vGarcom.CD_USUARIO;
 
             lanReg.CD_AMBIENTE = NrAmbiente;
             // An order saved with no items is marked "C".
