@@ -419,7 +419,7 @@ namespace Gourmet
                 {
                     buscaItens();
                     var vTregPedido = LanPedido.Buscar(NrPedido.ToString(), "", "A", "").ToList()[0];
-                    txt_Mesa.Text = vTregPedido.CD_MESA.ToString() ?? "";
+                    txt_Mesa.Text = vTregPedido.CD_MESA != null ? vTregPedido.CD_MESA.ToString() : "";
                     if (BS_Itens.Count > 0)
                         cbGarçom.SelectedValue = (BS_Itens[0] as TregistroItem).CD_USUARIO;
                 }
