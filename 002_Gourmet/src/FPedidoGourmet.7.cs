@@ -18,6 +18,8 @@ namespace Gourmet
 {
     public partial class FPedidoGourmet : DevExpress.XtraEditors.XtraForm
     {
+        private bool vRepetindoTecla = false;
+        private bool vRepetindoGravar = false;
         private void gc_itens_Click(object sender, EventArgs e)
         {
             if (BS_Itens.Current == null)
@@ -137,7 +139,7 @@ namespace Gourmet
                 switch (e.KeyCode)
                 {
                     // F2 saves and closes, except in direct sale.
-                    case Keys.F2: if (VendaDireta == false) { bt_gravar_ItemClick(null, null); this.Close(); } break;
+                    case Keys.F2: if (VendaDireta == false) { bt_gravar_ItemClick(null, null); if (vGravado) this.Close(); } break;
                     // In bar sale, Escape saves instead of cancelling.
                     case Keys.Escape:                        
                         if (VendaBar == false) bt_cancelar_ItemClick(null, null);
@@ -165,8 +167,15 @@ namespace Gourmet
                 if (vReimprimirComanda) { LanFuncoesPedido.AtualizaNULLTimpresso((BS_Itens.Current as TregistroItem).CD_ITEMPEDIDO); }
                 if (f1.Message == "A linha não foi encontrada ou foi alterada." || f1.Message.Trim() == "Row not found or changed.")
                 {
-                    // On a row conflict the same key is handled again with the same arguments.
-                    gc_itens_KeyDown(sender, e);
+                    // On a row conflict the same key is handled once more with the same arguments.
+                    if (!vRepetindoTecla)
+                    {
+                        vRepetindoTecla = true;
+                        try { gc_itens_KeyDown(sender, e); }
+                        finally { vRepetindoTecla = false; }
+                    }
+                    else
+                        XtraMessageBox.Show(f1.Message);
                 }
                 else
                     XtraMessageBox.Show(f1.Message);
@@ -230,7 +239,14 @@ namespace Gourmet
             {
                 if (f1.Message == "A linha não foi encontrada ou foi alterada." || f1.Message.Trim() == "Row not found or changed.")
                 {
-                    bt_gravar_ItemClick(null, null);
+                    if (!vRepetindoGravar)
+                    {
+                        vRepetindoGravar = true;
+                        try { bt_gravar_ItemClick(null, null); }
+                        finally { vRepetindoGravar = false; }
+                    }
+                    else
+                        XtraMessageBox.Show(f1.Message);
                 }
                 else
                     XtraMessageBox.Show(f1.Message);
@@ -469,9 +485,12 @@ namespace Gourmet
 
         private void txt_conta_Leave(object sender, EventArgs e)
         {
-            // Convert.ToInt16 accepts only -32768 to 32767, and the number is shown in the window
+            // Only -32768 to 32767 is accepted, and the number is shown in the window
             // title.
-            NrSenha = Convert.ToInt16(txt_conta.Text);
+            Int16 vSenha;
+            if (!Int16.TryParse(txt_conta.Text, out vSenha))
+                return;
+            NrSenha = vSenha;
             Text = "..SENHA.. " + NrSenha.ToString();
         }
 
