@@ -319,15 +319,14 @@ namespace Gourmet
             DALDataContext linq = ObjetoBanco.DataContext;
             // Groups are kept only if BuscaProdutos returns at least one product for them, so with
             // the combo filter on, groups without combo products disappear.
-            var itens = BuscaProdutos(0).Select(p => p.CD_GRUPOITEM).AsEnumerable();
+            var itens = BuscaProdutos(0).Select(p => p.CD_GRUPOITEM).Distinct().ToList();
 
             // Only groups that are active ("A"), open for sale ("S") and not complement groups are
             // offered.
             List<TB_EST_GRUPOITEM> vCombos = (from tprodutos in linq.TB_EST_GRUPOITEM
                                               where
-                                                  tprodutos.ST_ATIVO == "A" && tprodutos.ST_VENDA == "S" && tprodutos.ST_COMPLEMENTO != "S" &&
-                                          itens.Contains(tprodutos.CD_GRUPOITEM)
-                                              select tprodutos).AsParallel().ToList();
+                                                  tprodutos.ST_ATIVO == "A" && tprodutos.ST_VENDA == "S" && tprodutos.ST_COMPLEMENTO != "S"
+                                              select tprodutos).AsEnumerable().Where(g => itens.Contains(g.CD_GRUPOITEM)).AsParallel().ToList();
             return vCombos;
         }
 
