@@ -29,6 +29,7 @@ namespace Gourmet
         private decimal BuscaValorBalanca()
         {
             decimal _pesoref = 0.00m;
+            bool portaAberta = false;
             try
             {
                 DAL.TB_CFG_BALANCA balanca = BLL.Configuracoes.LanBalanca.Buscar().FirstOrDefault();
@@ -50,19 +51,23 @@ namespace Gourmet
                     return _pesoref;
                 }
 
+                portaAberta = true;
                 string _PesoAtual = LePeso.ConverteUTF8(LePeso._LePeso()).ToString();
 
-                if (_PesoAtual.Length > 16)
+                if (_PesoAtual.Length >= 24)
                     _PesoAtual = _PesoAtual.Substring(18, 6).Trim();
 
                 // When the parse fails, _pesoref is left at 0.
                 decimal.TryParse(_PesoAtual, out _pesoref);
 
                 LePeso._FechaPortaSerialBal();
+                portaAberta = false;
 
             }
             catch (Exception ex)
             {
+                if (portaAberta)
+                    LePeso._FechaPortaSerialBal();
                 DevExpress.XtraEditors.XtraMessageBox.Show("Erro: " + ex.Message);
             }
 
