@@ -443,7 +443,7 @@ namespace Gourmet
                     // Assumes the order number returns at least one active order. An empty result
                     // throws, and the catch below shows the error.
                     TregistroPedido objAx = LanPedido.Buscar(NR_pedido.ToString(), "", "A", "").ToList()[0];
-					txt_Mesa.Text = objAx.CD_MESA.ToString() ?? "";
+					txt_Mesa.Text = objAx.CD_MESA ?? "";
                     // The waiter comes from the first item; otherwise cdGarcom, then the default
                     // waiter parameter, then -1.
                     if (BS_Itens.Count > 0)
