@@ -311,9 +311,10 @@ namespace Gourmet
         {
 
             DAL.DALDataContext banco = DAL.ObjetoBanco.DataContext;
-            // BuscaProdutos() runs with no group but keeps the combo filter, so only groups
-            // holding at least one active product (or active combo) get a tile.
-            var itens = BuscaProdutos().Select(p => p.CD_GRUPOITEM);
+            // The filter of BuscaProdutos() with no group, combo filter kept, runs inside this
+            // query, so only groups holding at least one active product (or active combo) get a tile.
+            bool vSoCombo = cbbtCombo.Checked;
+            var itens = banco.TB_EST_PRODUTO.Where(p => p.ST_ATIVO != "C" && (!vSoCombo || p.ST_COMBO == true)).Select(p => p.CD_GRUPOITEM);
 
             List<TB_EST_GRUPOITEM> vListaGrupos = (from i in banco.TB_EST_GRUPOITEM
                             where i.ST_VENDA == "S" && i.ST_COMPLEMENTO != "S" && itens.Contains(i.CD_GRUPOITEM)
