@@ -432,7 +432,7 @@ namespace Gourmet
                 {
                     buscaItens();
                     TregistroPedido vCampos = LanPedido.Buscar(NR_pedido.ToString(), "", "A", "").ToList()[0];
-                    txt_Mesa.Text = vCampos.CD_MESA.ToString() ?? "";
+                    txt_Mesa.Text = vCampos.CD_MESA ?? "";
                     if (BS_Itens.Count > 0)
                         cbGarçom.SelectedValue = (BS_Itens[0] as TregistroItem).CD_USUARIO;
                 }
