@@ -17,6 +17,10 @@ namespace Gourmet
 {
     public partial class FPedidoPadariaPDV : DevExpress.XtraEditors.XtraForm
     {
+        private bool vRepetindoTecla;
+        private bool vRepetindoGravar;
+        private bool vRepetindoCancelar;
+
         #region BarraFerramentas
         private void bt_remover_Click(object sender, EventArgs e)
         {
@@ -115,7 +119,7 @@ namespace Gourmet
                         if (!VendaDireta)
                         {
                             bt_gravar_ItemClick(null, null);
-                            this.Close();
+                            if (vGravado) this.Close();
                         }
                         break;
                     case Keys.Escape:
@@ -160,10 +164,12 @@ namespace Gourmet
                 {
                     BLL.Pedido.LanFuncoesPedido.AtualizaNULLTimpresso((BS_Itens.Current as TregistroItem).CD_ITEMPEDIDO);
                 }
-                // On the concurrency message the same key is handled again from the start.
-                if (ex.Message == "A linha não foi encontrada ou foi alterada." || ex.Message.Trim() == "Row not found or changed.")
+                // On the concurrency message the same key is handled once more from the start.
+                if ((ex.Message == "A linha não foi encontrada ou foi alterada." || ex.Message.Trim() == "Row not found or changed.") && !vRepetindoTecla)
                 {
-                    gc_itens_KeyDown(sender, e);
+                    vRepetindoTecla = true;
+                    try { gc_itens_KeyDown(sender, e); }
+                    finally { vRepetindoTecla = false; }
                 }
                 else XtraMessageBox.Show(ex.Message);
             }
@@ -215,9 +221,11 @@ namespace Gourmet
             }
             catch (Exception ex)
             {
-                if (ex.Message == "A linha não foi encontrada ou foi alterada." || ex.Message.Trim() == "Row not found or changed.")
+                if ((ex.Message == "A linha não foi encontrada ou foi alterada." || ex.Message.Trim() == "Row not found or changed.") && !vRepetindoGravar)
                 {
-                    bt_gravar_ItemClick(null, null);
+                    vRepetindoGravar = true;
+                    try { bt_gravar_ItemClick(null, null); }
+                    finally { vRepetindoGravar = false; }
                 }
                 else XtraMessageBox.Show(ex.Message);
             }
@@ -234,9 +242,11 @@ namespace Gourmet
             }
             catch (Exception ex)
             {
-                if (ex.Message == "A linha não foi encontrada ou foi alterada." || ex.Message.Trim() == "Row not found or changed.")
+                if ((ex.Message == "A linha não foi encontrada ou foi alterada." || ex.Message.Trim() == "Row not found or changed.") && !vRepetindoCancelar)
                 {
-                    bt_cancelar_ItemClick(null, null);
+                    vRepetindoCancelar = true;
+                    try { bt_cancelar_ItemClick(null, null); }
+                    finally { vRepetindoCancelar = false; }
                 }
                 else XtraMessageBox.Show(ex.Message);
             }
@@ -435,7 +445,9 @@ namespace Gourmet
         private void txt_conta_Leave(object sender, EventArgs e)
         {
             // The account number must fit a 16-bit integer; it becomes the form title.
-            NrSenha = Convert.ToInt16(txt_conta.Text);
+            short conta;
+            if (!short.TryParse(txt_conta.Text, out conta)) return;
+            NrSenha = conta;
             this.Text = "..SENHA.. " + NrSenha.ToString();
         }
 
