@@ -349,7 +349,7 @@ namespace Gourmet
             DALDataContext contexto = DAL.ObjetoBanco.DataContext;
             // Reads every non-cancelled product (filtered to combos when the toggle is on) just to
             // collect group codes. LINQ to SQL sends this list as an IN clause of parameters.
-            var itensCardapio = (from i in BuscaProdutos() select i.CD_GRUPOITEM).ToList();
+            var itensCardapio = (from i in BuscaProdutos() select i.CD_GRUPOITEM).Distinct().ToList();
             var itens = from i in contexto.TB_EST_GRUPOITEM
                         where i.ST_VENDA == "S" && i.ST_COMPLEMENTO != "S" && itensCardapio.Contains(i.CD_GRUPOITEM)
                         select i;
