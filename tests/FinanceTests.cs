@@ -501,6 +501,14 @@ namespace Tests
             Tecla(busca, Keys.F4);
             Assert.False(LanSangria.Buscar(sangria.CD_SANGRIA.ToString(), "", "").Any());
             busca.Close();
+
+            // A user with no open till is told to open one, and the screen closes.
+            busca = new FSangria_Busca { CodUsuario = Novo(db.TB_CFG_USUARIO, new TB_CFG_USUARIO { NOME = Nome(), LOGIN = Nome(), SENHA = "1", ST_ATIVO = "S", TIPO = "A", CD_EMPRESA = 1, DT_CAD = DateTime.Now, DT_ALT = DateTime.Now }).CD_USUARIO + "  " };
+            busca.Show();
+            Mensagem(DialogResult.OK);
+            Clicar(busca.buttonPanel, "Novo (F2)");
+            Assert.Contains("É necessário abrir o caixa para continuar!", Mensagens.Last());
+            busca.Close();
             vigia.Dispose();
             System.Threading.Thread.CurrentThread.CurrentCulture = cultura;
             SemInesperadas();

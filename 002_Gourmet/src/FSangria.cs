@@ -55,9 +55,16 @@ namespace Gourmet
             List<DAL.TB_FIN_CAIXADIARIO> listaAux = new List<TB_FIN_CAIXADIARIO>();
 
             // Only the user's open tills (status "A") are read. If there are none the list is
-            // empty, and the [0] index below throws.
+            // empty, and the form is closed.
             listaAux = db.TB_FIN_CAIXADIARIO.Where(i => i.CD_USUARIO == this.CodUsuario && i.ST_STATUS == "A")
                 .ToList<TB_FIN_CAIXADIARIO>();
+
+            if (listaAux.Count == 0)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show("É necessário abrir o caixa para continuar!");
+                this.Close();
+                return;
+            }
 
             int codCaixa = listaAux[0].CD_CAIXA;
 
