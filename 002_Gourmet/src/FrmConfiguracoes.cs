@@ -389,10 +389,11 @@ namespace Gourmet
             string vCouvert = txtCouvert.Text.Trim();
             vRegistro.VL_COUVERT = (vCouvert.Length > 0 ? Convert.ToDecimal(vCouvert) : 0);
             // A waiter code of "0" is cleared so it counts as no default waiter. When the field is
-            // empty CD_GARCOMPADRAO is not assigned, so the loaded record keeps its previous
-            // value.
+            // empty CD_GARCOMPADRAO is reset to its default, so the record has no default
+            // waiter.
             if (txt_usuario.Text.Trim() == "0") txt_usuario.Text = string.Empty;
             if (txt_usuario.Text.Trim().Length > 0) vRegistro.CD_GARCOMPADRAO = Convert.ToInt32(txt_usuario.Text.Trim());
+            else vRegistro.CD_GARCOMPADRAO = default;
 
             // Builds the sales-mode list in a fixed order, each switched-on mode adding ":" and
             // its digit. Direct sale and delivery on give ":1:3". With every switch off the column
