@@ -163,7 +163,7 @@ namespace Gourmet
 
         /// <summary>
         /// This handler is attached to the three value boxes and the reversal button, so F4
-        /// confirms the settlement from any of them.
+        /// confirms the settlement from any of them while confirmation is enabled.
         /// </summary>
         private void vl_desconto_KeyDown(object sender, KeyEventArgs e)
         {
@@ -171,7 +171,7 @@ namespace Gourmet
             {
                 case Keys.F4:
                     {
-                        AfterGravar();
+                        if (btConfirmar.Enabled) AfterGravar();
                         break;
                     }
 
