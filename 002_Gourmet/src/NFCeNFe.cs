@@ -274,11 +274,11 @@ namespace Gourmet
                     // indIEDest is still set.
                     if (CPF.Length == 14)
                     {
-                        dest.CPF = CPF.Replace(",", "").Replace("-", "").Replace(" ", "");
+                        dest.CPF = CPF.Replace(".", "").Replace("-", "").Replace(" ", "");
                     }
                     if (CPF.Length == 18)
                     {
-                        dest.CNPJ = CPF.Replace(",", "").Replace("-", "").Replace(" ", "").Replace("/", "");
+                        dest.CNPJ = CPF.Replace(".", "").Replace("-", "").Replace(" ", "").Replace("/", "");
                     }
                     dest.indIEDest = indIEDest.NaoContribuinte;
                 }
@@ -601,10 +601,9 @@ namespace Gourmet
                     card = new card { tpIntegra = TipoIntegracaoPagamento.TipNaoIntegrado, tBand = BandeiraCartao.bcOutros };
                 }
 
-                retorna.Add(new pag
-                {
-                    detPag = new List<detPag>{new detPag { tPag = form, vPag = Valor, card = card }}
-                });
+                var detalhe = new detPag { tPag = form, vPag = Valor, card = card };
+                if (retorna.Count == 0) retorna.Add(new pag { detPag = new List<detPag> { detalhe } });
+                else retorna[0].detPag.Add(detalhe);
             }
                 return retorna;
         }
