@@ -69,8 +69,8 @@ namespace Gourmet
                 return;
             }
 
-            // servidor is assigned by cboDataBase_Click. Backup itself runs through the separate
-            // Server built from txtServidor below.
+            // servidor is assigned by cboDataBase_Click. Backup itself runs through servidor
+            // below.
             if (servidor != null)
             {
                 try
@@ -92,9 +92,8 @@ namespace Gourmet
                         File.Delete(PastaBD());
                     }
 
-                    // A Server built from a name alone connects with Windows authentication, not
-                    // with the SQL login used for servidor.
-                    Server server = new Server(txtServidor.Text.ToString());
+                    // servidor carries the SQL login checked when the databases were listed.
+                    Server server = servidor;
                     Backup bkpDataBase = new Backup();
 
                     bkpDataBase.Database = cboDataBase.SelectedItem.ToString();
@@ -139,7 +138,7 @@ namespace Gourmet
                     btnRestore.Enabled = false;
                     btnBackup.Enabled = false;
 
-                    Server server = new Server(txtServidor.Text.ToString());
+                    Server server = servidor;
                     Restore restDataBase = new Restore();
 
                     restDataBase.Database = cboDataBase.SelectedItem.ToString();
