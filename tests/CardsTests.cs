@@ -289,6 +289,16 @@ namespace Tests
             lista.Show();
             var linha = ((BindingSource)Membro(lista, "BS_Cartoes")).Cast<TregistroPedido>().Single(p => p.NR_CARTAO == nr);
             Assert.Equal(29.50m, linha.TotalCredido);
+
+            // A credit of a thousand or more, shown with the thousands dot, is saved as well.
+            string nr2 = Cartao();
+            abrir = new FAbrirCartao();
+            abrir.Show();
+            Texto(abrir, "txt_NrCartao", nr2);
+            Texto(abrir, "txt_CPF", cpf);
+            AoAbrir<frmCredito>(c => { Texto(c, "txt_VCredito", "1.000,00"); Clicar(c.buttonPanel, "Gravar (F2)"); });
+            Clicar(abrir.buttonPanel, "Gravar (F2)");
+            Assert.Equal(1000m, new DALDataContext().TB_GOU_PEDIDO.Single(p => p.NR_CARTAO == nr2 && p.ST_STATUS != "F").VL_ACRESCIMO);
         }
 
         [Fact]

@@ -176,8 +176,8 @@ namespace Gourmet
                 reg.CD_AMBIENTE = "0";
                 reg.ST_STATUS = "O";
                 reg.TP_MOVIMENTO = "S";
-                // Dots become commas before parsing, for example "12.50" becomes "12,50".
-                reg.VL_ACRESCIMO = Convert.ToDecimal(txt_VCredito.Text.Trim().Replace('.', ','));
+                // The masked text is parsed with the current culture, as in the check above.
+                reg.VL_ACRESCIMO = Convert.ToDecimal(txt_VCredito.Text.Trim());
                 // With no matching order, indexing throws. The catch shows the message and the
                 // form stays open.
                 reg.CD_PEDIDO = listaPedido[0].CD_PEDIDO;
