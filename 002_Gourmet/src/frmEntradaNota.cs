@@ -282,7 +282,8 @@ namespace Gourmet
             try
             {
                 AfterGravar();
-                base.LimparCampos();
+                if (DialogResult == DialogResult.OK)
+                    base.LimparCampos();
             }
             catch (Exception ex)
             {
@@ -734,6 +735,12 @@ namespace Gourmet
                 endFornecedor.LOGRADOURO = impnfe.Fornecedor.ENDERECO.Trim();
                 endFornecedor.BAIRRO = impnfe.Fornecedor.BAIRRO.Trim();
                 LanClifor.Gravar(CliFornecedor, endFornecedor, vModo, ref Res);
+                lstCliFor = LanClifor.Buscar("", "", impnfe.Fornecedor.CNPJOUCPF, "", "", "A").ToList();
+                if (lstCliFor.Count() > 0)
+                {
+                    txt_CdClifor.Text = lstCliFor[0].CD_CLIFOR.ToString();
+                    txt_DsClifor.Text = lstCliFor[0].NM_CLIFOR;
+                }
             }
         }
 
@@ -796,6 +803,7 @@ namespace Gourmet
             {
                 gdvProdutosIdentificacao.SelectAll();
                 gdvProdutosIdentificacao.DeleteSelectedRows();
+                bsItens.Clear();
             }
 
         }
