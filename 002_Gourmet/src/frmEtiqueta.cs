@@ -145,8 +145,8 @@ namespace Gourmet
 
                         // Follows the item to its invoice, the invoice to its supplier, and the
                         // supplier to its CNPJ. If any step finds no row, the member access
-                        // throws, the empty catch swallows it, and txtCNPJFOR keeps its previous
-                        // text.
+                        // throws, the empty catch swallows it, and txtCNPJFOR stays empty.
+                        txtCNPJFOR.Text = "";
                         int? codNota = dalDataContext.TB_FIS_ITEMNOTA.FirstOrDefault(p => p.CD_PRODUTO == lreult.ToList()[0].CD_PRODUTO).CD_NOTA;
                        
 
