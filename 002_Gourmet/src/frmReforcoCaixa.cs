@@ -54,8 +54,13 @@ namespace Gourmet
             List<TB_FIN_CAIXADIARIO> vListaAberto =
                  ctx.TB_FIN_CAIXADIARIO.Where(i => i.CD_USUARIO == CodUsuario && i.ST_STATUS == "A").ToList();
 
-            // Needs at least one open ("A") record for this user; with none, indexing [0] throws
-            // during Load.
+            // Needs at least one open ("A") record for this user; with none the form is closed.
+            if (vListaAberto.Count == 0)
+            {
+                DevExpress.XtraEditors.XtraMessageBox.Show("É necessário abrir o caixa para continuar!");
+                this.Close();
+                return;
+            }
             CodCaixa = vListaAberto[0].CD_CAIXA;
             lblCaixa.Text += vListaAberto[0].CD_CAIXA.ToString();
 
@@ -241,7 +246,7 @@ namespace Gourmet
             // Return or F2 runs the same save and print as the button panel.
             if (e.KeyCode == Keys.Return || e.KeyCode == Keys.F2)
             {
-                afterGravar();
+                Gravar();
             }
         }
 
