@@ -137,7 +137,7 @@ namespace Gourmet
             {
                 // Only the first three characters are drawn. Each must be a digit from 0 to 9.
                 // Otherwise the conversion or the list index throws, and the #767 message appears.
-                if (numero.Length != 4)
+                if (numero.Length >= 3 && numero.Length != 4)
                 {
                     ptbPos1.Image = lstNum[Convert.ToInt16(numero.Substring(0, 1))];
                     ptbPos2.Image = lstNum[Convert.ToInt16(numero.Substring(1, 1))];
