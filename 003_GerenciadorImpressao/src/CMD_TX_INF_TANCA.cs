@@ -49,9 +49,11 @@ namespace Gerenciador_Impressao
         {
             int x11 = 0x1d;
             int x12 = 0x56;
+            int x13 = 0x30;
             char C11 = Convert.ToChar(x11);
             char C12 = Convert.ToChar(x12);
-            string z = C11.ToString() + C12.ToString();
+            char C13 = Convert.ToChar(x13);
+            string z = C11.ToString() + C12.ToString() + C13.ToString();
             Boolean modo;
             modo = Utils.RawPrinterHelper.SendStringToPrinter(nomeImpressora, z);
             return modo;
