@@ -190,7 +190,13 @@ namespace Gerenciador_Impressao
 
                     // The connection string is written only after a successful Open, so a stored
                     // string has connected at least once.
-                    GeraDataConect(sqlMontagem);
+                    if (!GeraDataConect(sqlMontagem))
+                    {
+                        this.Cursor = Cursors.Default;
+                        Abortar = true;
+                        MessageBox.Show(this, "Conexão estar com erro!!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        return;
+                    }
                     this.Cursor = Cursors.Default;
                     Abortar = false;
                     MessageBox.Show(this, "Operação completada com sucesso!!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Information);
