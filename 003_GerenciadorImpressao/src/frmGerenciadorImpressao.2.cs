@@ -26,9 +26,11 @@ namespace Gerenciador_Impressao
             var db = DAL.ObjetoBanco.DataContext;
 
             ErroVez = "Busca pedido";
-            // Deferred query: each Count() and ToList() below runs it again against the database.
-            var pedidos = LanPedido.Buscar("", "", "A", "").Where(p => p.ST_IMPRESSO == false).Select(p => p.CD_PEDIDO);
+            // Read once into a list: Count() and ToList() below work on this snapshot.
+            var pedidos = LanPedido.Buscar("", "", "A", "").Where(p => p.ST_IMPRESSO == false).Select(p => p.CD_PEDIDO).ToList();
 
+            try
+            {
             for (int i = 0; i < pedidos.Count(); i++)
             {
                 padroes.EmImpressao = true;
@@ -46,7 +48,7 @@ namespace Gerenciador_Impressao
                 var dsAgrupado = (from a in db.TB_GOU_ITEMPEDIDO
                                   join x in db.TB_EST_PRODUTO on a.CD_PRODUTO equals x.CD_PRODUTO
                                   where a.CD_PEDIDO == cdPedido && a.ST_ATIVO == "A"
-                                  group x by new { x.DS_PRODUTO, x.CD_PRODUTO, a.CD_PEDIDO, a.ST_IMPRESSO } into gr
+                                  group x by new { x.DS_PRODUTO, x.CD_PRODUTO, a.CD_PEDIDO } into gr
 
                                   select new
                                   {
@@ -57,7 +59,7 @@ namespace Gerenciador_Impressao
                                       // the sum of "A" entries as the advance (0 if none), and the
                                       // service fee from the first parameter row.
                                       gr.Key.DS_PRODUTO,
-                                      gr.Key.ST_IMPRESSO,
+                                      ST_IMPRESSO = db.TB_GOU_ITEMPEDIDO.Where(p => p.CD_PEDIDO == (int)gr.Key.CD_PEDIDO && p.CD_PRODUTO == (int)gr.Key.CD_PRODUTO && p.ST_ATIVO == "A").FirstOrDefault().ST_IMPRESSO,
                                       gr.Key.CD_PRODUTO,
                                       QUANTIDADE = (from a in db.TB_GOU_ITEMPEDIDO where a.CD_PEDIDO == gr.Key.CD_PEDIDO && a.CD_PRODUTO == gr.Key.CD_PRODUTO && a.ST_ATIVO == "A" select a.QUANTIDADE).Sum(),
                                       VL_UNITARIO = (from p in db.TB_EST_PRECOITEM where p.CD_PRODUTO == gr.Key.CD_PRODUTO && p.ST_ATIVO == "A" && p.TP_PRECO == "V" select p).FirstOrDefault().VL_PRECO ?? 0,
@@ -102,7 +104,11 @@ namespace Gerenciador_Impressao
             }
 
             ErroVez = "";
-            padroes.EmImpressao = false;
+            }
+            finally
+            {
+                padroes.EmImpressao = false;
+            }
         }
 
     }
