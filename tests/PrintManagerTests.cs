@@ -28,17 +28,25 @@ namespace Tests
         public void ExtratoPendente_ImpressoNoSpoolEMarcado()
         {
             var pedido = new TB_GOU_PEDIDO { CD_MESA = "7", NR_CARTAO = "0000", ST_ATIVO = "A", ST_STATUS = "A", ST_IMPRESSO = false, DT_CAD = DateTime.Now, DT_ALT = DateTime.Now };
+            var segundo = new TB_GOU_PEDIDO { CD_MESA = "8", NR_CARTAO = "0000", ST_ATIVO = "A", ST_STATUS = "A", ST_IMPRESSO = false, DT_CAD = DateTime.Now, DT_ALT = DateTime.Now };
             var produto = new TB_EST_PRODUTO { DS_PRODUTO = "PRODUTO EXTRATO", ST_ATIVO = "A", DT_CAD = DateTime.Now, DT_ALT = DateTime.Now };
             ObjetoBanco.DataContext.TB_GOU_PEDIDO.InsertOnSubmit(pedido);
+            ObjetoBanco.DataContext.TB_GOU_PEDIDO.InsertOnSubmit(segundo);
             ObjetoBanco.DataContext.TB_EST_PRODUTO.InsertOnSubmit(produto);
             ObjetoBanco.DataContext.SubmitChanges();
-            ObjetoBanco.DataContext.TB_GOU_ITEMPEDIDO.InsertOnSubmit(new TB_GOU_ITEMPEDIDO { CD_PEDIDO = pedido.CD_PEDIDO, CD_PRODUTO = produto.CD_PRODUTO, QUANTIDADE = 3, VL_SUBTOTAL = 30, ST_ATIVO = "A", DT_CAD = DateTime.Now, DT_ALT = DateTime.Now });
+            // Two lines of the product, one already sent to the kitchen: the extract shows one row of 3.
+            ObjetoBanco.DataContext.TB_GOU_ITEMPEDIDO.InsertOnSubmit(new TB_GOU_ITEMPEDIDO { CD_PEDIDO = pedido.CD_PEDIDO, CD_PRODUTO = produto.CD_PRODUTO, QUANTIDADE = 2, VL_SUBTOTAL = 20, ST_ATIVO = "A", DT_CAD = DateTime.Now, DT_ALT = DateTime.Now });
+            ObjetoBanco.DataContext.TB_GOU_ITEMPEDIDO.InsertOnSubmit(new TB_GOU_ITEMPEDIDO { CD_PEDIDO = pedido.CD_PEDIDO, CD_PRODUTO = produto.CD_PRODUTO, QUANTIDADE = 1, VL_SUBTOTAL = 10, ST_ATIVO = "A", ST_IMPRESSO = "S", DT_CAD = DateTime.Now, DT_ALT = DateTime.Now });
+            ObjetoBanco.DataContext.TB_GOU_ITEMPEDIDO.InsertOnSubmit(new TB_GOU_ITEMPEDIDO { CD_PEDIDO = segundo.CD_PEDIDO, CD_PRODUTO = produto.CD_PRODUTO, QUANTIDADE = 1, VL_SUBTOTAL = 10, ST_ATIVO = "A", DT_CAD = DateTime.Now, DT_ALT = DateTime.Now });
             ObjetoBanco.DataContext.SubmitChanges();
             string spool = Path.Combine("spool", "Extrato.prn");
             long antes = File.Exists(spool) ? new FileInfo(spool).Length : 0;
 
             using (var f = new frmGerenciadorImpressao())
             {
+                // One pass prints every order pending when it starts, the two adjacent ones included.
+                Chamar(typeof(frmGerenciadorImpressao), f, "MonitoraImpressao");
+                Assert.False(new DALDataContext().TB_GOU_PEDIDO.Any(p => (p.CD_PEDIDO == pedido.CD_PEDIDO || p.CD_PEDIDO == segundo.CD_PEDIDO) && p.ST_IMPRESSO == false));
                 // each pass prints part of what is pending (its loop re-counts as orders get marked), as each tick does
                 for (int n = 0; n < 60 && new DALDataContext().TB_GOU_PEDIDO.Any(p => p.CD_PEDIDO == pedido.CD_PEDIDO && p.ST_IMPRESSO == false); n++)
                     Chamar(typeof(frmGerenciadorImpressao), f, "MonitoraImpressao");
@@ -48,6 +56,7 @@ namespace Tests
             string impresso = System.Text.Encoding.UTF8.GetString(File.ReadAllBytes(spool).Skip((int)antes).ToArray());
             Assert.Contains("CD_PEDIDO=" + pedido.CD_PEDIDO + ";", impresso);
             Assert.Contains("DS_PRODUTO=PRODUTO EXTRATO; ST_IMPRESSO=; CD_PRODUTO=" + produto.CD_PRODUTO + "; QUANTIDADE=" + 3m.ToString("0.0000") + ";", impresso);
+            Assert.Single(impresso.Split('\n'), l => l.Contains("CD_PRODUTO=" + produto.CD_PRODUTO + "; QUANTIDADE=" + 3m.ToString("0.0000")));
             var gravado = new DALDataContext().TB_GOU_PEDIDO.Single(p => p.CD_PEDIDO == pedido.CD_PEDIDO);
             Assert.True(gravado.ST_IMPRESSO);
             Assert.Equal("E", gravado.ST_STATUS);

@@ -29,7 +29,7 @@ namespace Gerenciador_Impressao
 
             var db = ObjetoBanco.DataContext;
             ErroVez = "Busca pedido";
-            var pedidos = LanPedido.Buscar("", "", "A", "").Where(p => p.ST_IMPRESSO == false).Select(p => p.CD_PEDIDO);
+            var pedidos = LanPedido.Buscar("", "", "A", "").Where(p => p.ST_IMPRESSO == false).Select(p => p.CD_PEDIDO).ToList();
 
             // Any failure ends the whole run. That order and all later ones keep ST_IMPRESSO
             // false, so the next call picks them up again.
@@ -48,7 +48,7 @@ namespace Gerenciador_Impressao
                     var PedidoAgrupado = (from a in db.TB_GOU_ITEMPEDIDO
                                           join x in db.TB_EST_PRODUTO on a.CD_PRODUTO equals x.CD_PRODUTO
                                           where a.CD_PEDIDO == cdPedido && a.ST_ATIVO == "A"
-                                          group x by new { x.DS_PRODUTO, x.CD_PRODUTO, a.CD_PEDIDO, a.ST_IMPRESSO } into gr
+                                          group x by new { x.DS_PRODUTO, x.CD_PRODUTO, a.CD_PEDIDO } into gr
                                           select new
                                           {
                                               // One row per product. Lines for the same product
@@ -59,7 +59,7 @@ namespace Gerenciador_Impressao
                                               // entries. These order-wide values repeat on every
                                               // row.
                                               DS_PRODUTO = gr.Key.DS_PRODUTO,
-                                              ST_IMPRESSO = gr.Key.ST_IMPRESSO,
+                                              ST_IMPRESSO = db.TB_GOU_ITEMPEDIDO.Where(p => p.CD_PEDIDO == (int)gr.Key.CD_PEDIDO && p.CD_PRODUTO == (int)gr.Key.CD_PRODUTO && p.ST_ATIVO == "A").FirstOrDefault().ST_IMPRESSO,
                                               CD_PRODUTO = (int)gr.Key.CD_PRODUTO,
                                               QUANTIDADE = (decimal?)db.TB_GOU_ITEMPEDIDO.Where(p => p.CD_PEDIDO == (int)gr.Key.CD_PEDIDO && p.CD_PRODUTO == (int)gr.Key.CD_PRODUTO && p.ST_ATIVO == "A").Sum(p => p.QUANTIDADE),
                                               VL_UNITARIO = (decimal?)db.TB_EST_PRECOITEM.Where(p => p.CD_PRODUTO == (int)gr.Key.CD_PRODUTO && p.ST_ATIVO == "A" && p.TP_PRECO == "V").FirstOrDefault().VL_PRECO ?? 0,
