@@ -491,8 +491,11 @@ namespace Tests
             item.OBS = "SEM CEBOLA";
             db.SubmitChanges();
             LanItem.GravaItemAgenda(db, new TB_GOU_AGENDAPRINT { CD_IMPRESSORA = db.TB_CFG_IMPRESSORA.Single(i => i.ENDERECO == cozinha).CD_IMPRESSORA, CD_ITEMPEDIDO = item.CD_ITEMPEDIDO, HORAPRINT = Agora.TimeOfDay, ST_IMPRESSO = false }, vModo.Incluir, ref Transacao);
+            // also scheduled for a printer code with no printer row: it goes to the default printer
+            LanItem.GravaItemAgenda(db, new TB_GOU_AGENDAPRINT { CD_IMPRESSORA = -1, CD_ITEMPEDIDO = item.CD_ITEMPEDIDO, HORAPRINT = Agora.TimeOfDay, ST_IMPRESSO = false }, vModo.Incluir, ref Transacao);
 
             PeltaVo.TimerLogin.ImprimirComanda(false); // o que o timer de um minuto do PeltaVo chama
+            Assert.False(Utils.padroes.EmImpressao);
 
             string comanda = Lido(Spool(cozinha), 0);
             Assert.Contains("CD_PRODUTO=" + a + ";", comanda);

@@ -24,10 +24,11 @@ namespace PeltaVo
             // Due items are those not yet printed whose print time is at or before the server's
             // current time of day; a past time on any earlier date still qualifies.
             var vAgendados = BLL.Pedido.LanItem.BuscarItensAgendado().Where(p => p.ST_IMPRESSO == false && p.HORAPRINT <= DAL.ObjetoBanco.Data_Servidor().TimeOfDay).ToList();
+            try
+            {
             for (int i = 0; i < vAgendados.Count; i++)
             {
-                // The flag is set only inside the loop, and an exception before the final reset
-                // leaves it true, blocking later runs.
+                // The flag is set only inside the loop and is always reset when the run ends.
                 padroes.EmImpressao = true;
 
                 var pedido = new Report();
@@ -39,9 +40,8 @@ namespace PeltaVo
                                                     where w.CD_ITEMPEDIDO == vAgendados[i].CD_ITEMPEDIDO
                                                     select v;
 
-                // FirstOrDefault is dereferenced directly, so an item whose printer code has no
-                // configured row throws here.
-                string vEnderecoImpressora = data.TB_CFG_IMPRESSORA.FirstOrDefault(p => p.CD_IMPRESSORA.Equals(vAgendados[i].CD_IMPRESSORA)).ENDERECO;
+                // An item whose printer code has no configured row yields a null address.
+                string vEnderecoImpressora = data.TB_CFG_IMPRESSORA.FirstOrDefault(p => p.CD_IMPRESSORA.Equals(vAgendados[i].CD_IMPRESSORA))?.ENDERECO;
 
                 pedido.RegisterData(vPedido, "Pedido");//registrando a base de dados
 
@@ -72,7 +72,11 @@ namespace PeltaVo
                 }
                 #endregion
             }
-            padroes.EmImpressao = false;
+            }
+            finally
+            {
+                padroes.EmImpressao = false;
+            }
         }
 
         public static void GravaDataAtual()
