@@ -299,9 +299,8 @@ namespace PeltaVo
         }
         /// <summary>
         /// Hides every sales-mode tile and menu first, then shows only the modes listed in the
-        /// shop's saved parameters. Any exception is swallowed, so a failed parameter read leaves
-        /// all sales modes hidden, and the role-based ribbon visibility in PermissaoAcessoSistema
-        /// is skipped too.
+        /// shop's saved parameters. A failed parameter read leaves all sales modes hidden and
+        /// still applies the role-based ribbon visibility in PermissaoAcessoSistema.
         /// </summary>
         private void CliquesMenu()
         {
@@ -396,6 +395,7 @@ namespace PeltaVo
             }
             catch (Exception)
             {
+                PermissaoAcessoSistema();
             }
 
 
