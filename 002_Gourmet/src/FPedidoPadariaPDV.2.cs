@@ -27,6 +27,7 @@ namespace Gourmet
         decimal BuscaValorBalanca()
         {
             decimal vPeso = 0.00m;
+            bool vPortaAberta = false;
             try
             {
 
@@ -45,20 +46,24 @@ namespace Gourmet
                     return vPeso;
                 }
 
+                vPortaAberta = true;
                 var vp = LePeso.ConverteUTF8(LePeso._LePeso()).ToString();
 
-                // Readings longer than 16 characters carry the weight in the six characters from
+                // Readings of 24 characters or more carry the weight in the six characters from
                 // position 18; shorter readings are parsed as they are.
-                if (vp.Length > 16) vp = vp.Substring(18, 6).Trim();
+                if (vp.Length >= 24) vp = vp.Substring(18, 6).Trim();
 
                 // A reading that does not parse leaves the weight at zero instead of throwing.
                 decimal d; decimal.TryParse(vp, out d);
                 vPeso = d;
 
                 LePeso._FechaPortaSerialBal();
+                vPortaAberta = false;
             }
             catch (Exception ex)
             {
+                if (vPortaAberta)
+                    LePeso._FechaPortaSerialBal();
                 XtraMessageBox.Show("Erro: " + ex.Message);
             }
 
