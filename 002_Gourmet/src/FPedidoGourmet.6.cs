@@ -313,10 +313,12 @@ namespace Gourmet
                             if (Utils.Biblioteca.Arredondar(totalHoje) > vAcrescimo)
                             {
                                 // The last row is focused so the remove handler deletes the item
-                                // that exceeded the credit. The exception then leaves the
-                                // complement lists intact.
+                                // that exceeded the credit. Its fixed side items leave the
+                                // complement list before the exception.
                                 gv_itens.FocusedRowHandle = BS_Itens.Count - 1;
                                 bt_remover_Click(null, null);
+                                foreach (var cm in Complemento)
+                                    listaComplemento.Remove(cm);
                                 throw new Exception("Crédito insuficiente!");
                             }
                         }
