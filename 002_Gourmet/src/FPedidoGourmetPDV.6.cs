@@ -15,6 +15,10 @@ namespace Gourmet
 
     public partial class FPedidoGourmetPDV : XtraForm
     {
+        private bool vRepetindoTecla;
+        private bool vRepetindoGravar;
+        private bool vRepetindoCancelar;
+
         private void bt_remover_Click(object sender, EventArgs e)
         {
             try
@@ -129,7 +133,7 @@ namespace Gourmet
                         if (!this.VendaDireta)
                         {
                             bt_gravar_ItemClick(null, null);
-                            this.Close();
+                            if (this.vGravado) this.Close();
                         }
                         break;
 
@@ -193,10 +197,12 @@ namespace Gourmet
                 {
                     LanFuncoesPedido.AtualizaNULLTimpresso((this.BS_Itens.Current as TregistroItem).CD_ITEMPEDIDO);
                 }
-                if (Er.Message == "A linha não foi encontrada ou foi alterada." || Er.Message.Trim() == "Row not found or changed.")
+                if ((Er.Message == "A linha não foi encontrada ou foi alterada." || Er.Message.Trim() == "Row not found or changed.") && !vRepetindoTecla)
                 {
-                    // On a row conflict the same key is dispatched again from the start.
-                    gc_itens_KeyDown(sender, e);
+                    // On a row conflict the same key is dispatched once more from the start.
+                    vRepetindoTecla = true;
+                    try { gc_itens_KeyDown(sender, e); }
+                    finally { vRepetindoTecla = false; }
                 }
                 else { XtraMessageBox.Show(Er.Message); }
             }
@@ -259,9 +265,11 @@ namespace Gourmet
             }
             catch (Exception Ex)
             {
-                if (Ex.Message == "A linha não foi encontrada ou foi alterada." || Ex.Message.Trim() == "Row not found or changed.")
+                if ((Ex.Message == "A linha não foi encontrada ou foi alterada." || Ex.Message.Trim() == "Row not found or changed.") && !vRepetindoGravar)
                 {
-                    bt_gravar_ItemClick(null, null);
+                    vRepetindoGravar = true;
+                    try { bt_gravar_ItemClick(null, null); }
+                    finally { vRepetindoGravar = false; }
                 }
                 else { XtraMessageBox.Show(Ex.Message); }
             }
@@ -283,9 +291,11 @@ namespace Gourmet
             }
             catch (Exception Ex)
             {
-                if (Ex.Message == "A linha não foi encontrada ou foi alterada." || Ex.Message.Trim() == "Row not found or changed.")
+                if ((Ex.Message == "A linha não foi encontrada ou foi alterada." || Ex.Message.Trim() == "Row not found or changed.") && !vRepetindoCancelar)
                 {
-                    bt_cancelar_ItemClick(null, null);
+                    vRepetindoCancelar = true;
+                    try { bt_cancelar_ItemClick(null, null); }
+                    finally { vRepetindoCancelar = false; }
                 }
                 else { XtraMessageBox.Show(Ex.Message); }
             }
@@ -508,8 +518,10 @@ namespace Gourmet
 
         private void txt_conta_Leave(object sender, EventArgs e)
         {
-            // Convert.ToInt16 throws on empty or non-numeric text and on values above 32767.
-            this.NrSenha = Convert.ToInt16(this.txt_conta.Text);
+            // Only -32768 to 32767 is accepted; other text leaves the number as it was.
+            short conta;
+            if (!short.TryParse(this.txt_conta.Text, out conta)) return;
+            this.NrSenha = conta;
             this.Text = "..SENHA.. " + this.NrSenha.ToString();
         }
 
