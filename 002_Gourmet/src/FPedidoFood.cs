@@ -334,9 +334,9 @@ namespace Gourmet
             DALDataContext dd = ObjetoBanco.DataContext;
 
             // The group codes come from BuscaProdutos, so the combo filter applies here too. While
-            // it is on, only groups that hold at least one combo product are listed. Codes are not
-            // de-duplicated: each loaded product adds one.
-            var itens = this.BuscaProdutos(0).Select(p => p.CD_GRUPOITEM).AsEnumerable();
+            // it is on, only groups that hold at least one combo product are listed. Each code is
+            // sent once.
+            var itens = this.BuscaProdutos(0).Select(p => p.CD_GRUPOITEM).Distinct().ToList();
 
             // AsParallel runs the query and builds the list in parallel, so the order of the
             // result is not fixed. PreencheTela sorts it by DS_GRUPO before use.
