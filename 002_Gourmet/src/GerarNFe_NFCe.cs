@@ -92,7 +92,10 @@ namespace Gourmet
             var pag = NFCeNFe.GetPagamento(cdPedido);
             decimal resto = total.ICMSTot.vNF - pag.SelectMany(p => p.detPag).Sum(p => p.vPag);
             if (resto > 0)
-                pag.Add(new pag { detPag = new List<detPag> { new detPag { tPag = FormaPagamento.fpOutro, vPag = resto, card = new card { tpIntegra = TipoIntegracaoPagamento.TipNaoIntegrado, tBand = BandeiraCartao.bcOutros } } } });
+            {
+                if (pag.Count == 0) pag.Add(new pag { detPag = new List<detPag>() });
+                pag[0].detPag.Add(new detPag { tPag = FormaPagamento.fpOutro, vPag = resto, card = new card { tpIntegra = TipoIntegracaoPagamento.TipNaoIntegrado, tBand = BandeiraCartao.bcOutros } });
+            }
 
             string chave = Chave(ide, emit.CNPJ);
             _nfe = new NFe.Classes.NFe
