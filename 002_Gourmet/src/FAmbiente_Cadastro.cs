@@ -28,8 +28,6 @@ namespace Gourmet
             objAmbiente.DS_AMBIENTE = txt_Descricao.Text.Trim();
 
             LanAmbiente.Gravar(objAmbiente, vModo);
-
-            this.DialogResult = DialogResult.OK;
         }
 
         public override void Gravar()
@@ -37,6 +35,7 @@ namespace Gourmet
             try
             {
                 this.afterGravar();
+                this.DialogResult = DialogResult.OK;
                 this.Close();
             }
             catch (Exception ex)

@@ -37,10 +37,6 @@ namespace Gourmet
             int reg = 0;
 
             LanCCusto.Gravar(objGrupo, vModo, ref reg);
-
-            // The OK result is what makes the search window reload its list.
-            this.DialogResult = DialogResult.OK;
-            this.Dispose();
         }
 
         private void CamposObrigatorios()
@@ -54,6 +50,9 @@ namespace Gourmet
             try
             {
                 this.afterGravar();
+                // The OK result is what makes the search window reload its list.
+                this.DialogResult = DialogResult.OK;
+                this.Dispose();
             }
             catch (Exception ex)
             {

@@ -33,8 +33,6 @@ namespace Gourmet
 
             // The BLL links the first movement of the list to the account, so each save records one.
             LanCaixaBanco.Gravar(vRegistro, new List<TB_FIN_MOVCAIXABANCO> { new TB_FIN_MOVCAIXABANCO() });
-
-            this.DialogResult = DialogResult.OK;
         }
 
         public override void Gravar()
@@ -42,6 +40,7 @@ namespace Gourmet
             try
             {
                 this.afterGravar();
+                this.DialogResult = DialogResult.OK;
                 this.Close();
             }
             catch (Exception ex)

@@ -21,10 +21,6 @@ namespace Gourmet
             Condicao.DIAS_DESDOBRO = txt_desdobro.Value;
 
             LanCondPagamento.Gravar(Condicao, vModo);
-            // OK must be set before disposing, because the search form checks DialogResult to
-            // decide whether to reload.
-            DialogResult = DialogResult.OK;
-            Dispose();
         }
         private void CamposObrigatorios()
         {
@@ -36,6 +32,10 @@ namespace Gourmet
             try
             {
                 afterGravar();
+                // OK must be set before disposing, because the search form checks DialogResult to
+                // decide whether to reload.
+                DialogResult = DialogResult.OK;
+                Dispose();
             }
             catch (Exception ex)
             {

@@ -44,8 +44,6 @@ namespace Gourmet
             vREgistro.CD_CLIFOR = Convert.ToInt32(txt_CdClifor.Text.Trim());
             int CodigoRetorno = 0;
             BLL.Configuracoes.LanEmpresa.Gravar(vREgistro, vModo,ref CodigoRetorno);
-            this.DialogResult = System.Windows.Forms.DialogResult.OK;
-            this.Dispose();
         }
 
         private void CamposObrigatorios()
@@ -62,6 +60,8 @@ namespace Gourmet
             try
             {
                 afterGravar();
+                this.DialogResult = System.Windows.Forms.DialogResult.OK;
+                this.Dispose();
             }
             catch (Exception ex)
             {

@@ -95,11 +95,6 @@ namespace Gourmet
             //Fim dos Adicionais
             int Result = 0;
             BLL.Estoque.LanGrupoProduto.Gravar(reg, vModo, ref Result);
-
-            this.DialogResult = System.Windows.Forms.DialogResult.OK;
-            // The form disposes itself right after saving, so GravarNovo's LimparCampos call runs
-            // on an already disposed form.
-            this.Dispose();
         }
         private void CamposObrigatorios()
         {
@@ -112,6 +107,9 @@ namespace Gourmet
             try
             {
                 afterGravar();
+                this.DialogResult = System.Windows.Forms.DialogResult.OK;
+                // The form disposes itself after a plain save; save-and-new keeps it open.
+                this.Dispose();
             }
             catch (Exception ex)
             {

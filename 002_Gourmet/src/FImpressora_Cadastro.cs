@@ -31,9 +31,6 @@ namespace Gourmet
             int reg = 0;
 
             LanImpressora.Gravar(objImpressora, vModo, ref reg);
-
-            this.DialogResult = DialogResult.OK;
-            this.Dispose();
         }
 
         private void CamposObrigatorios()
@@ -49,6 +46,8 @@ namespace Gourmet
             try
             {
                 this.afterGravar();
+                this.DialogResult = DialogResult.OK;
+                this.Dispose();
             }
             catch (Exception ex)
             {

@@ -32,9 +32,6 @@ namespace Gourmet
 
             // A busca abre a inclusão com vModo Nenhum: tudo que não é alteração é inclusão.
             LanMesas.Gravar(objMesa, vModo == padroes.vModo.Alterar ? vModo : padroes.vModo.Incluir, ref reg);
-
-            this.DialogResult = DialogResult.OK;
-            this.Dispose();
         }
 
         private void CamposObrigatorios()
@@ -50,6 +47,8 @@ namespace Gourmet
             try
             {
                 this.afterGravar();
+                this.DialogResult = DialogResult.OK;
+                this.Dispose();
             }
             catch (Exception ex)
             {

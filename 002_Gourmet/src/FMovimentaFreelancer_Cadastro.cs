@@ -34,9 +34,6 @@ namespace Gourmet
             int reg = 0;
 
             LanMovimentaFreelancer.Gravar(objFree, ref reg);
-
-            this.DialogResult = DialogResult.OK;
-            this.Dispose();
         }
 
         private void CamposObrigatorios()
@@ -52,6 +49,8 @@ namespace Gourmet
             try
             {
                 this.afterGravar();
+                this.DialogResult = DialogResult.OK;
+                this.Dispose();
             }
             catch (Exception ex)
             {

@@ -112,10 +112,6 @@ namespace Gourmet
                 {
                     LancarPreco(prod.CD_PRODUTO.ToString());
                 }
-            // Setting OK before Dispose lets the caller see a successful save once the form
-            // closes.
-            DialogResult = DialogResult.OK;
-            Dispose();
         }
 
         private void CamposObrigatorios()
@@ -294,6 +290,10 @@ namespace Gourmet
             try
             {
                 afterGravar();
+                // Setting OK before Dispose lets the caller see a successful save once the form
+                // closes.
+                DialogResult = DialogResult.OK;
+                Dispose();
             }
             catch (Exception ex)
             {

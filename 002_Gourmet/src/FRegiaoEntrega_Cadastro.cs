@@ -29,8 +29,6 @@ namespace Gourmet
 
             int transacao = 0;
             LanRegiaoEntrega.Gravar(vRegistro, vModo, ref transacao);
-
-            this.DialogResult = DialogResult.OK;
         }
 
         public override void Gravar()
@@ -38,6 +36,7 @@ namespace Gourmet
             try
             {
                 this.afterGravar();
+                this.DialogResult = DialogResult.OK;
                 this.Close();
             }
             catch (Exception ex)

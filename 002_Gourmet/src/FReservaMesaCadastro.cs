@@ -35,9 +35,6 @@ namespace Gourmet
             int reg = 0;
 
             LanReservaMesa.Gravar(ObjetoBanco.DataContext, objReserva, vModo, ref reg);
-
-            this.DialogResult = DialogResult.OK;
-            this.Dispose();
         }
 
         private void CamposObrigatorios()
@@ -55,6 +52,8 @@ namespace Gourmet
             try
             {
                 this.afterGravar();
+                this.DialogResult = DialogResult.OK;
+                this.Dispose();
             }
             catch (Exception ex)
             {

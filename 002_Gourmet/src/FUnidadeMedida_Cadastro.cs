@@ -35,9 +35,6 @@ namespace Gourmet
             objeto.ST_FRACIONA = cbFracao.Checked;
 
             LanUnidadeMedida.Gravar(objeto, vModo);
-            // OK is set before Dispose, so the calling grid sees it and refreshes.
-            this.DialogResult = DialogResult.OK;
-            Dispose();
         }
 
         void CamposObrigatorios()
@@ -51,6 +48,9 @@ namespace Gourmet
             try
             {
                 afterGravar();
+                // OK is set before Dispose, so the calling grid sees it and refreshes.
+                this.DialogResult = DialogResult.OK;
+                Dispose();
             }
             catch (Exception ex)
             {

@@ -34,9 +34,6 @@ namespace Gourmet
             int reg = 0;
 
             BLL.Configuracoes.LanUsuario.Gravar(objUsuario, vModo, ref reg);
-
-            this.DialogResult = DialogResult.OK;
-            this.Dispose();
         }
 
         private void CamposObrigatorios()
@@ -54,6 +51,8 @@ namespace Gourmet
             try
             {
                 this.afterGravar();
+                this.DialogResult = DialogResult.OK;
+                this.Dispose();
             }
             catch (Exception ex)
             {

@@ -38,7 +38,6 @@ namespace Gourmet
 
             int transacao = 0;
             LanDuplicata.Gravar(objConta, vModo, ref transacao);
-            this.DialogResult = DialogResult.OK;
         }
 
         private void CamposObrigatorios()
@@ -56,6 +55,7 @@ namespace Gourmet
             try
             {
                 this.afterGravar();
+                this.DialogResult = DialogResult.OK;
                 this.Close();
             }
             catch (Exception ex)

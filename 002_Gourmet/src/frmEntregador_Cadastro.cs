@@ -45,9 +45,6 @@ namespace Gourmet
             int reg = 0;
 
             LanEntregador.Gravar(objEntregador, objEndereco, vModo, ref reg);
-
-            this.DialogResult = DialogResult.OK;
-            this.Dispose();
         }
 
         private void CamposObrigatorios()
@@ -61,6 +58,8 @@ namespace Gourmet
             try
             {
                 this.afterGravar();
+                this.DialogResult = DialogResult.OK;
+                this.Dispose();
             }
             catch (Exception ex)
             {
