@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Starts PeltaVo (PeltaVo, the main program) on this machine: MariaDB and Xvfb, then the program from its
+# Starts PeltaVo (the main program) on this machine: MariaDB and Xvfb, then the program from its
 # working folder ($GOURMET_WORK, default ~/.gourmet), where C:\GourmetDB\Gourmet.Bin (the saved connection, written
 # by the setup screen on the first start) and spool/ (the printouts, unless $GOURMET_SPOOL is set) live.
 set -euo pipefail
