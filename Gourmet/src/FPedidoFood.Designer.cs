@@ -1,5 +1,5 @@
 // Designer part of FPedidoFood: its controls are FPedidoGourmet's, so this is FPedidoGourmet's InitializeComponent
-// (FPedidoGourmet.8.cs) less the button images of that form's .resx and the unused third bar manager/split container.
+// (FPedidoGourmet.Componentes.cs) less the button images of that form's .resx and the unused third bar manager/split container.
 namespace Gourmet
 {
     partial class FPedidoFood

@@ -1,5 +1,5 @@
 // Designer part of FPedidoGourmetPDV: its controls are FPedidoPadariaPDV's (pictureEdit1 and tablePanel1 are used
-// nowhere), so this is FPedidoPadariaPDV's InitializeComponent (FPedidoPadariaPDV.7.cs) less the images of that form's
+// nowhere), so this is FPedidoPadariaPDV's InitializeComponent (FPedidoPadariaPDV.Componentes.cs) less the images of that form's
 // .resx and the unused third bar manager/split container.
 namespace Gourmet
 {

@@ -1,4 +1,4 @@
-// Designer part of Gourmet.frmConfiguracoes ("Parâmetros Venda"; code in FrmConfiguracoes.cs + frmConfiguracoes.2.cs):
+// Designer part of Gourmet.frmConfiguracoes ("Parâmetros Venda"; code in FrmConfiguracoes.cs + frmConfiguracoes.BancoDados.cs):
 // the controls that code reads and writes, one tab per subject, captions beside them, and the handlers it declares.
 using System.Drawing;
 using System.Windows.Forms;
