@@ -463,7 +463,7 @@ namespace Gourmet
         {
             // Without fractions, only digits and backspace (char 8) are accepted.
             if (!StFracao)
-                if (!Char.IsNumber(e.KeyChar) && e.KeyChar != (char)8)
+                if (!Char.IsNumber(e.KeyChar) && e.KeyChar != (char)Keys.Back)
                     e.Handled = true;
         }
 

@@ -122,8 +122,8 @@ namespace Gourmet {
             }
         }
         private void VerificarAdiantamentos() {
-            decimal vAdiantamentos = 0;
             decimal vDesconto = 0;
+            decimal vAdiantamentos = 0;
             // An unsaved order has no advances, and txtVlaPagar keeps its previous text.
             if (NrPedido <= 0) return;
 
@@ -132,13 +132,13 @@ namespace Gourmet {
             var vTodosAdiantamentos = BLL.PedidoGourmet.LanAdiantamentoPedido.Buscar(NrPedido);
 
             //Soma todos os pagamentos parciais
-            vDesconto = vTodosAdiantamentos.Count(p => p.TP == "A") > 0 ? vTodosAdiantamentos.Where(p => p.TP == "A").Sum(p => p.VALOR) ?? 0 : 0;
+            vAdiantamentos = vTodosAdiantamentos.Count(p => p.TP == "A") > 0 ? vTodosAdiantamentos.Where(p => p.TP == "A").Sum(p => p.VALOR) ?? 0 : 0;
 
             //Pega o unico desconto que tiver no cadastro..
-            vAdiantamentos = vTodosAdiantamentos.Count(p => p.TP == "D") > 0 ? vTodosAdiantamentos.FirstOrDefault(p => p.TP == "D").VALOR ?? 0 : 0;
+            vDesconto = vTodosAdiantamentos.Count(p => p.TP == "D") > 0 ? vTodosAdiantamentos.FirstOrDefault(p => p.TP == "D").VALOR ?? 0 : 0;
 
             //Faz a calculo do subtotal subtraido pelos pagamentos parciais e o desconto
-            txtVlaPagar.Text = string.Format("{0:c}", Convert.ToDecimal(txt_vl_subtotalGeral.Text.Replace("R$ ", "")) - vAdiantamentos - vDesconto);
+            txtVlaPagar.Text = string.Format("{0:c}", Convert.ToDecimal(txt_vl_subtotalGeral.Text.Replace("R$ ", "")) - vDesconto - vAdiantamentos);
 
         }
 
@@ -274,19 +274,19 @@ namespace Gourmet {
                         lblSENHAMESACARTAO.Text = "..CARTÃO..";
                         txt_conta.Text = NrCartao.ToString().PadLeft(4, '0');
                         string CartaoTemp = txt_conta.Text.Trim();
-                        var TemPedido = VerificaPedido(CartaoTemp);
-                        vAcrescimo = TemPedido[0].VL_ACRESCIMO;
+                        var pedidosCartao = VerificaPedido(CartaoTemp);
+                        vAcrescimo = pedidosCartao[0].VL_ACRESCIMO;
                         // A card whose VL_DESCONTO exceeds its VL_ACRESCIMO is refused before the
                         // order is shown.
-                        if (TemPedido[0].VL_DESCONTO > vAcrescimo)
+                        if (pedidosCartao[0].VL_DESCONTO > vAcrescimo)
                             throw new Exception("Crédito insuficiente!");
 
                         lbl_VAcrescimo.Visible = true;
                         lbl_VDesconto.Visible = true;
                         txt_Acrescimo.Visible = true;
                         txt_Desconto.Visible = true;
-                        txt_Acrescimo.Text = Convert.ToString(TemPedido[0].VL_ACRESCIMO);
-                        txt_Desconto.Text = Convert.ToString(TemPedido[0].VL_DESCONTO);
+                        txt_Acrescimo.Text = Convert.ToString(pedidosCartao[0].VL_ACRESCIMO);
+                        txt_Desconto.Text = Convert.ToString(pedidosCartao[0].VL_DESCONTO);
 
                     } else txt_conta.Text = "Pedido " + NrPedido.ToString();
 

@@ -34,8 +34,8 @@ namespace Gourmet
                 IntPtr modelo = new IntPtr(3);
                 LePeso._AlteraModeloBalanca(modelo);
 
-                IntPtr porta = new IntPtr(0);
-                LePeso._AlteraModoOperacao(porta);
+                IntPtr modoOperacao = new IntPtr(0);
+                LePeso._AlteraModoOperacao(modoOperacao);
 
                 int resultado = LePeso._AbrePortaSerialBal(vBalanca.PORTA);
 

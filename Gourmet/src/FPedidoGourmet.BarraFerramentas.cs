@@ -437,7 +437,7 @@ namespace Gourmet
         private void txt_qtd_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (StFracao == false)
-                if (!char.IsNumber(e.KeyChar) && !(e.KeyChar == (char)8))
+                if (!char.IsNumber(e.KeyChar) && !(e.KeyChar == (char)Keys.Back))
                     e.Handled = true;
         }
         private void txt_qtd_Enter(object sender, EventArgs e)

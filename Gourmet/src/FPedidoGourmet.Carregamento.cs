@@ -164,24 +164,24 @@ namespace Gourmet
 
         void VerificarAdiantamentos()
         {
-            decimal Ads = 0;
-            decimal Discs = 0;
+            decimal vAdiantamentos = 0;
+            decimal vDesconto = 0;
 
             // Advances are stored per order, so there is nothing to look up before the order has a
             // number.
             if (NrPedido <= 0)
                 return;
 
-            var vAdiantamentos = LanAdiantamentoPedido.Buscar(NrPedido);
+            var vTodosAdiantamentos = LanAdiantamentoPedido.Buscar(NrPedido);
 
             // Only the first "D" entry counts as the discount, but all "A" entries are summed as
             // advances.
-            Discs = vAdiantamentos.Where(p => p.TP == "D").Count() > 0 ? vAdiantamentos.Where(p => p.TP == "D").FirstOrDefault().VALOR.GetValueOrDefault() : 0;
-            Ads = vAdiantamentos.Where(p=>p.TP=="A").Count() > 0 ? vAdiantamentos.Where(p => p.TP == "A").Sum(p => p.VALOR).GetValueOrDefault() : 0;
+            vDesconto = vTodosAdiantamentos.Where(p => p.TP == "D").Count() > 0 ? vTodosAdiantamentos.Where(p => p.TP == "D").FirstOrDefault().VALOR.GetValueOrDefault() : 0;
+            vAdiantamentos = vTodosAdiantamentos.Where(p=>p.TP=="A").Count() > 0 ? vTodosAdiantamentos.Where(p => p.TP == "A").Sum(p => p.VALOR).GetValueOrDefault() : 0;
 
             // Amount due is subtotal minus advances minus discount: 100.00 - 30.00 - 10.00 =
             // 60.00. Parsing expects the subtotal text to start with "R$ ".
-            txtVlaPagar.Text = string.Format("{0:c}", Convert.ToDecimal(txt_vl_subtotalGeral.Text.Replace("R$ ", "")) - Ads - Discs);
+            txtVlaPagar.Text = string.Format("{0:c}", Convert.ToDecimal(txt_vl_subtotalGeral.Text.Replace("R$ ", "")) - vAdiantamentos - vDesconto);
         }
 
         void limparCampos()
@@ -229,10 +229,10 @@ namespace Gourmet
 
         bool BuscaCaixa()
         {
-            var vCXs = LanCaixaDiario.Buscar(DadosLogin.CD_Usuario.ToString(), "", "", "A", "").AsParallel();
+            var caixasAbertos = LanCaixaDiario.Buscar(DadosLogin.CD_Usuario.ToString(), "", "", "A", "").AsParallel();
             // A user with no open ("A") register must open one here. Only an OK result lets the
             // screen continue.
-            if (vCXs.Count() <= 0)
+            if (caixasAbertos.Count() <= 0)
             {
                 FCaixaDiario_Cadastro AbrirCaixa = new FCaixaDiario_Cadastro();
                 AbrirCaixa.ShowDialog();
@@ -342,15 +342,15 @@ namespace Gourmet
                         lblSENHAMESACARTAO.Text = "..CARTÃO..";
                         txt_conta.Text = NrCartao.ToString().PadLeft(4, '0');
 
-                        var vNrC = txt_conta.Text.Trim();
-                        var vP = VerificaPedido(vNrC).ToList();
-                        // vP[0] throws when no open order carries this card number; the catch
+                        var nrCartao = txt_conta.Text.Trim();
+                        var pedidosCartao = VerificaPedido(nrCartao).ToList();
+                        // pedidosCartao[0] throws when no open order carries this card number; the catch
                         // below then shows the message.
-                        vAcrescimo = vP[0].VL_ACRESCIMO;
+                        vAcrescimo = pedidosCartao[0].VL_ACRESCIMO;
 
                         // Loading stops when the order's VL_DESCONTO is greater than its
                         // VL_ACRESCIMO.
-                        if (vP[0].VL_DESCONTO > vAcrescimo)
+                        if (pedidosCartao[0].VL_DESCONTO > vAcrescimo)
                             throw new Exception("Crédito insuficiente!");
 
                         lbl_VAcrescimo.Visible = true;
@@ -358,8 +358,8 @@ namespace Gourmet
                         txt_Acrescimo.Visible = true;
                         txt_Desconto.Visible = true;
 
-                        txt_Acrescimo.Text = Convert.ToString(vP[0].VL_ACRESCIMO);
-                        txt_Desconto.Text = Convert.ToString(vP[0].VL_DESCONTO);
+                        txt_Acrescimo.Text = Convert.ToString(pedidosCartao[0].VL_ACRESCIMO);
+                        txt_Desconto.Text = Convert.ToString(pedidosCartao[0].VL_DESCONTO);
 
                     }
                     else
@@ -575,7 +575,7 @@ namespace Gourmet
 
         private void txt_CD_Produto_KeyPress2(object sender, KeyPressEventArgs e)
         {
-            if (!char.IsDigit(e.KeyChar) && !(e.KeyChar == 8)) // Value 8 is the Backspace key
+            if (!char.IsDigit(e.KeyChar) && !(e.KeyChar == (char)Keys.Back))
             {
                 e.Handled = true;
             }

@@ -25,15 +25,15 @@ namespace Gourmet
 
                 //Inicializa a DLL para poder fazer a leitura da balança
                 //--------------------------------------
-                const uint maxBalanca = 3;
-                IntPtr intPtr1 = new IntPtr(maxBalanca);
-                LePeso._AlteraModeloBalanca(intPtr1);
+                const uint modeloBalanca = 3;
+                IntPtr modelo = new IntPtr(modeloBalanca);
+                LePeso._AlteraModeloBalanca(modelo);
                 //--------------------------------------
 
                 //Partir no modo SERIAL COM
                 //--------------------------------------
-                IntPtr intPtr2 = new IntPtr(0);
-                LePeso._AlteraModoOperacao(intPtr2);
+                IntPtr modoOperacao = new IntPtr(0);
+                LePeso._AlteraModoOperacao(modoOperacao);
                 //--------------------------------------
 
                 //Abre porta serial para comunicação com a balança
@@ -118,9 +118,7 @@ namespace Gourmet
 
         private List<BLL.Estoque.TlanGrupoXProduto> BuscaComplementos(string vCodigoProduto)
         {
-            List<BLL.Estoque.TlanGrupoXProduto> vGrupos = BLL.Estoque.LanProduto.BuscarGrupoXProduto(vCodigoProduto, "").AsParallel().ToList();
-
-            return vGrupos;
+            return BLL.Estoque.LanProduto.BuscarGrupoXProduto(vCodigoProduto, "").AsParallel().ToList();
 
         }
 

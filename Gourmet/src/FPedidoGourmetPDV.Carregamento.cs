@@ -196,21 +196,21 @@ namespace Gourmet
 
         private void VerificarAdiantamentos()
         {
-            decimal vLADIANTAMENTO = 0;
-            decimal vDESCONTO = 0;
+            decimal vDesconto = 0;
+            decimal vAdiantamentos = 0;
             // An unsaved order has no advances; the amount to pay is left as it was.
             if (NR_pedido > 0)
             {
                 IQueryable<TB_GOU_ADIANTAMENTOS> lista = LanAdiantamentoPedido.Buscar(NR_pedido);
 
-                // Entries of type "A" are all summed into vDESCONTO, but only the first entry of
-                // type "D" counts as vLADIANTAMENTO. Example: subtotal 100,00, "A" entries 10 and
+                // Entries of type "A" are all summed into vAdiantamentos, but only the first entry of
+                // type "D" counts as vDesconto. Example: subtotal 100,00, "A" entries 10 and
                 // 5, a "D" entry 20: to pay = 100 - 20 - 15 = 65,00.
-                vDESCONTO = lista.Count(p => p.TP == "A") > 0 ? lista.Where(p => p.TP == "A").Sum(p => p.VALOR) ?? 0 : 0;
-                vLADIANTAMENTO = lista.Count(p => p.TP == "D") > 0 ? lista.FirstOrDefault(p => p.TP == "D").VALOR ?? 0 : 0;
+                vAdiantamentos = lista.Count(p => p.TP == "A") > 0 ? lista.Where(p => p.TP == "A").Sum(p => p.VALOR) ?? 0 : 0;
+                vDesconto = lista.Count(p => p.TP == "D") > 0 ? lista.FirstOrDefault(p => p.TP == "D").VALOR ?? 0 : 0;
                 // Parses the subtotal back from the text written by CalculaSubtotal, so it depends
                 // on that "R$ " currency format.
-                txtVlaPagar.Text = string.Format("{0:c}", (((Convert.ToDecimal(txt_vl_subtotalGeral.Text.Replace("R$ ", "")) - vLADIANTAMENTO) - vDESCONTO)));
+                txtVlaPagar.Text = string.Format("{0:c}", (((Convert.ToDecimal(txt_vl_subtotalGeral.Text.Replace("R$ ", "")) - vDesconto) - vAdiantamentos)));
             }
         }
 		
@@ -588,7 +588,7 @@ namespace Gourmet
         /// </summary>
         private void txt_CD_Produto_KeyPress2(object sender, KeyPressEventArgs e)
         {
-            if (char.IsDigit(e.KeyChar) || e.KeyChar == (char)8)
+            if (char.IsDigit(e.KeyChar) || e.KeyChar == (char)Keys.Back)
             {
             }
             else
@@ -606,7 +606,7 @@ namespace Gourmet
 
             // Enter passes through untouched. Digits and backspace (8) are typed normally.
             if (Convert.ToInt32(e.KeyChar) == 13) return;
-            if (char.IsDigit(e.KeyChar) || e.KeyChar == (char)8)
+            if (char.IsDigit(e.KeyChar) || e.KeyChar == (char)Keys.Back)
             {
             }
             else

@@ -182,29 +182,29 @@ namespace Gourmet
 
         private void VerificarAdiantamentos()
         {
-            decimal vSumAdiantamentos = 0;
             decimal vSumDescontos = 0;
+            decimal vSumAdiantamentos = 0;
 
             // Without a saved order there are no advances, and the amount-to-pay box keeps its
             // previous text.
             if (NR_pedido <= 0)
                 return;
 
-            var v = LanAdiantamentoPedido.Buscar(NR_pedido);
-            // All entries of type "A" are summed into vSumDescontos, but only the first entry of
+            var adiantamentos = LanAdiantamentoPedido.Buscar(NR_pedido);
+            // All entries of type "A" are summed into vSumAdiantamentos, but only the first entry of
             // type "D" counts. The amount to pay is taken by parsing the subtotal label back from
             // text. Example: subtotal 50,00, "A" entries 5 and 3, first "D" entry 10 give 32,000
             // with three decimals.
-            vSumDescontos = v.Count(p => p.TP == "A") > 0
-                                ? v.Where(p => p.TP == "A").Sum(p => p.VALOR).GetValueOrDefault()
+            vSumAdiantamentos = adiantamentos.Count(p => p.TP == "A") > 0
+                                ? adiantamentos.Where(p => p.TP == "A").Sum(p => p.VALOR).GetValueOrDefault()
                                 : 0;
 
-            vSumAdiantamentos = v.Count(p => p.TP == "D") > 0
-                                    ? v.FirstOrDefault(p => p.TP == "D").VALOR.GetValueOrDefault()
+            vSumDescontos = adiantamentos.Count(p => p.TP == "D") > 0
+                                    ? adiantamentos.FirstOrDefault(p => p.TP == "D").VALOR.GetValueOrDefault()
                                     : 0;
 
             //Mostrando o valor final
-            txtVlaPagar.Text = String.Format("{0:c3}", Convert.ToDecimal(txt_vl_subtotalGeral.Text.Replace("R$ ", "")) - vSumAdiantamentos - vSumDescontos);
+            txtVlaPagar.Text = String.Format("{0:c3}", Convert.ToDecimal(txt_vl_subtotalGeral.Text.Replace("R$ ", "")) - vSumDescontos - vSumAdiantamentos);
 
         }
 

@@ -32,11 +32,11 @@ namespace Gourmet
             {
 
                 var vParam = BLL.Configuracoes.LanBalanca.Buscar().FirstOrDefault();
-                IntPtr vModelo = new IntPtr(3);
-                LePeso._AlteraModeloBalanca(vModelo);
+                IntPtr modelo = new IntPtr(3);
+                LePeso._AlteraModeloBalanca(modelo);
 
-                IntPtr vModo = new IntPtr(0);
-                LePeso._AlteraModoOperacao(vModo);
+                IntPtr modoOperacao = new IntPtr(0);
+                LePeso._AlteraModoOperacao(modoOperacao);
                 int i = LePeso._AbrePortaSerialBal(vParam.PORTA);
 
                 // A result below 1 means the port did not open.

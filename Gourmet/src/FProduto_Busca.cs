@@ -246,7 +246,7 @@ namespace Gourmet
         {
             // Any key other than a digit or backspace in the grid moves focus to the description
             // box, so typing letters starts a search there.
-            if (!char.IsDigit(e.KeyChar) && e.KeyChar != (char)8)
+            if (!char.IsDigit(e.KeyChar) && e.KeyChar != (char)System.Windows.Forms.Keys.Back)
             {
                 txt_descricao.Select();
             }
