@@ -46,7 +46,7 @@ namespace Gourmet
                                               vendas[0].DT_FECHAMENTO.Value.Hour,
                                               vendas[0].DT_FECHAMENTO.Value.Minute,
                                               vendas[0].DT_FECHAMENTO.Value.Second);
-            var CreCol = vf.TB_FIN_CLIFOR.Where(a => a.ST_COLABORADOR == true);
+            var colaboradores = vf.TB_FIN_CLIFOR.Where(a => a.ST_COLABORADOR == true);
 
             // Orders are filtered by date window only, not by register, so every finalized active
             // order created while this register was open is counted.
@@ -153,7 +153,7 @@ namespace Gourmet
             // The receipt is only printed when the register has a nonzero closing cash value.
             // Otherwise the method produces nothing.
             if (vendas[0].VL_FINAL != 0.00M)
-            {   List<TB_FIN_CLIFOR> ListaCol = CreCol.ToList();
+            {   List<TB_FIN_CLIFOR> ListaCol = colaboradores.ToList();
                 List<TB_GOU_PEDIDO> listaPedidos = pedidos.ToList();
                 // Count() runs a separate query against the database from the ToList calls around
                 // it.
@@ -310,7 +310,7 @@ namespace Gourmet
                         cupom.WriteLine(" ");
                         cupom.BoldMode("TOTAL SUBGRUPO          " +
                                        Convert.ToString(vl_produto_total).PadLeft(5, ' ') +
-                                       decimal.Round(((decimal)vTotalQ), 2).ToString().PadLeft(8, ' '));
+                                       decimal.Round(vTotalQ, 2).ToString().PadLeft(8, ' '));
                     }
                     if (listaItensRelatorio2.Any())
                     {
@@ -336,7 +336,7 @@ namespace Gourmet
                         cupom.WriteLine(" ");
                         cupom.BoldMode("TOTAL SUBGRUPO          " +
                                        Convert.ToString(vl_produto_total).PadLeft(5, ' ') +
-                                       decimal.Round(((decimal)vTotalQ), 2).ToString().PadLeft(8, ' '));
+                                       decimal.Round(vTotalQ, 2).ToString().PadLeft(8, ' '));
                     }
 
                     if (listaItensRelatorio3.Any())
@@ -362,7 +362,7 @@ namespace Gourmet
                         cupom.WriteLine(" ");
                         cupom.BoldMode("TOTAL SUBGRUPO          " +
                                        Convert.ToString(vl_produto_total).PadLeft(5, ' ') +
-                                       decimal.Round(((decimal)vTotalQ), 2).ToString().PadLeft(8, ' '));
+                                       decimal.Round(vTotalQ, 2).ToString().PadLeft(8, ' '));
                     }
                     if (listaItensRelatorio4.Any())
                     {
@@ -387,7 +387,7 @@ namespace Gourmet
                         cupom.WriteLine(" ");
                         cupom.BoldMode("TOTAL SUBGRUPO          " +
                                        Convert.ToString(vl_produto_total).PadLeft(5, ' ') +
-                                       decimal.Round(((decimal)vTotalQ), 2).ToString().PadLeft(8, ' '));
+                                       decimal.Round(vTotalQ, 2).ToString().PadLeft(8, ' '));
                     }
 
 
@@ -462,7 +462,7 @@ namespace Gourmet
                         }
                         cupom.WriteLine(" ");
                         cupom.BoldMode("TOTAL.".PadRight(19, ' ') +
-                                       ":R$ " + decimal.Round(((decimal)produtosPrincipais), 2).ToString().PadLeft(8, ' ')
+                                       ":R$ " + decimal.Round(produtosPrincipais, 2).ToString().PadLeft(8, ' ')
                                        );
 
                         cupom.WriteLine(" ");
@@ -470,10 +470,10 @@ namespace Gourmet
                         // The total is split 60/40. For example, 100.00 prints 60.00 and 40.00.
                         // The labels say 6% and 4% because they are read as parts of the 10%
                         // charge.
-                        cupom.BoldMode("TOTAL.    6%       :R$ " + decimal.Round(((decimal)(60 * produtosPrincipais / 100)), 2).ToString().PadLeft(8, ' '));
-                        cupom.BoldMode("TOTAL.    4%       :R$ " + decimal.Round(((decimal)(40 * produtosPrincipais / 100)), 2).ToString().PadLeft(8, ' '));
+                        cupom.BoldMode("TOTAL.    6%       :R$ " + decimal.Round(60 * produtosPrincipais / 100, 2).ToString().PadLeft(8, ' '));
+                        cupom.BoldMode("TOTAL.    4%       :R$ " + decimal.Round(40 * produtosPrincipais / 100, 2).ToString().PadLeft(8, ' '));
                         cupom.WriteLine(" ");
-                        cupom.BoldMode("TOTAL G. 10%       :R$ " + decimal.Round(((decimal)produtosPrincipais), 2).ToString().PadLeft(8, ' '));
+                        cupom.BoldMode("TOTAL G. 10%       :R$ " + decimal.Round(produtosPrincipais, 2).ToString().PadLeft(8, ' '));
 
                         cupom.WriteLine(" ");
                     }
@@ -576,8 +576,8 @@ namespace Gourmet
                 }
 
                 decimal? vl_inicial = decimal.Round(vendas[0].VL_INICIAL.Value, 2);
-                decimal? vl_seca = decimal.Round(vendas[0].VL_FINAL.Value, 2);
-                decimal? vl_final = decimal.Round(vendas[0].VL_ENTRADA.Value, 2);
+                decimal? vl_dinheiro = decimal.Round(vendas[0].VL_FINAL.Value, 2);
+                decimal? vl_recebido = decimal.Round(vendas[0].VL_ENTRADA.Value, 2);
                 decimal? vl_final_Cartao = decimal.Round(vendas[0].VL_FINAL_CARTAO.Value, 2);
                 decimal? vl_sangria = decimal.Round(totalSangria.Value, 2);
                 decimal? vl_cancelado = 0.00M;
@@ -598,18 +598,18 @@ namespace Gourmet
                 cupom.AlignLeft();
                 cupom.WriteLine("==========================================");
                 cupom.BoldMode("TOTAL INICIAL      :R$ " + vl_inicial.ToString().PadLeft(8, ' '));
-                cupom.BoldMode("TOTAL F. DINHEIRO  :R$ " + vl_seca.ToString().PadLeft(8, ' '));
+                cupom.BoldMode("TOTAL F. DINHEIRO  :R$ " + vl_dinheiro.ToString().PadLeft(8, ' '));
                 cupom.BoldMode("TOTAL F. CARTAO    :R$ " + vl_final_Cartao.ToString().PadLeft(8, ' '));
-                cupom.BoldMode("TOTAL RECEBIDO     :R$ " + vl_final.ToString().PadLeft(8, ' '));
+                cupom.BoldMode("TOTAL RECEBIDO     :R$ " + vl_recebido.ToString().PadLeft(8, ' '));
                 cupom.BoldMode("TOTAL DESCONTO     :R$ " + vl_desconto.ToString().PadLeft(8, ' '));
-                cupom.BoldMode("TOTAL REC. LIQUIDO :R$ " + vl_final.ToString().PadLeft(8, ' '));
+                cupom.BoldMode("TOTAL REC. LIQUIDO :R$ " + vl_recebido.ToString().PadLeft(8, ' '));
                 cupom.BoldMode("TOTAL CANCELAMENTO :R$ " + vl_cancelado.ToString().PadLeft(8, ' '));
                 cupom.BoldMode("TOTAL PRAZO        :R$ " + vl_fut.ToString().PadLeft(8, ' '));
                 cupom.BoldMode("TOTAL SANGRIA      :R$ " + vl_sangria.ToString().PadLeft(8, ' '));
                 cupom.WriteLine(" ");
                 // When received minus withdrawals plus credit sales equals exactly -1.00, both
                 // store and system totals print as zero.
-                if (Convert.ToDecimal((decimal)vl_final - (decimal)vl_sangria + (decimal)vl_fut) == -1.00M)
+                if (Convert.ToDecimal((decimal)vl_recebido - (decimal)vl_sangria + (decimal)vl_fut) == -1.00M)
                 {
                     cupom.BoldMode("TOTAL LOJA         :R$ " + decimal.Round(0.00M, 2).ToString().PadLeft(8, ' '));
                     cupom.BoldMode("TOTAL SISTEMA      :R$ " + decimal.Round(0.00M, 2).ToString().PadLeft(8, ' '));
@@ -618,14 +618,14 @@ namespace Gourmet
                 {
                     // Store total = cash + card - opening float + withdrawals + credit sales. For
                     // example, 500 + 300 - 100 + 50 + 20 = 770.
-                    cupom.BoldMode("TOTAL LOJA         :R$ " + Convert.ToDecimal((vl_seca + vl_final_Cartao) - vl_inicial + vl_sangria + vl_fut).ToString().PadLeft(8, ' '));
-                    cupom.BoldMode("TOTAL SISTEMA      :R$ " + Convert.ToDecimal(vl_final + vl_fut).ToString().PadLeft(8, ' '));
+                    cupom.BoldMode("TOTAL LOJA         :R$ " + Convert.ToDecimal((vl_dinheiro + vl_final_Cartao) - vl_inicial + vl_sangria + vl_fut).ToString().PadLeft(8, ' '));
+                    cupom.BoldMode("TOTAL SISTEMA      :R$ " + Convert.ToDecimal(vl_recebido + vl_fut).ToString().PadLeft(8, ' '));
                 }
                 cupom.WriteLine(" ");
                 // A negative difference is a shortage, and a positive one is a surplus. Using the
                 // figures above with 770 received and 20 credit gives 770 - 790 = -20, which
                 // prints as 20.00 missing.
-                decimal? vl_falta = ((vl_seca - vl_inicial) + vl_final_Cartao + vl_sangria + vl_fut) - (vl_final + vl_fut);
+                decimal? vl_falta = ((vl_dinheiro - vl_inicial) + vl_final_Cartao + vl_sangria + vl_fut) - (vl_recebido + vl_fut);
                 if (vl_falta < 0)
                 {
                     // sinal (-1) flips a shortage so it prints as a positive amount.

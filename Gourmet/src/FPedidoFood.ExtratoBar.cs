@@ -65,7 +65,7 @@ namespace Gourmet
                             }).AsParallel();
 
             //Dados Complementos
-            var DadosCompleme = from ITEM_COMPL in db.TB_GOU_ITEMCOMPLEMENTO
+            var dadosComplementos = from ITEM_COMPL in db.TB_GOU_ITEMCOMPLEMENTO
                                 where ITEM_COMPL.TB_GOU_ITEMPEDIDO.CD_PEDIDO == this.NrPedido
                                 select ITEM_COMPL;
 
@@ -73,7 +73,7 @@ namespace Gourmet
             // 501st complement throws IndexOutOfRangeException in the loop below.
             var dadosArray = new int[500];
 
-            var dados1 = (from d in DadosCompleme select new { d.CD_ITEMPEDIDO }).ToList();
+            var dados1 = (from d in dadosComplementos select new { d.CD_ITEMPEDIDO }).ToList();
 
             for (int i1 = 0; i1 < dados1.Count(); i1++)
             {
@@ -213,8 +213,7 @@ namespace Gourmet
                 {
                     if (CompletPedido1[j].ST_ATIVO != "C")
                     {
-                        var count2 = count;
-                        impress.BoldMode(count2.ToString().PadLeft(3, '0') + "  " + FileIni.RemoveAccents(CompletPedido1[j].DS_PRODUTO.ToString()));
+                        impress.BoldMode(count.ToString().PadLeft(3, '0') + "  " + FileIni.RemoveAccents(CompletPedido1[j].DS_PRODUTO.ToString()));
                         // Quantity shows three decimals; the unit price is padded to 5 columns and
                         // the line total to 15. Longer values push the columns right.
                         impress.BoldMode("      " + Decimal.Round((decimal)CompletPedido1[j].QUANTIDADE, 3) + "  " + CompletPedido1[j].SG_UNIDADE + "  x  " +
@@ -247,22 +246,20 @@ namespace Gourmet
                         // item count and TOTAL_PEDIDO below.
                         if (CompletPedido2[i].ST_IMPRESSO != null)
                         {
-                            var count1 = count;
                             decimal COMPLE = 0.00M;
                             for (int z = 0; z < Complementos.Count(); z++)
                             {
                                 if (Complementos[z].CD_ITEMPEDIDO == CompletPedido2[i].CD_ITEMPEDIDO)
                                 {
                                     // Adds each complement's unit price once, ignoring its
-                                    // quantity, to show a combined unit price. The padded text
-                                    // parses back to the same rounded value.
-                                    COMPLE += Convert.ToDecimal(Decimal.Round((decimal)Complementos[z].VALOR_COMPL, 2).ToString().PadLeft(15, ' '));
+                                    // quantity, to show a combined unit price.
+                                    COMPLE += Decimal.Round((decimal)Complementos[z].VALOR_COMPL, 2);
                                     // The total charges complements as quantity × price,
                                     // separately from the item's own price.
                                     COMPLEMENTOS_TOTAL += Decimal.Round(Convert.ToDecimal(Complementos[z].QUANTIDADE_COMPL) * (decimal)Complementos[z].VALOR_COMPL, 2);
                                 }
                             }
-                            impress.BoldMode(count1.ToString().PadLeft(3, '0') + "  " + FileIni.RemoveAccents(CompletPedido2[i].DS_PRODUTO.ToString()));
+                            impress.BoldMode(count.ToString().PadLeft(3, '0') + "  " + FileIni.RemoveAccents(CompletPedido2[i].DS_PRODUTO.ToString()));
                             impress.BoldMode("      " + Decimal.Round((decimal)CompletPedido2[i].QUANTIDADE, 3) + "  " + CompletPedido2[i].SG_UNIDADE + "  x  " +
                             Decimal.Round((decimal)(CompletPedido2[i].VL_UNITARIO + COMPLE), 2).ToString().PadLeft(5, ' ') +
                             (Decimal.Round((decimal)CompletPedido2[i].QUANTIDADE * (decimal)(CompletPedido2[i].VL_UNITARIO + COMPLE), 2)).ToString().PadLeft(15, ' ')
