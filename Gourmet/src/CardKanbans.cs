@@ -20,11 +20,11 @@ namespace Gourmet
         }
 
 
-        public void CardKanban(string SenhaMesa, string TempoPedidos, string[] Protutos)
+        public void CardKanban(string SenhaMesa, string TempoPedidos, string[] produtos)
         {
             lblSenhaMesa.Text = SenhaMesa;
             TempoPedido = TempoPedidos;
-            foreach(var s in Protutos)
+            foreach(var s in produtos)
             {
                 lblProdutos.Text += s;
             }
@@ -37,27 +37,27 @@ namespace Gourmet
             DateTime TempoTotal = Convert.ToDateTime(TempoPedido, new CultureInfo("pt-BR"));
             // Whole minutes since the order, rounded, so the colour bands below are checked
             // against integers.
-            var tim = Convert.ToInt32(TempoAtual.Subtract(TempoTotal).TotalMinutes);
-            lblTempoPedido.Text = "Tempo: " + tim + "Min.";
+            var minutos = Convert.ToInt32(TempoAtual.Subtract(TempoTotal).TotalMinutes);
+            lblTempoPedido.Text = "Tempo: " + minutos + "Min.";
 
-                if (tim < 7)
+                if (minutos < 7)
                 {
                     this.BackColor = System.Drawing.Color.FromName("Green");
                 }
                 // With the average at 15 this matches only 6, 7 and 8 minutes; at 6 it overrides
                 // the green set just above.
-                if(tim == TempoPedidoMedia - 7 || tim == TempoPedidoMedia - 8 || tim == TempoPedidoMedia - 9)
+                if(minutos == TempoPedidoMedia - 7 || minutos == TempoPedidoMedia - 8 || minutos == TempoPedidoMedia - 9)
                 {
                     this.BackColor = System.Drawing.Color.FromName("DarkOrange");
                 }
-                if (tim > 10)
+                if (minutos > 10)
                 {
                     this.BackColor = System.Drawing.Color.FromName("Firebrick");
                 }
             
             // Removing the card from its parent takes it off the board; the timer is stopped and
             // the card released.
-            if (tim >= TempoPedidoMedia)
+            if (minutos >= TempoPedidoMedia)
             {
                 tmrTempoPedido.Stop();
                 this.Parent = null;

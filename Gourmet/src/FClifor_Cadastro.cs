@@ -262,22 +262,22 @@ namespace Gourmet
         private bool BuscaCNPJ()
         {
             DALDataContext conexao = ObjetoBanco.DataContext;
-            var Buca = from i in conexao.TB_FIN_CLIFOR
+            var clientes = from i in conexao.TB_FIN_CLIFOR
                        where i.CNPJ == this.txt_cnpj.Text.Trim()
                        select i;
 
-            if (Buca.Count() > 0) { return true; } else { return false; }
+            if (clientes.Count() > 0) { return true; } else { return false; }
         }
         private bool BuscaTelefone()
         {
             string telefone = this.txt_telefone.Text.Trim().Replace("-", "").Replace("(", "").Replace(")", "").Replace(" ", "");
             if (telefone == Telefone) return false;
             DALDataContext conexao = ObjetoBanco.DataContext;
-            var Buca = from i in conexao.TB_FIN_CLIFOR
+            var clientes = from i in conexao.TB_FIN_CLIFOR
                        where i.TELEFONE == telefone
                        select i;
 
-            if (Buca.Count() > 0) { return true; } else { return false; }
+            if (clientes.Count() > 0) { return true; } else { return false; }
         }
         private void BuscaEndereco()
         {

@@ -212,11 +212,11 @@ namespace Gourmet
 
                 if (txt_clifor.Text.Trim().Length > 0)
                 {
-                    var xConf = BLL.Financeiro.LanClifor.Buscar(txt_clifor.Text.Trim(), "", "", "", "", "A").Where(p => p.ST_COLABORADOR == true).ToList();
-                    if (xConf.Count > 0)
+                    var colaboradores = BLL.Financeiro.LanClifor.Buscar(txt_clifor.Text.Trim(), "", "", "", "", "A").Where(p => p.ST_COLABORADOR == true).ToList();
+                    if (colaboradores.Count > 0)
                     {
-                        txt_clifor.Text = xConf[0].CD_CLIFOR.ToString();
-                        txtDsClifor.Text = xConf[0].NM_CLIFOR;
+                        txt_clifor.Text = colaboradores[0].CD_CLIFOR.ToString();
+                        txtDsClifor.Text = colaboradores[0].NM_CLIFOR;
                     }
                     else
                     {

@@ -103,11 +103,11 @@ namespace Gourmet
         /// <summary>Só aceita colaboradores ativos (ST_COLABORADOR), como a busca de freelancers.</summary>
         private void txt_clifor_Leave(object sender, EventArgs e)
         {
-            var xConf = txt_clifor.Text.Trim().Length > 0
+            var colaboradores = txt_clifor.Text.Trim().Length > 0
                 ? BLL.Financeiro.LanClifor.Buscar(txt_clifor.Text.Trim(), "", "", "", "", "A").Where(p => p.ST_COLABORADOR == true).ToList()
                 : null;
-            txt_clifor.Text = xConf?.Count > 0 ? xConf[0].CD_CLIFOR.ToString() : "";
-            txtDsClifor.Text = xConf?.Count > 0 ? xConf[0].NM_CLIFOR : "";
+            txt_clifor.Text = colaboradores?.Count > 0 ? colaboradores[0].CD_CLIFOR.ToString() : "";
+            txtDsClifor.Text = colaboradores?.Count > 0 ? colaboradores[0].NM_CLIFOR : "";
         }
     }
 }

@@ -340,9 +340,7 @@ namespace Gourmet
 
             // AsParallel runs the query and builds the list in parallel, so the order of the
             // result is not fixed. PreencheTela sorts it by DS_GRUPO before use.
-            List<TB_EST_GRUPOITEM> result = dd.TB_EST_GRUPOITEM.Where(i => i.ST_ATIVO == "A" && i.ST_VENDA == "S" && i.ST_COMPLEMENTO != "S" && itens.Contains(i.CD_GRUPOITEM)).AsParallel().ToList(); ;
-
-            return result;
+            return dd.TB_EST_GRUPOITEM.Where(i => i.ST_ATIVO == "A" && i.ST_VENDA == "S" && i.ST_COMPLEMENTO != "S" && itens.Contains(i.CD_GRUPOITEM)).AsParallel().ToList();
         }
         private List<TB_EST_PRODUTO> BuscaProdutos(int vCD_Grupo = 0)
         {

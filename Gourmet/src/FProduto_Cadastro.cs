@@ -189,21 +189,21 @@ namespace Gourmet
         private void PreencheUnidades()
         {
             List<DAL.TB_EST_UNIDADEMEDIDA> vtable = new List<TB_EST_UNIDADEMEDIDA>();
-            TB_EST_UNIDADEMEDIDA ob;
-            var smm = DAL.ObjetoBanco.DataContext;
-            var iRow = (from i in smm.TB_EST_UNIDADEMEDIDA
+            TB_EST_UNIDADEMEDIDA unidade;
+            var db = DAL.ObjetoBanco.DataContext;
+            var unidadesBanco = (from i in db.TB_EST_UNIDADEMEDIDA
                         select i).ToList();
 
-            for (int i = 0; i < iRow.Count; i++)
+            for (int i = 0; i < unidadesBanco.Count; i++)
             {
-                ob = new TB_EST_UNIDADEMEDIDA();
-                ob.CD_UNIDADE = iRow[i].CD_UNIDADE;
-                ob.SG_UNIDADE = iRow[i].SG_UNIDADE;
-                vtable.Add(ob);
+                unidade = new TB_EST_UNIDADEMEDIDA();
+                unidade.CD_UNIDADE = unidadesBanco[i].CD_UNIDADE;
+                unidade.SG_UNIDADE = unidadesBanco[i].SG_UNIDADE;
+                vtable.Add(unidade);
             }
 
             // With no units in the table, the combo is left unbound.
-            if (iRow.Count > 0)
+            if (unidadesBanco.Count > 0)
             {
                 cb_un.DataSource = vtable;
                 cb_un.ValueMember = "CD_UNIDADE";
@@ -583,16 +583,16 @@ namespace Gourmet
                 {
 
                     // Only active products flagged as raw material qualify as recipe items.
-                    var rsl = LanProduto.Buscar(txt_produtoComposicao.Text.Trim(), "", "", "", "A", "").Where(p => p.ST_MATERIAPRIMA == true);
+                    var produtos = LanProduto.Buscar(txt_produtoComposicao.Text.Trim(), "", "", "", "A", "").Where(p => p.ST_MATERIAPRIMA == true);
                     // A product cannot be part of its own recipe. On this error the catch also
                     // clears the typed code.
                     if ((txt_codigo.Text.Trim() == txt_produtoComposicao.Text.Trim()))
                         throw new Exception("Produto da Ficha deve ser diferente do produto Final!");
-                    if (rsl.Count() > 0)
+                    if (produtos.Count() > 0)
                     {
 
-                        txt_produtoComposicao.Text = rsl.ToList()[0].CD_PRODUTO.ToString();
-                        txt_DsProdutoFicha.Text = rsl.ToList()[0].DS_PRODUTO;
+                        txt_produtoComposicao.Text = produtos.ToList()[0].CD_PRODUTO.ToString();
+                        txt_DsProdutoFicha.Text = produtos.ToList()[0].DS_PRODUTO;
 
                     }
                     else

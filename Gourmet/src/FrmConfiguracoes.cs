@@ -321,7 +321,7 @@ namespace Gourmet
             // culture, so a non-numeric value throws before anything is saved and Gravar shows the
             // message.
             vRegistro.TAXASERVICO = (vTaxaServico.Length > 0 ? Convert.ToDecimal(vTaxaServico) : 0);
-            vRegistro.TEMA = cbTema.Text.ToString();
+            vRegistro.TEMA = cbTema.Text;
             Settings.Default.TEMA = cbTema.Text.Trim();
 
             Settings.Default.AtivarAbrirGaveta = cbUsarGaveta.Checked;

@@ -14,14 +14,12 @@ namespace Gourmet
 
         private static ProtocolType ObterProtocolo()
         {
-            ProtocolType tipo = ProtocolType.Serial;
-            return tipo;
+            return ProtocolType.Serial;
         }
 
         private static PrinterType ObterModeloImpressora()
         {
-            PrinterType tipo = PrinterType.Elgin;
-            return tipo;
+            return PrinterType.Elgin;
         }
 
         /// <summary>
@@ -29,9 +27,7 @@ namespace Gourmet
         /// </summary>
         private static Printer.Printer ObterPrinter(string impressora)
         {
-            Printer.Printer printer = new Printer.Printer(impressora, PrinterType.Epson, ProtocolType.Serial);
-
-            return printer;
+            return new Printer.Printer(impressora, PrinterType.Epson, ProtocolType.Serial);
         }
 
         /// <summary>

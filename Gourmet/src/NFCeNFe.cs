@@ -264,7 +264,7 @@ namespace Gourmet
             }
             // For this version value the NFCe consumer block below is skipped, and dest has only
             // what the NFe branch filled.
-            if ((int)versao == 200) return dest;
+            if (versao == DFe.Classes.Flags.VersaoServico.Versao200) return dest;
             else
             {
                 if (modelo == DFe.Classes.Flags.ModeloDocumento.NFCe)
@@ -400,7 +400,7 @@ namespace Gourmet
 
 
             // The desoneration value is filled only for service version 310.
-            if ((int)versao == 310) ICMS20.vICMSDeson = 0.10M;
+            if (versao == DFe.Classes.Flags.VersaoServico.Versao310) ICMS20.vICMSDeson = 0.10M;
 
             // Only CST 00, 20 and 60 are built with fields. Any other CST returns an ICMS10 with
             // no values set.
@@ -483,12 +483,12 @@ namespace Gourmet
             };
 
             // These versions get an explicit zero desoneration total. vNF below subtracts it.
-            if ((int)versao == 310 || (int)versao == 400) //NT 2013.005
+            if (versao == DFe.Classes.Flags.VersaoServico.Versao310 || versao == DFe.Classes.Flags.VersaoServico.Versao400) //NT 2013.005
                 icmsTot.vICMSDeson = 0.00M;
 
             // Version 400 adds the FCP, interstate and returned-IPI totals, all zero. vFCPST and
             // vIPIDevol enter vNF.
-            if ((int)versao == 400) // v7.00 - NT 2015.002
+            if (versao == DFe.Classes.Flags.VersaoServico.Versao400) // v7.00 - NT 2015.002
             {
                 icmsTot.vFCPUFDest = 0.00M;
                 icmsTot.vICMSUFDest = 0.00M;

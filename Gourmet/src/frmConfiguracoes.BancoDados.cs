@@ -188,11 +188,11 @@ namespace Gourmet
             // are.
             if (txt_usuario.Text.Trim().Length > 0)
             {
-                var Condpag = LanUsuario.Buscar("", txt_usuario.Text.Trim(), "", "", "");
-                if (Condpag.Count() > 0)
+                var usuarios = LanUsuario.Buscar("", txt_usuario.Text.Trim(), "", "", "");
+                if (usuarios.Count() > 0)
                 {
-                    txt_usuario.Text = Condpag.ToList().First().CD_USUARIO.ToString();
-                    txt_DSusuario.Text = Condpag.ToList().First().NOME;
+                    txt_usuario.Text = usuarios.ToList().First().CD_USUARIO.ToString();
+                    txt_DSusuario.Text = usuarios.ToList().First().NOME;
                 }
             }
             else
@@ -410,11 +410,11 @@ namespace Gourmet
 
             try
             {
-                if (txtServidor.Text != null && txtServidor.Text.ToString() != "")
+                if (txtServidor.Text != null && txtServidor.Text != "")
                 {
                     // This is the assignment that lets the backup and restore handlers pass their
                     // servidor check.
-                    servidor = new Server(new ServerConnection(txtServidor.Text.ToString()) { LoginSecure = false, Login = "sa", Password = "<password>" });
+                    servidor = new Server(new ServerConnection(txtServidor.Text) { LoginSecure = false, Login = "sa", Password = "<password>" });
                     {
                         // Enumerating Databases is what opens the connection, so login or network
                         // errors surface here and fall to the catch below.

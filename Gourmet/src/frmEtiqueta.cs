@@ -127,18 +127,18 @@ namespace Gourmet
                 if (txt_codProduto.Text.Trim().Length > 0)
                 {
 
-                    IQueryable<BLL.Estoque.TlanProduto> lreult = BLL.Estoque.LanProduto.Buscar(txt_codProduto.Text.Trim(), "", "", "", "A",
+                    IQueryable<BLL.Estoque.TlanProduto> produtos = BLL.Estoque.LanProduto.Buscar(txt_codProduto.Text.Trim(), "", "", "", "A",
                             "");
-                    if (lreult.Count() > 0)
+                    if (produtos.Count() > 0)
                     {
 
                         // Rewrites the code box with the value from the first match, so a partial
                         // code is replaced by the product actually found.
-                        txt_codProduto.Text = lreult.ToList()[0].CD_PRODUTO.ToString();
+                        txt_codProduto.Text = produtos.ToList()[0].CD_PRODUTO.ToString();
 
-                        txtCodBarra.Text = lreult.ToList()[0].COD_BARRA.ToString();
-                        txt_DSProduto.Text = lreult.ToList()[0].DS_PRODUTO;
-                        txtPreco.Text = lreult.ToList()[0].VL_PRECO.ToString();
+                        txtCodBarra.Text = produtos.ToList()[0].COD_BARRA.ToString();
+                        txt_DSProduto.Text = produtos.ToList()[0].DS_PRODUTO;
+                        txtPreco.Text = produtos.ToList()[0].VL_PRECO.ToString();
 
                         DALDataContext dalDataContext = ObjetoBanco.DataContext;
 
@@ -147,7 +147,7 @@ namespace Gourmet
                         // supplier to its CNPJ. If any step finds no row, the member access
                         // throws, the empty catch swallows it, and txtCNPJFOR stays empty.
                         txtCNPJFOR.Text = "";
-                        int? codNota = dalDataContext.TB_FIS_ITEMNOTA.FirstOrDefault(p => p.CD_PRODUTO == lreult.ToList()[0].CD_PRODUTO).CD_NOTA;
+                        int? codNota = dalDataContext.TB_FIS_ITEMNOTA.FirstOrDefault(p => p.CD_PRODUTO == produtos.ToList()[0].CD_PRODUTO).CD_NOTA;
                        
 
                         int? codCliFOr = dalDataContext.TB_FIS_NOTA.FirstOrDefault(p => p.CD_NOTA == codNota).CD_CLIFOR;

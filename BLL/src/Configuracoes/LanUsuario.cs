@@ -62,9 +62,7 @@ namespace BLL.Configuracoes
         public static IQueryable<DAL.TB_CFG_USUARIO> BuscarLogin(string vlogin, string vSenha)
         {
             var ctx = DAL.ObjetoBanco.DataContext;
-            IQueryable<DAL.TB_CFG_USUARIO> lu = ctx.TB_CFG_USUARIO.Where(i => i.ST_ATIVO == "S" && i.LOGIN == vlogin && i.SENHA == vSenha);
-
-            return lu;
+            return ctx.TB_CFG_USUARIO.Where(i => i.ST_ATIVO == "S" && i.LOGIN == vlogin && i.SENHA == vSenha);
         }
         public static IQueryable<DAL.TB_CFG_USUARIO> BuscarSenha(string vSenha)
         {
@@ -80,9 +78,7 @@ namespace BLL.Configuracoes
         public static IQueryable<DAL.TB_CFG_USUARIO> BuscarLogin()
         {
             var ctx = DAL.ObjetoBanco.DataContext;
-            IQueryable<DAL.TB_CFG_USUARIO> lu = ctx.TB_CFG_USUARIO.Where(i => i.ST_ATIVO == "S" && i.TIPO != "G");
-
-            return lu;
+            return ctx.TB_CFG_USUARIO.Where(i => i.ST_ATIVO == "S" && i.TIPO != "G");
         }
 
         public static void Deletar(DAL.TB_CFG_USUARIO vregistro)

@@ -70,7 +70,7 @@ namespace BLL.Gourmet
                 ObjetoBanco.StatusTran(ref transacao);
                 DALDataContext db = ObjetoBanco.DataContext;
 
-                var i_v = from i in db.TB_GOU_MESA
+                var mesas = from i in db.TB_GOU_MESA
                           join y in db.TB_GOU_AMBIENTE on i.CD_AMBIENTE equals y.CD_AMBIENTE
                           select new TlanMesa
                           {
@@ -84,12 +84,12 @@ namespace BLL.Gourmet
 
                 // Table codes are stored zero-padded to two characters, so "5" matches "05";
                 // longer input is left as is.
-                if (vMesa.Length > 0) i_v = i_v.Where(i => i.CD_MESA == vMesa.PadLeft(2,'0'));
-                if (vDSAmbiente.Length > 0) i_v = i_v.Where(i => i.DS_AMBIENTE.Contains(vDSAmbiente));
-                if (vCdAmbiente > 0) i_v = i_v.Where(i => i.CD_AMBIENTE == vCdAmbiente);
+                if (vMesa.Length > 0) mesas = mesas.Where(i => i.CD_MESA == vMesa.PadLeft(2,'0'));
+                if (vDSAmbiente.Length > 0) mesas = mesas.Where(i => i.DS_AMBIENTE.Contains(vDSAmbiente));
+                if (vCdAmbiente > 0) mesas = mesas.Where(i => i.CD_AMBIENTE == vCdAmbiente);
                 //Finaliza a transação
                 ObjetoBanco.Commit(ref transacao);
-                return i_v;
+                return mesas;
 
             }
             catch (Exception Erroex)

@@ -222,22 +222,19 @@ namespace BLL.Nota
             DAL.DALDataContext dc = DAL.ObjetoBanco.DataContext;
             // Returns at most one row, the one with the highest CD_NOTA. Gravar uses it to pick
             // the next key.
-            IQueryable<DAL.TB_FIS_NOTA> result = dc.TB_FIS_NOTA.OrderByDescending(a => a.CD_NOTA).Take(1);
-            return result;
+            return dc.TB_FIS_NOTA.OrderByDescending(a => a.CD_NOTA).Take(1);
         }
         public static IQueryable<DAL.TB_FIS_ITEMNOTA> BuscaItens()
         {
             DAL.DALDataContext dc = DAL.ObjetoBanco.DataContext;
-            IQueryable<DAL.TB_FIS_ITEMNOTA> result = dc.TB_FIS_ITEMNOTA.Select(a => a);
-            return result;
+            return dc.TB_FIS_ITEMNOTA.Select(a => a);
         }
         public static IQueryable<DAL.TB_GOU_ITEMPEDIDO> BuscaFornecedorItens(int For)
         {
             DAL.DALDataContext dc = DAL.ObjetoBanco.DataContext;
             // Order items for products that appear on any invoice from supplier For. A product on
             // several invoice items yields repeated rows.
-            IQueryable<DAL.TB_GOU_ITEMPEDIDO> result = dc.TB_GOU_ITEMPEDIDO.Join(dc.TB_FIS_ITEMNOTA, a => a.CD_PRODUTO, i => i.CD_PRODUTO,(a, i) => new { a,i }).Where(h=>h.i.TB_FIS_NOTA.CD_CLIFOR == For).OrderBy(h => h.a.CD_PRODUTO).Select(h => h.a);
-            return result;
+            return dc.TB_GOU_ITEMPEDIDO.Join(dc.TB_FIS_ITEMNOTA, a => a.CD_PRODUTO, i => i.CD_PRODUTO,(a, i) => new { a,i }).Where(h=>h.i.TB_FIS_NOTA.CD_CLIFOR == For).OrderBy(h => h.a.CD_PRODUTO).Select(h => h.a);
         }
         /// <summary>
         /// Refuses to delete while any linked payable has settlements. Otherwise it removes
@@ -288,8 +285,8 @@ namespace BLL.Nota
             {
                 DAL.ObjetoBanco.StatusTran(ref transacao);
                 DAL.DALDataContext dc = DAL.ObjetoBanco.DataContext;
-                var RegisITEMOTA = dc.TB_FIS_ITEMNOTA.FirstOrDefault(p => p.CD_ITEMNOTA == vregistro.CD_ITEMNOTA);
-                dc.TB_FIS_ITEMNOTA.DeleteOnSubmit(RegisITEMOTA);
+                var itemNota = dc.TB_FIS_ITEMNOTA.FirstOrDefault(p => p.CD_ITEMNOTA == vregistro.CD_ITEMNOTA);
+                dc.TB_FIS_ITEMNOTA.DeleteOnSubmit(itemNota);
                 dc.SubmitChanges();
                 DAL.ObjetoBanco.Commit(ref transacao);
 

@@ -24,37 +24,37 @@ namespace BLL.Pedido
             for (int i = 0; i < vPedido.Items.Count; i++)
             {
                 int vCodigo = vPedido.Items[i].CD_ITEMPEDIDO;
-                TB_GOU_ITEMPEDIDO objIetem = vCodigo == 0 ? new TB_GOU_ITEMPEDIDO() : (from p in ObjetoBanco.DataContext.TB_GOU_ITEMPEDIDO where p.CD_ITEMPEDIDO == vCodigo select p).FirstOrDefault();
-                objIetem.CD_PEDIDO = vPedido.CD_PEDIDO;
-                objIetem.CD_PRODUTO = vPedido.Items[i].CD_PRODUTO;
-                objIetem.VL_UNITARIO = vPedido.Items[i].VL_UNITARIO;
-                objIetem.QUANTIDADE = vPedido.Items[i].QUANTIDADE;
-                objIetem.VL_SUBTOTAL = vPedido.Items[i].VL_SUBTOTAL;
-                objIetem.ST_ATIVO = vPedido.Items[i].ST_ATIVO;
-                objIetem.DS_CANCELAMENTO = vPedido.Items[i].DS_CANCELAMENTO;
-                objIetem.REIMPRIMIR = false;
-                objIetem.OBS = vPedido.Items[i].OBS;
+                TB_GOU_ITEMPEDIDO objItem = vCodigo == 0 ? new TB_GOU_ITEMPEDIDO() : (from p in ObjetoBanco.DataContext.TB_GOU_ITEMPEDIDO where p.CD_ITEMPEDIDO == vCodigo select p).FirstOrDefault();
+                objItem.CD_PEDIDO = vPedido.CD_PEDIDO;
+                objItem.CD_PRODUTO = vPedido.Items[i].CD_PRODUTO;
+                objItem.VL_UNITARIO = vPedido.Items[i].VL_UNITARIO;
+                objItem.QUANTIDADE = vPedido.Items[i].QUANTIDADE;
+                objItem.VL_SUBTOTAL = vPedido.Items[i].VL_SUBTOTAL;
+                objItem.ST_ATIVO = vPedido.Items[i].ST_ATIVO;
+                objItem.DS_CANCELAMENTO = vPedido.Items[i].DS_CANCELAMENTO;
+                objItem.REIMPRIMIR = false;
+                objItem.OBS = vPedido.Items[i].OBS;
                 if (sPedidos && vCodigo == 0)
                 {
-                    objIetem.ST_IMPRESSO = "N";
+                    objItem.ST_IMPRESSO = "N";
                 }
-                objIetem.ST_P_C = vPedido.Items[i].ST_P_C;
+                objItem.ST_P_C = vPedido.Items[i].ST_P_C;
                 vSt = vPedido.Items[i].ST_P_C;
                 // Only the time of day comes from HORAPRINT; the date is the server's current
                 // date. For example, a HORAPRINT of 23:50 saved just after midnight lands on the
                 // new day.
                 DateTime vDataServidor = ObjetoBanco.Data_Servidor();
                 DateTime vDataEnvio = Convert.ToDateTime(vPedido.Items[i].HORAPRINT);
-                objIetem.HORAPRINT = new DateTime(vDataServidor.Year, vDataServidor.Month, vDataServidor.Day, vDataEnvio.Hour, vDataEnvio.Minute, vDataEnvio.Second); ;
+                objItem.HORAPRINT = new DateTime(vDataServidor.Year, vDataServidor.Month, vDataServidor.Day, vDataEnvio.Hour, vDataEnvio.Minute, vDataEnvio.Second); ;
                 if (vPedido.Items[i].CD_ITEMORIGEM > 0)
-                    objIetem.ITEMORIGEM = vPedido.Items[i].CD_ITEMORIGEM;
+                    objItem.ITEMORIGEM = vPedido.Items[i].CD_ITEMORIGEM;
                 if (vPedido.Items[i].CD_USUARIO > 0)
-                    objIetem.CD_USUARIO = vPedido.Items[i].CD_USUARIO;
-                objIetem.DT_ALT = ObjetoBanco.Data_Servidor();
+                    objItem.CD_USUARIO = vPedido.Items[i].CD_USUARIO;
+                objItem.DT_ALT = ObjetoBanco.Data_Servidor();
                 if (vCodigo == 0)
                 {
-                    objIetem.DT_CAD = ObjetoBanco.Data_Servidor();
-                    ObjetoBanco.DataContext.TB_GOU_ITEMPEDIDO.InsertOnSubmit(objIetem);
+                    objItem.DT_CAD = ObjetoBanco.Data_Servidor();
+                    ObjetoBanco.DataContext.TB_GOU_ITEMPEDIDO.InsertOnSubmit(objItem);
                 }
                 // Submitting here assigns CD_ITEMPEDIDO to a new item, and line 89 reads it so
                 // complements and add-ons can point to their parent.
@@ -97,7 +97,7 @@ namespace BLL.Pedido
                     }
                     ObjetoBanco.DataContext.SubmitChanges();
                 }
-                vCodigo = objIetem.CD_ITEMPEDIDO;
+                vCodigo = objItem.CD_ITEMPEDIDO;
                 for (int x = 0; x < vPedido.Items[i].COMPLEMENTOS.Count; x++)
                 {
                     // Complement stock exits are written only for new complements. VL_UNITARIO is
@@ -130,7 +130,7 @@ namespace BLL.Pedido
                     // A non-negative VALOR shows as a fraction when the quantity matches one of
                     // the exact decimals listed, so 0.333 gives "1/3" but 0.3333 prints as a
                     // number. A negative VALOR always shows "Sem".
-                    objComplementos.QUANTIDADE_REPORT = vPedido.Items[i].COMPLEMENTOS[x].VALOR >= 0 ? (vPedido.Items[i].COMPLEMENTOS[x].QUANTIDADE == (decimal)0.5 ? "1/2" : (vPedido.Items[i].COMPLEMENTOS[x].QUANTIDADE == (decimal)0.333 ? "1/3" : (vPedido.Items[i].COMPLEMENTOS[x].QUANTIDADE == (decimal)0.25 ? "1/4" : (vPedido.Items[i].COMPLEMENTOS[x].QUANTIDADE == (decimal)0.2 ? "1/5" : (vPedido.Items[i].COMPLEMENTOS[x].QUANTIDADE == (decimal)0.1667 ? "1/6" : vPedido.Items[i].COMPLEMENTOS[x].QUANTIDADE.ToString()))))) : "Sem";
+                    objComplementos.QUANTIDADE_REPORT = vPedido.Items[i].COMPLEMENTOS[x].VALOR >= 0 ? (vPedido.Items[i].COMPLEMENTOS[x].QUANTIDADE == 0.5m ? "1/2" : (vPedido.Items[i].COMPLEMENTOS[x].QUANTIDADE == (decimal)0.333 ? "1/3" : (vPedido.Items[i].COMPLEMENTOS[x].QUANTIDADE == (decimal)0.25 ? "1/4" : (vPedido.Items[i].COMPLEMENTOS[x].QUANTIDADE == (decimal)0.2 ? "1/5" : (vPedido.Items[i].COMPLEMENTOS[x].QUANTIDADE == (decimal)0.1667 ? "1/6" : vPedido.Items[i].COMPLEMENTOS[x].QUANTIDADE.ToString()))))) : "Sem";
                     if (vCodComplemento == 0)
                     {
                         ObjetoBanco.DataContext.TB_GOU_ITEMCOMPLEMENTO.InsertOnSubmit(objComplementos);

@@ -50,12 +50,10 @@ namespace BLL.Pedido
         {
             get
             {
-                decimal desconto = this.VL_DESCONTO;
-                decimal acrescimo = this.VL_ACRESCIMO;
-                decimal totalcomplentos = this.TOTALCOMPLEMENTOS;
+                decimal totalComplementos = this.TOTALCOMPLEMENTOS;
                 // The discount is rounded before it is subtracted, and the whole result is rounded
                 // again. The setter ignores any value, so the subtotal is always derived.
-                return Biblioteca.Arredondar(QUANTIDADE * VL_UNITARIO - Biblioteca.Arredondar(desconto) + acrescimo + totalcomplentos);
+                return Biblioteca.Arredondar(QUANTIDADE * VL_UNITARIO - Biblioteca.Arredondar(VL_DESCONTO) + VL_ACRESCIMO + totalComplementos);
             }
             set
             {
