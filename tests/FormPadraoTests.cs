@@ -131,10 +131,25 @@ namespace Tests
         }
 
         [Fact]
-        public void CentroCusto_IncluiBuscaAlteraEExclui() =>
+        public void CentroCusto_IncluiBuscaAlteraEExclui()
+        {
             Ciclo<FCCusto_Busca, FCCusto_Cadastro>("txt_descricao", "gc_custo", "txt_Descricao",
                 d => LanCCusto.Buscar("", d, "A").Single().CD_CCUSTO, r => ((TB_FIN_CENTROCUSTO)r).CD_CCUSTO,
                 cd => LanCCusto.Buscar(cd.ToString(), "", "A").Any());
+
+            // Gravar e Novo (F3) on one opened for editing saves it; what is typed next is a new cost centre.
+            string antes = Nome(), editado = Nome(), outro = Nome();
+            int codigo = Novo(Db.TB_FIN_CENTROCUSTO, new TB_FIN_CENTROCUSTO { DS_CCUSTO = antes, ST_ATIVO = "A", DT_CAD = DateTime.Now, DT_ALT = DateTime.Now }).CD_CCUSTO;
+            var busca = new FCCusto_Busca();
+            busca.Show();
+            Campo(busca, "txt_descricao", antes);
+            Tecla(busca, Keys.F5);
+            AoAbrir<FCCusto_Cadastro>(c => { Campo(c, "txt_Descricao", editado); Tecla(c, Keys.F3); Campo(c, "txt_Descricao", outro); Tecla(c, Keys.F2); });
+            Tecla(busca, Keys.F3);
+            busca.Close();
+            Assert.Equal(editado, LanCCusto.Buscar(codigo.ToString(), "", "A").Single().DS_CCUSTO);
+            Assert.Single(LanCCusto.Buscar("", outro, "A"));
+        }
 
         [Fact]
         public void UnidadeMedida_IncluiBuscaAlteraEExclui() =>

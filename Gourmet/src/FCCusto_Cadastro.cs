@@ -66,6 +66,7 @@ namespace Gourmet
             {
                 this.afterGravar();
 
+                vModo = padroes.vModo.Inserir;
                 this.LimparCampos();
             }
             catch (Exception ex)

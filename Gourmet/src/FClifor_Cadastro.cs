@@ -324,6 +324,7 @@ namespace Gourmet
             try
             {
                 afterGravar();
+                vModo = padroes.vModo.Inserir;
                 LimparCampos();
             }
             catch (Exception ex)

@@ -47,6 +47,7 @@ namespace Gourmet
             try
             {
                 afterGravar();
+                vModo = Utils.padroes.vModo.Inserir;
                 // Runs only after a successful save, because a thrown exception skips it and keeps
                 // the typed values for correction.
                 LimparCampos();

@@ -121,6 +121,7 @@ namespace Gourmet
             try
             {
                 afterGravar();
+                vModo = padroes.vModo.Inserir;
                 // Fields are cleared only after a successful save; a thrown exception skips this
                 // and leaves the entered data in place.
                 base.LimparCampos();

@@ -64,6 +64,7 @@ namespace Gourmet
             {
                 this.afterGravar();
 
+                vModo = padroes.vModo.Inserir;
                 this.LimparCampos();
             }
             catch (Exception ex)

@@ -305,6 +305,7 @@ namespace Gourmet
             try
             {
                 afterGravar();
+                vModo = padroes.vModo.Inserir;
                 // Fields are cleared only if the save did not throw.
                 LimparCampos();
             }

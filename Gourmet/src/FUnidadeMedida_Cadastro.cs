@@ -63,6 +63,7 @@ namespace Gourmet
             try
             {
                 afterGravar();
+                vModo = vModo.Inserir;
                 // Fields are cleared only if the save did not throw.
                 LimparCampos();
             }
