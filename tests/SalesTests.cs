@@ -163,7 +163,10 @@ namespace Tests
         /// <summary>Pedido de balcão (senha) gravado pela BLL, como o afterGravar("O") das telas.</summary>
         static TregistroPedido Pedido(params (int produto, decimal qtd, decimal preco)[] itens)
         {
-            var pedido = new TregistroPedido { CD_EMPRESA = 1, CD_CLIFOR = 1, CD_MESA = new Random().Next(100, 999).ToString(), ST_ATIVO = "A", ST_STATUS = "O", ST_VENDADIRETA = true, TP_MOVIMENTO = "S", ST_IMPRESSO = true };
+            // a table with no open order: the BLL skips a new order on a table that still has one
+            string mesa;
+            do mesa = new Random().Next(100, 999).ToString(); while (db.TB_GOU_PEDIDO.Any(p => p.CD_MESA == mesa && p.ST_STATUS != "F" && p.ST_ATIVO == "A"));
+            var pedido = new TregistroPedido { CD_EMPRESA = 1, CD_CLIFOR = 1, CD_MESA = mesa, ST_ATIVO = "A", ST_STATUS = "O", ST_VENDADIRETA = true, TP_MOVIMENTO = "S", ST_IMPRESSO = true };
             foreach (var i in itens)
                 pedido.Items.Add(new TregistroItem { CD_PRODUTO = i.produto, QUANTIDADE = i.qtd, VL_UNITARIO = i.preco, ST_ATIVO = "A", ST_P_C = "P", HORAPRINT = Agora });
             int t = 0;
