@@ -73,7 +73,8 @@ namespace Gerenciador_Impressao
                     // after passing through Arquivos.Encripta.
                     tArqIni.WriteValue("Gourmet", "ConectStrings", Arquivos.Encripta(pConnectString.Trim()));
                     // This runs after WriteValue because the file must exist before its attributes
-                    // can be set.
+                    // can be set; Refresh drops the state read before the file was written.
+                    DataBase.Refresh();
                     DataBase.Attributes = FileAttributes.Hidden;
 
                     DataBase = null;
