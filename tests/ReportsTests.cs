@@ -338,6 +338,26 @@ namespace Tests
         }
 
         [Fact]
+        public void Etiqueta_MostraEImprimeOCnpjDoFornecedorDaNota()
+        {
+            int p = Produto(10);
+            int fornecedor = Novo(db.TB_FIN_CLIFOR, new TB_FIN_CLIFOR { NM_CLIFOR = Nome(), CNPJ = "11222333000181", ST_ATIVO = "A", DT_NASC = Agora, DT_ADMISSAO = Agora, DT_CAD = Agora, DT_ALT = Agora }).CD_CLIFOR;
+            int nota = Novo(db.TB_FIS_NOTA, new TB_FIS_NOTA { CD_CLIFOR = fornecedor, ST_ATIVO = "A", TP_MOVIMENTO = "E", DT_CAD = Agora, DT_ALT = Agora }).CD_NOTA;
+            Novo(db.TB_FIS_ITEMNOTA, new TB_FIS_ITEMNOTA { CD_NOTA = nota, CD_PRODUTO = p, QUANTIDADE = 1, ST_ATIVO = true, DT_VALIDADE = Agora, DT_CAD = Agora, DT_ALT = Agora });
+            var f = new frmEtiqueta();
+            f.Show();
+            f.Controls.Find("txt_codProduto", true).Single().Text = p.ToString();
+            typeof(frmEtiqueta).GetMethod("txt_codProduto_Leave", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(f, new object[] { null, null });
+            Assert.Equal("11222333000181", f.Controls.Find("txtCNPJFOR", true).Single().Text);
+            ((DevExpress.XtraEditors.BaseEdit)f.Controls.Find("txtDValidade", true).Single()).EditValue = Agora.Date;
+            f.Imprimir();
+            var previa = Application.OpenForms.Cast<Form>().Last(x => x.Text == "GeraEtiquetas");
+            Assert.Contains("CNPJ DO FORNECEDOR: 11222333000181", previa.Controls[0].Text);
+            previa.Close();
+            f.Close();
+        }
+
+        [Fact]
         public void Etiquetas_UmaPorProdutoAtivoDaFaixa()
         {
             int p1 = Produto(10), p2 = Produto(12, null, null, "C"), p3 = Produto(15);

@@ -147,7 +147,8 @@ namespace Gourmet
                         // supplier to its CNPJ. If any step finds no row, the member access
                         // throws, the empty catch swallows it, and txtCNPJFOR stays empty.
                         txtCNPJFOR.Text = "";
-                        int? codNota = dalDataContext.TB_FIS_ITEMNOTA.FirstOrDefault(p => p.CD_PRODUTO == produtos.ToList()[0].CD_PRODUTO).CD_NOTA;
+                        int cdProduto = produtos.ToList()[0].CD_PRODUTO;
+                        int? codNota = dalDataContext.TB_FIS_ITEMNOTA.FirstOrDefault(p => p.CD_PRODUTO == cdProduto).CD_NOTA;
                        
 
                         int? codCliFOr = dalDataContext.TB_FIS_NOTA.FirstOrDefault(p => p.CD_NOTA == codNota).CD_CLIFOR;
