@@ -151,6 +151,66 @@ namespace Tests
             Assert.Single(LanCCusto.Buscar("", outro, "A"));
         }
 
+        /// <summary>
+        /// Gravar e Novo (F3) deixa a tela como ela abre para um registro novo: o produto seguinte sem os grupos de
+        /// complemento e itens fixos do anterior, o grupo seguinte sem os adicionais do anterior, e o cliente seguinte
+        /// sem o CPF do cliente alterado antes dele, que a verificação de duplicado então recusa.
+        /// </summary>
+        [Fact]
+        public void GravarENovo_OProximoRegistroNaoLevaOsDadosDoAnterior()
+        {
+            var b = RegistrationsTests.BaseProduto();
+            int complemento = Novo(Db.TB_EST_GRUPOITEM, new TB_EST_GRUPOITEM { DS_GRUPO = Nome(), ST_ATIVO = "A", ST_COMPLEMENTO = "S", DT_CAD = DateTime.Now, DT_ALT = DateTime.Now }).CD_GRUPOITEM;
+            int fixo = Novo(Db.TB_EST_PRODUTO, new TB_EST_PRODUTO { DS_PRODUTO = Nome(), ST_ATIVO = "A", CD_UNIDADE = b.unidade, CD_GRUPOITEM = complemento, DT_CAD = DateTime.Now, DT_ALT = DateTime.Now }).CD_PRODUTO;
+            int endereco = Novo(Db.TB_FIN_ENDERECO, new TB_FIN_ENDERECO { LOGRADOURO = "RUA A", BAIRRO = "CENTRO", CEP = "01001000", DT_CAD = DateTime.Now, DT_ALT = DateTime.Now }).CD_ENDERECO;
+            string cpf = RegistrationsTests.Cpf();
+            var editado = Novo(Db.TB_FIN_CLIFOR, new TB_FIN_CLIFOR { NM_CLIFOR = Nome(), CNPJ = cpf, TELEFONE = "", ST_ATIVO = "A", TP_CLIFOR = "C", CD_ENDERECO = endereco,
+                DT_NASC = new DateTime(1980, 1, 1), DT_ADMISSAO = DateTime.Today, DT_CAD = DateTime.Now, DT_ALT = DateTime.Now });
+            string laranja = Nome(), uva = Nome(), sobremesas = Nome(), porcoes = Nome();
+            void Clique(Form f, string botao) => typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f.Controls.Find(botao, true).Single(), new object[] { EventArgs.Empty });
+
+            string textos = RegistrationsTests.Mensagens(DialogResult.No, () =>
+            {
+                var produto = new FProduto_Cadastro { vModo = Utils.padroes.vModo.Inserir };
+                produto.Show();
+                RegistrationsTests.PreencherProduto(produto, laranja, b, "21069090");
+                Campo(produto, "txt_grupoComplemento", complemento);
+                typeof(FProduto_Cadastro).GetMethod("txt_grupoComplemento_Leave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(produto, new object[] { null, null });
+                Clique(produto, "bt_addComplemento");
+                Campo(produto, "txtProdutoFIxo", fixo);
+                Clique(produto, "btAddFixo");
+                Tecla(produto, Keys.F3);
+                RegistrationsTests.PreencherProduto(produto, uva, b, "21069090");
+                Tecla(produto, Keys.F2);
+
+                var grupo = new FGrupo_Cadastro { vModo = Utils.padroes.vModo.Inserir };
+                grupo.Show();
+                Campo(grupo, "txt_Descricao", sobremesas);
+                Campo(grupo, "txt_dsCOM", "CALDA");
+                Clique(grupo, "bt_addCom");
+                Tecla(grupo, Keys.F3);
+                Campo(grupo, "txt_Descricao", porcoes);
+                Tecla(grupo, Keys.F2);
+
+                var cliente = new FClifor_Cadastro { vModo = Utils.padroes.vModo.Alterar, vRegistro = editado };
+                cliente.Show();
+                Tecla(cliente, Keys.F3);
+                Campo(cliente, "txt_cnpj", cpf);
+                Campo(cliente, "txt_NM", Nome());
+                Campo(cliente, "txt_logradouro", "RUA B");
+                Tecla(cliente, Keys.F2);
+                cliente.Close();
+            });
+
+            var produtos = new[] { laranja, uva }.Select(n => LanProduto.Buscar("", n, "", "", "", "").Single().CD_PRODUTO.ToString()).ToList();
+            Assert.Equal(new[] { 1, 0 }, produtos.Select(p => LanProduto.BuscarGrupoXProduto(p, "").Count()));
+            Assert.Equal(new[] { 1, 0 }, produtos.Select(p => LanProduto.BuscarFIxos(p).Count()));
+            var grupos = new[] { sobremesas, porcoes }.Select(n => LanGrupoProduto.Buscar("", n, "").ToList().Single().CD_GRUPOITEM).ToList();
+            Assert.Equal(new[] { 1, 0 }, grupos.Select(g => Db.TB_EST_GRUPOADICIONAIS.Count(a => a.CD_GRUPOITEM == g)));
+            Assert.Contains("Cnpj já esta cadastrado!", textos);
+            Assert.Single(Db.TB_FIN_CLIFOR.Where(c => c.CNPJ == cpf));
+        }
+
         [Fact]
         public void UnidadeMedida_IncluiBuscaAlteraEExclui() =>
             Ciclo<FUnidadeMedida_Busca, FUnidadeMedida_Cadastro>("txt_Descricao", "gc_unidade", "txt_DSunidade",

@@ -58,7 +58,7 @@ namespace Tests
         }
 
         /// <summary>Roda a ação respondendo a toda caixa de mensagem que abrir nela; devolve os textos delas.</summary>
-        static string Mensagens(DialogResult resposta, Action acao)
+        internal static string Mensagens(DialogResult resposta, Action acao)
         {
             var textos = new System.Collections.Generic.List<string>();
             var respondidas = new System.Collections.Generic.HashSet<Form>();
@@ -222,7 +222,7 @@ namespace Tests
         }
 
         /// <summary>Um CPF válido de nove dígitos ao acaso.</summary>
-        static string Cpf()
+        internal static string Cpf()
         {
             var d = Numero().Select(c => c - '0').Concat(new[] { 1 }).ToList();
             for (int n = 9; n <= 10; n++)
@@ -296,7 +296,7 @@ namespace Tests
         }
 
         /// <summary>Grupo, unidade e parâmetros gerais que o cadastro de produto exige.</summary>
-        static (int grupo, int unidade) BaseProduto()
+        internal static (int grupo, int unidade) BaseProduto()
         {
             if (LanParametros.Buscar().FirstOrDefault() == null)
                 Inserir(db => db.TB_CFG_PARAMETROS, new TB_CFG_PARAMETROS { ST_CODBARRA = false });
@@ -305,7 +305,7 @@ namespace Tests
             return (g.CD_GRUPOITEM, u.CD_UNIDADE);
         }
 
-        static void PreencherProduto(Form c, string nome, (int grupo, int unidade) b, string ncm)
+        internal static void PreencherProduto(Form c, string nome, (int grupo, int unidade) b, string ncm)
         {
             Campo(c, "txt_Barra", Numero() + Numero());
             Campo(c, "txt_Descrição", nome);

@@ -326,6 +326,9 @@ namespace Gourmet
                 afterGravar();
                 vModo = padroes.vModo.Inserir;
                 LimparCampos();
+                // The edited record's CPF/CNPJ, phone and photo are forgotten with it.
+                CNPJ = Telefone = Foto = "";
+                pbFoto.Image = null;
             }
             catch (Exception ex)
             {

@@ -122,9 +122,11 @@ namespace Gourmet
             {
                 afterGravar();
                 vModo = padroes.vModo.Inserir;
-                // Fields are cleared only after a successful save; a thrown exception skips this
-                // and leaves the entered data in place.
+                // Fields and add-on lists are cleared only after a successful save; a thrown
+                // exception skips this and leaves the entered data in place.
                 base.LimparCampos();
+                BS_AdicionaisCOM.Clear();
+                BS_AdicionaisSEM.Clear();
             }
             catch (Exception ex)
             {

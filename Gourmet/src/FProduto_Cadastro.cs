@@ -306,8 +306,13 @@ namespace Gourmet
             {
                 afterGravar();
                 vModo = padroes.vModo.Inserir;
-                // Fields are cleared only if the save did not throw.
+                // Fields are cleared only if the save did not throw. The disabled tax boxes go back
+                // to the designer's 000, and the lists are emptied for the next product.
                 LimparCampos();
+                txt_ICMS.Text = txt_IPI.Text = "000";
+                BS_GrupoXProduto.Clear();
+                BS_ProdutoComposicao.Clear();
+                BS_ProdutosFixo.Clear();
             }
             catch (Exception ex)
             {
