@@ -27,16 +27,7 @@ namespace Tests
         [Fact]
         public void Conexao_PrimeiroAplicarNumaPastaNova_GravaEConclui()
         {
-            const string arquivo = @"C:\GourmetDB\Gourmet.Bin";
-            File.Delete(arquivo);
-            var textos = new System.Collections.Generic.List<string>();
-            var caixas = new System.Windows.Forms.Timer { Interval = 50 };
-            caixas.Tick += (s, e) =>
-            {
-                foreach (var m in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(x => x.Visible && Telas.EhMensagem(x)).ToList())
-                { textos.Add(Telas.Texto(m)); m.DialogResult = System.Windows.Forms.DialogResult.OK; }
-            };
-            caixas.Start();
+            File.Delete(@"C:\GourmetDB\Gourmet.Bin");
             var f = new frmConect();
             try
             {
@@ -44,12 +35,13 @@ namespace Tests
                 f.Controls.OfType<System.Windows.Forms.CheckBox>().Single(c => c.Name == "chkPadrao").Checked = false;
                 foreach (var (campo, valor) in new[] { ("txtServidor", "127.0.0.1"), ("txtBanco", "GourmetTest"), ("txtUsuario", "gourmet"), ("txtSenha", "gourmet") })
                     f.Controls.Find(campo, true).Single().Text = valor;
-                f.Controls.OfType<System.Windows.Forms.Button>().Single(b => b.Name == "btnAplicar").PerformClick();
-                Assert.Contains("Operação completada com sucesso!!", textos.Last());
+                string textos = RegistrationsTests.Mensagens(System.Windows.Forms.DialogResult.OK,
+                    () => f.Controls.OfType<System.Windows.Forms.Button>().Single(b => b.Name == "btnAplicar").PerformClick());
+                Assert.Contains("Operação completada com sucesso!!", textos.Split('\n').Last());
                 Assert.False(f.Abortar);
                 Assert.Contains("Initial Catalog = GourmetTest;", (string)Chamar(typeof(frmConect).Assembly.GetType("Gerenciador_Impressao.Program"), null, "LerDataConect"));
             }
-            finally { caixas.Dispose(); f.Dispose(); BancoTeste.Conectar("GourmetTest"); }
+            finally { f.Dispose(); BancoTeste.Conectar("GourmetTest"); }
         }
 
         [Fact]
