@@ -61,7 +61,7 @@ namespace Tests
         }
 
         [Fact]
-        public void CancelaItem_MarcaCanceladoEDevolveItemEComplementoAoEstoque()
+        public void CancelaItem_MarcaCanceladoEDevolveItemComplementoEInsumosAoEstoque()
         {
             var agora = ObjetoBanco.Data_Servidor();
             var par = db.TB_CFG_PARAMETROS.FirstOrDefault() ?? Novo(db.TB_CFG_PARAMETROS, new TB_CFG_PARAMETROS());
@@ -73,6 +73,8 @@ namespace Tests
             var ped = Novo(db.TB_GOU_PEDIDO, new TB_GOU_PEDIDO { CD_EMPRESA = 1, ST_ATIVO = "A", DT_CAD = agora, DT_ALT = agora });
             var item = Novo(db.TB_GOU_ITEMPEDIDO, new TB_GOU_ITEMPEDIDO { CD_PEDIDO = ped.CD_PEDIDO, CD_PRODUTO = prod.CD_PRODUTO, QUANTIDADE = 2, VL_UNITARIO = 10, ST_ATIVO = "A", ST_PAGO = true, DT_CAD = agora, DT_ALT = agora });
             Novo(db.TB_GOU_ITEMCOMPLEMENTO, new TB_GOU_ITEMCOMPLEMENTO { CD_ITEMPEDIDO = item.CD_ITEMPEDIDO, CD_PRODUTO = compl.CD_PRODUTO, QUANTIDADE = 1, VALOR = 3 });
+            var insumo = Novo(db.TB_EST_PRODUTO, new TB_EST_PRODUTO { DS_PRODUTO = Nome(), ST_ATIVO = "A", DT_CAD = agora, DT_ALT = agora });
+            Novo(db.TB_EST_COMPOSICAOITEM, new TB_EST_COMPOSICAOITEM { CD_PRODUTO = prod.CD_PRODUTO, CD_PRODUTO_COMPOSTO = insumo.CD_PRODUTO, QUANTIDADE = 3, DT_CAD = agora, DT_ALT = agora });
 
             LanItem.CancelaItem(new TregistroItem { CD_ITEMPEDIDO = item.CD_ITEMPEDIDO, DS_CANCELAMENTO = "desistiu" });
             par.ST_ESTOQUE = antes;
@@ -85,6 +87,7 @@ namespace Tests
             Assert.False(cancelado.ST_PAGO);
             Assert.Equal(2m, ctx.TB_EST_ESTOQUE.Single(e => e.CD_PRODUTO == prod.CD_PRODUTO && e.TP_ESTOQUE == "E").QUANTIDADE);
             Assert.Equal(1m, ctx.TB_EST_ESTOQUE.Single(e => e.CD_PRODUTO == compl.CD_PRODUTO && e.TP_ESTOQUE == "E").QUANTIDADE);
+            Assert.Equal(6m, ctx.TB_EST_ESTOQUE.Single(e => e.CD_PRODUTO == insumo.CD_PRODUTO && e.TP_ESTOQUE == "E").QUANTIDADE); // 3 por unidade × 2
         }
 
         [Fact]

@@ -232,7 +232,13 @@ namespace Tests
             Assert.Equal(6.5m, entrega.VL_ENTREGA);
             Assert.Equal(30m, entrega.VL_SUBTOTAL_P);
 
-            AoAbrir<frmEntregador_Busca>(e => { e.vID = entregador.CD_ENTREGADOR; e.Close(); });
+            AoAbrir<frmEntregador_Busca>(e =>
+            {
+                Texto(e, "txt_descricao", entregador.NM_ENTREGADOR);
+                e.Buscar();
+                DuploClique(e, "gc_Entr"); // escolhe o entregador e fecha
+                if (e.Visible) e.Close();
+            });
             busca.Alterar();
             entrega = (TlanDelivery)((BindingSource)Membro(busca, "BS_Delivery")).Current;
             Assert.Equal(entregador.NM_ENTREGADOR, entrega.NM_ENTREGADOR);

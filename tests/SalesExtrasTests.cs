@@ -402,6 +402,20 @@ namespace Tests
         }
 
         [Fact]
+        public void NFe_EnderecoDoDestinatario_TemOMunicipioDaSuaCidade()
+        {
+            if (!db.TB_FIN_UF.Any(u => u.CD_UF == 35))
+                Novo(db.TB_FIN_UF, new TB_FIN_UF { CD_UF = 35, SIGLA = "SP" });
+            if (!db.TB_FIN_CIDADE.Any(c => c.CD_CIDADE == 3550308))
+                Novo(db.TB_FIN_CIDADE, new TB_FIN_CIDADE { CD_CIDADE = 3550308, CD_UF = 35, NOME = "SAO PAULO" });
+            int endereco = Novo(db.TB_FIN_ENDERECO, new TB_FIN_ENDERECO { LOGRADOURO = "RUA A", BAIRRO = "CENTRO", CD_CIDADE = 3550308, CEP = "01001000", DT_CAD = Agora, DT_ALT = Agora }).CD_ENDERECO;
+            int cliente = Novo(db.TB_FIN_CLIFOR, new TB_FIN_CLIFOR { NM_CLIFOR = "CLIENTE " + Nome(), CD_ENDERECO = endereco, ST_ATIVO = "A", DT_ADMISSAO = Agora, DT_CAD = Agora, DT_ALT = Agora }).CD_CLIFOR;
+
+            var ender = NFCeNFe.GetEnderecoDestinatario(cliente);
+            Assert.Equal(("SAO PAULO", "SP", 3550308L), (ender.xMun, ender.UF, ender.cMun));
+        }
+
+        [Fact]
         public void NFCe_Desligada_NaoEmite()
         {
             Assert.False(Gourmet.Properties.Settings.Default.AtivarNFCe);

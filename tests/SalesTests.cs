@@ -410,6 +410,20 @@ namespace Tests
         {
             var (cozinha, a, b, c) = Balcao();
             var f = TelaBalcao(tela);
+            // o subtotal do item guarda os centavos: 3 × 2,50
+            var qtd = (Control)Membro(f, "txt_qtd");
+            ((Control)Membro(f, "txt_vl_unitario")).Text = "2,50";
+            qtd.Text = "3";
+            Evento(qtd, "OnLeave", EventArgs.Empty);
+            Assert.Equal("7,50", ((Control)Membro(f, "txt_vl_subtotalITEM")).Text);
+            qtd.Text = "1";
+            // uma hora de agendamento pela metade é recusada e apagada
+            var agenda = (Control)Membro(f, "txtAgenda");
+            var aviso = Mensagem();
+            agenda.Text = "12";
+            Evento(agenda, "OnLeave", EventArgs.Empty);
+            Assert.Equal("", agenda.Text);
+            Assert.Contains("A Hora agendada deve ser maior", aviso());
             TresProdutos(f, a, b, c);
             Assert.Equal(3, ((BindingSource)Membro(f, "BS_Itens")).Count);
 
@@ -536,13 +550,21 @@ namespace Tests
         public void CancelarParteDoItem_SoOQueFicaSaiDoEstoqueComOSubtotalGravado()
         {
             ModuloVenda();
-            int a = Produto(10m);
-            var pedido = Pedido((a, 2, 10m));
-            LanItem.CancelaItemQuantidade(LanItem.BuscarItens(pedido.CD_PEDIDO.ToString(), "", "").Single(), 1);
+            int a = Produto(10m), lanche = Produto(5m), insumo = Produto(0m), extra = Produto(3m);
+            Novo(db.TB_EST_COMPOSICAOITEM, new TB_EST_COMPOSICAOITEM { CD_PRODUTO = lanche, CD_PRODUTO_COMPOSTO = insumo, QUANTIDADE = 3, DT_CAD = Agora, DT_ALT = Agora });
+            var pedido = Pedido((a, 2, 10m), (lanche, 2, 5m));
+            var itens = LanItem.BuscarItens(pedido.CD_PEDIDO.ToString(), "", "").ToList();
+            var complemento = Novo(db.TB_GOU_ITEMCOMPLEMENTO, new TB_GOU_ITEMCOMPLEMENTO { CD_ITEMPEDIDO = itens.Single(i => i.CD_PRODUTO == a).CD_ITEMPEDIDO, CD_PRODUTO = extra, QUANTIDADE = 2, VALOR = 6 });
+            foreach (var item in itens)
+                LanItem.CancelaItemQuantidade(item, 1);
 
             var ctx = new DALDataContext();
             Assert.Equal(1m, ctx.TB_EST_ESTOQUE.Where(e => e.CD_PRODUTO == a).Sum(e => e.TP_ESTOQUE == "S" ? e.QUANTIDADE : -e.QUANTIDADE));
-            Assert.Equal(10m, ctx.TB_GOU_ITEMPEDIDO.Single(i => i.CD_PEDIDO == pedido.CD_PEDIDO && i.ST_ATIVO == "A").VL_SUBTOTAL);
+            var restante = ctx.TB_GOU_ITEMCOMPLEMENTO.Single(c => c.CD_COMPLEMENTO == complemento.CD_COMPLEMENTO);
+            Assert.Equal((1m, 3m), (restante.QUANTIDADE.Value, restante.VALOR.Value)); // metade das 2 por 6
+            Assert.Equal(13m, ctx.TB_GOU_ITEMPEDIDO.Single(i => i.CD_PEDIDO == pedido.CD_PEDIDO && i.CD_PRODUTO == a && i.ST_ATIVO == "A").VL_SUBTOTAL);
+            // o insumo: 3 × 2 saíram na venda, 3 × 1 voltam com a unidade cancelada
+            Assert.Equal(3m, ctx.TB_EST_ESTOQUE.Where(e => e.CD_PRODUTO == insumo).Sum(e => e.TP_ESTOQUE == "S" ? e.QUANTIDADE : -e.QUANTIDADE));
         }
 
         [Theory]
@@ -563,6 +585,7 @@ namespace Tests
             Assert.True(f.IsDisposed || !f.Visible);
         }
 
+        /// <summary>O item com complemento de um produto sem impressora de cozinha (nunca impresso) também sai no extrato.</summary>
         [Fact]
         public void Extrato_F3NaMesa_ImprimeOExtratoDeConsumo()
         {
@@ -579,6 +602,8 @@ namespace Tests
             var f = new FPedidoGourmet { NrMesa = mesa, cdGarcom = garcom };
             f.Show();
             Adicionar(f, produto.ToString());
+            int item = new DALDataContext().TB_GOU_ITEMPEDIDO.Single(i => i.CD_PEDIDO == f.NrPedido).CD_ITEMPEDIDO;
+            Novo(db.TB_GOU_ITEMCOMPLEMENTO, new TB_GOU_ITEMCOMPLEMENTO { CD_ITEMPEDIDO = item, CD_PRODUTO = Produto(1m), QUANTIDADE = 1, VALOR = 1 });
             Tecla(Membro(f, "txt_CDProduto"), Keys.F3);
 
             string extrato = Lido(arquivo, antes);

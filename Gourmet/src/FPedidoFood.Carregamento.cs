@@ -448,10 +448,9 @@ namespace Gourmet {
         #region txt_qtd_Leave
         private void txt_qtd_Leave(object sender, EventArgs e) {
             try {
-                // Two decimals when StFracao is set, otherwise whole units, using Math.Round's
-                // default round-half-to-even. Example: 2 × 4.25 = 8.50 gives 8 without fractions.
-                // Bad input is ignored and the field keeps its old value.
-                txt_vl_subtotalITEM.Text = Math.Round(Convert.ToDecimal(txt_qtd.Text) * Convert.ToDecimal(txt_vl_unitario.Text), StFracao ? 2 : 0).ToString();
+                // Two decimals, using Math.Round's default round-half-to-even. Example: 2 × 4.25
+                // = 8.50. Bad input is ignored and the field keeps its old value.
+                txt_vl_subtotalITEM.Text = Math.Round(Convert.ToDecimal(txt_qtd.Text) * Convert.ToDecimal(txt_vl_unitario.Text), 2).ToString();
             } catch (Exception) {
             }
         }

@@ -242,9 +242,6 @@ namespace Gourmet
                 {
                     if (CompletPedido2[i].ST_ATIVO != "C")
                     {
-                        // Rows with a null ST_IMPRESSO are not printed, but they still raise the
-                        // item count and TOTAL_PEDIDO below.
-                        if (CompletPedido2[i].ST_IMPRESSO != null)
                         {
                             decimal COMPLE = 0.00M;
                             for (int z = 0; z < Complementos.Count(); z++)

@@ -422,7 +422,7 @@ namespace Gourmet
         private void txtAgenda_Leave(object sender, EventArgs e)
         {
             if (txtAgenda.Text.Trim().Length > 0)
-                if (Convert.ToDateTime(txtAgenda.Text.Trim()).TimeOfDay < ObjetoBanco.Data_Servidor().TimeOfDay)
+                if (!DateTime.TryParse(txtAgenda.Text.Trim(), out DateTime hora) || hora.TimeOfDay < ObjetoBanco.Data_Servidor().TimeOfDay)
                 {
                     XtraMessageBox.Show("A Hora agendada deve ser maior que a hora atual!", "Atenção", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     txtAgenda.Text = string.Empty;

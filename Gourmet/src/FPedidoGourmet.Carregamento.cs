@@ -563,10 +563,9 @@ namespace Gourmet
         {
             try
             {
-                // Fractional products round to 2 decimals, others to whole units, halves away from
-                // zero: 3 × 2.50 = 7.50 becomes 8 when not fractional. Unparsable input leaves the
-                // subtotal unchanged.
-                txt_vl_subtotalITEM.Text = Math.Round(Convert.ToDecimal(txt_qtd.Text) * Convert.ToDecimal(txt_vl_unitario.Text), StFracao == true ? 2 : 0, MidpointRounding.AwayFromZero).ToString();
+                // The money subtotal rounds to 2 decimals, halves away from zero: 3 × 2.50 = 7.50.
+                // Unparsable input leaves the subtotal unchanged.
+                txt_vl_subtotalITEM.Text = Math.Round(Convert.ToDecimal(txt_qtd.Text) * Convert.ToDecimal(txt_vl_unitario.Text), 2, MidpointRounding.AwayFromZero).ToString();
             }
             catch (Exception)
             {

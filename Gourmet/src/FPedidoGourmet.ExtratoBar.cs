@@ -182,9 +182,7 @@ namespace Gourmet {
 
         for (int index1 = 0; index1 < listaItensComplemento.Count(); index1++) {
           if (listaItensComplemento[index1].ST_ATIVO != "C") {
-            // Items whose ST_IMPRESSO is null are not printed, but the lines after this block
-            // still number them and add them to the total.
-            if (listaItensComplemento[index1].ST_IMPRESSO != null) {
+            {
               int numero = item;
               Decimal valorComplementos = 0.00M;
               for (int index2 = 0; index2 < listaComplementos.Count(); index2++) {

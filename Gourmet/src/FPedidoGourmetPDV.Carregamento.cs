@@ -573,10 +573,9 @@ namespace Gourmet
         {
             try
             {
-				// Rounds to 2 decimals for fractional groups, otherwise to whole units with
-				// to-even rounding: 3 × 2,50 = 7,50 becomes 8. Bad input is ignored and the
-				// previous value stays.
-				txt_vl_subtotalITEM.Text = Math.Round(Convert.ToDecimal(txt_qtd.Text) * Convert.ToDecimal(txt_vl_unitario.Text),(StFracao) ?2 : 0).ToString();
+				// Rounds to 2 decimals with to-even rounding: 3 × 2,50 = 7,50. Bad input is
+				// ignored and the previous value stays.
+				txt_vl_subtotalITEM.Text = Math.Round(Convert.ToDecimal(txt_qtd.Text) * Convert.ToDecimal(txt_vl_unitario.Text), 2).ToString();
             }
             catch (Exception)
             {

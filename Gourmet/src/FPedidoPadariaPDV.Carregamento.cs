@@ -559,10 +559,9 @@ namespace Gourmet
         {
             try
             {
-                // Whole units are rounded to integers; fractional products keep 2 decimals.
-                // Example: 1.5 × 3.99 = 5.985 becomes 5.98 with banker's rounding, or 6 when
-                // StFracao is false.
-                this.txt_vl_subtotalITEM.Text = Math.Round(Convert.ToDecimal(this.txt_qtd.Text) * Convert.ToDecimal(this.txt_vl_unitario.Text), StFracao ? 2 : 0).ToString();
+                // The money subtotal keeps 2 decimals. Example: 1.5 × 3.99 = 5.985 becomes 5.98
+                // with banker's rounding.
+                this.txt_vl_subtotalITEM.Text = Math.Round(Convert.ToDecimal(this.txt_qtd.Text) * Convert.ToDecimal(this.txt_vl_unitario.Text), 2).ToString();
             }
             catch (Exception)
             {

@@ -297,14 +297,13 @@ namespace Gourmet
             List<TB_FIN_CIDADE> cidade = BLL.Financeiro.LanClifor.BuscarCidades().Where(p => p.CD_CIDADE == Convert.ToInt32(vEnd.CD_CIDADE)).AsParallel().ToList();
             List<TB_FIN_UF> Uf = BLL.Financeiro.LanClifor.BuscarUF().Where(p => p.CD_UF == Convert.ToInt32(vEnd.TB_FIN_CIDADE.CD_UF)).AsParallel().ToList();
 
-            // The street number is always "S/N", and cMun is a fixed code rather than one taken
-            // from the city found above.
+            // The street number is always "S/N"; cMun is the code of the city found above.
             enderDest enderDest = new enderDest()
             {
                 xLgr = vEnd.LOGRADOURO,
                 nro = "S/N",
                 xBairro = vEnd.BAIRRO,
-                cMun = 5221403,
+                cMun = cidade[0].CD_CIDADE,
                 xMun = cidade[0].NOME,
                 UF = Uf[0].SIGLA,
                 CEP = vEnd.CEP,

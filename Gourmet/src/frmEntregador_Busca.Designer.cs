@@ -97,6 +97,7 @@ namespace Gourmet
             this.gc_Entr.Name = "gc_Entr";
             this.gc_Entr.Size = new System.Drawing.Size(643, 410);
             this.gc_Entr.TabIndex = 25;
+            this.gc_Entr.DoubleClick += new System.EventHandler(this.gc_custo_DoubleClick);
             this.gc_Entr.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
             this.gv_cond});
             // 

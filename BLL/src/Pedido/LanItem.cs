@@ -322,10 +322,9 @@ namespace BLL.Pedido
                         regEstoque.CD_EMPRESA = vItem.TB_GOU_PEDIDO.CD_EMPRESA;
                         regEstoque.CD_PRODUTO = listaProdutoComposto[z].CD_PRODUTO_COMPOSTO;
                         regEstoque.DT_CAD = ObjetoBanco.Data_Servidor();
-                        // The component quantity is per unit, without multiplying by the item
-                        // quantity. It therefore differs from the exit at line 69 when the
-                        // quantity is above 1.
-                        regEstoque.QUANTIDADE = listaProdutoComposto[z].QUANTIDADE;
+                        // The component quantity per unit times the item quantity, as the exit
+                        // in GravarItem took it.
+                        regEstoque.QUANTIDADE = listaProdutoComposto[z].QUANTIDADE * vItem.QUANTIDADE;
                         regEstoque.TP_ESTOQUE = "E";
                         regEstoque.VL_UNITARIO = 0;
                         ObjetoBanco.DataContext.TB_EST_ESTOQUE.InsertOnSubmit(regEstoque);
@@ -362,13 +361,12 @@ namespace BLL.Pedido
                 {
                     // Each complement's value is rescaled by its unit value. For example, VALOR 6
                     // with QUANTIDADE 3, cancelling 1, gives a unit value of 2, quantity 2 and
-                    // VALOR 4. The quantity is then reduced by quantidade a second time, to 1.
+                    // VALOR 4.
                     for (int i = 0; i < vComplementos.Count; i++)
                     {
                         vComplementos[i].VALOR = vComplementos[i].VALOR / vComplementos[i].QUANTIDADE;
                         vComplementos[i].QUANTIDADE = vComplementos[i].QUANTIDADE - quantidade;
                         vComplementos[i].VALOR = vComplementos[i].VALOR * vComplementos[i].QUANTIDADE;
-                        vComplementos[i].QUANTIDADE = vComplementos[i].QUANTIDADE - quantidade;
                         vComplementos[i].QUANTIDADE_REPORT = !(vComplementos[i].VALOR < 0) ? (vComplementos[i].QUANTIDADE == 0.5m ? "1/2" : (vComplementos[i].QUANTIDADE == 0.333m ? "1/3" : (vComplementos[i].QUANTIDADE == 0.25m ? "1/4" : (vComplementos[i].QUANTIDADE == 0.2m ? "1/5" : (vComplementos[i].QUANTIDADE == 0.1667m ? "1/6" : vComplementos[i].QUANTIDADE.ToString()))))) : "Sem";
                         ObjetoBanco.DataContext.SubmitChanges();
                     }
@@ -403,8 +401,8 @@ namespace BLL.Pedido
                     int o = 0;
                     GravarItem(ItemPedidoNovo, ref o, false, false);
                 }
-                // Stock entries use quantidade for the item, every complement and every component,
-                // whatever their own per-unit amounts.
+                // Stock entries use quantidade for the item and every complement, and the
+                // per-unit amount times quantidade for every component.
                 if (LanParametros.Buscar().ToList()[0].ST_ESTOQUE ?? false)
                 {
                     TB_EST_ESTOQUE regEstoque = new TB_EST_ESTOQUE();
@@ -435,7 +433,7 @@ namespace BLL.Pedido
                         regEstoque.CD_EMPRESA = vItem.TB_GOU_PEDIDO.CD_EMPRESA;
                         regEstoque.CD_PRODUTO = listaProdutoComposto[z].CD_PRODUTO_COMPOSTO;
                         regEstoque.DT_CAD = ObjetoBanco.Data_Servidor();
-                        regEstoque.QUANTIDADE = quantidade;
+                        regEstoque.QUANTIDADE = listaProdutoComposto[z].QUANTIDADE * quantidade;
                         regEstoque.TP_ESTOQUE = "E";
                         regEstoque.VL_UNITARIO = 0;
                         ObjetoBanco.DataContext.TB_EST_ESTOQUE.InsertOnSubmit(regEstoque);
